@@ -1,0 +1,302 @@
+using System;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using UnityEngine.InputSystem;
+using UnityEngine.InputSystem.Utilities;
+
+namespace UnityEngine.InputSystem;
+
+public partial class FastKeyboard : Keyboard
+{
+	/// <summary>
+	/// Holds the native field handle for metadata, not the field's value. Being static readonly, it
+	/// and every handle below are set once when the type is initialized and then shared by all
+	/// FastKeyboard instances.
+	/// </summary>
+	private static readonly nint NativeFieldInfoPtr_metadata;
+
+	/// <summary>
+	/// Handle for the parameterless native constructor. The trailing _0 numbers the overload, and
+	/// every handle in this class ends in _0.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	/// <summary>
+	/// Each Initialize_ctrlKeyboard handle points at one native setup method for a single control.
+	/// Its name spells the signature: private, returning the control type, taking an InternedString
+	/// and an InputControl. A call made through a handle must pass arguments matching that
+	/// signature. The any-key method returns AnyKeyControl rather than KeyControl.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardanyKey_Private_AnyKeyControl_InternedString_InputControl_0;
+
+	/// <summary>
+	/// nint is pointer-sized, so these handles hold whole native addresses in both 32-bit and
+	/// 64-bit processes.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardescape_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardspace_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardenter_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardtab_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardbackquote_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardquote_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardsemicolon_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardcomma_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardperiod_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardslash_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardbackslash_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardleftBracket_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardrightBracket_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardminus_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardequals_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardupArrow_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboarddownArrow_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardleftArrow_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardrightArrow_Private_KeyControl_InternedString_InputControl_0;
+
+	/// <summary>
+	/// The letter handles run a to z, one per letter, all returning KeyControl. Renaming a field
+	/// does not change which native method its pointer refers to.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboarda_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardb_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardc_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardd_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboarde_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardf_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardg_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardh_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardi_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardj_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardk_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardl_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardm_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardn_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardo_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardp_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardq_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardr_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboards_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardt_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardu_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardv_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardw_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardx_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardy_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardz_Private_KeyControl_InternedString_InputControl_0;
+
+	/// <summary>
+	/// The digit handles run 1 to 9 and then 0, so the field order does not follow numeric order.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboard1_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboard2_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboard3_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboard4_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboard5_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboard6_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboard7_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboard8_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboard9_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboard0_Private_KeyControl_InternedString_InputControl_0;
+
+	/// <summary>
+	/// The left and right shift keys each return a KeyControl, while the combined shift handle
+	/// below returns a DiscreteButtonControl.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardleftShift_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardrightShift_Private_KeyControl_InternedString_InputControl_0;
+
+	/// <summary>
+	/// Combined shift returns DiscreteButtonControl, not KeyControl. Code that treats its result as
+	/// a KeyControl would mismatch the native return type. The same holds for alt and ctrl below.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardshift_Private_DiscreteButtonControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardleftAlt_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardrightAlt_Private_KeyControl_InternedString_InputControl_0;
+
+	/// <summary>
+	/// Combined alt follows the shift pattern. The left and right keys return KeyControl, and the
+	/// combined control returns DiscreteButtonControl.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardalt_Private_DiscreteButtonControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardleftCtrl_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardrightCtrl_Private_KeyControl_InternedString_InputControl_0;
+
+	/// <summary>
+	/// Combined ctrl also returns DiscreteButtonControl. Meta has only left and right handles and
+	/// no combined one.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardctrl_Private_DiscreteButtonControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardleftMeta_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardrightMeta_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardcontextMenu_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardbackspace_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardpageDown_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardpageUp_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardhome_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardend_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardinsert_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboarddelete_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardcapsLock_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardnumLock_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardprintScreen_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardscrollLock_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardpause_Private_KeyControl_InternedString_InputControl_0;
+
+	/// <summary>
+	/// The numpad handles keep their own names, separate from the main-row keys. numpadEnter,
+	/// numpadPeriod and numpadEquals are distinct from enter, period and equals above.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardnumpadEnter_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardnumpadDivide_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardnumpadMultiply_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardnumpadPlus_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardnumpadMinus_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardnumpadPeriod_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardnumpadEquals_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardnumpad1_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardnumpad2_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardnumpad3_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardnumpad4_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardnumpad5_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardnumpad6_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardnumpad7_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardnumpad8_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardnumpad9_Private_KeyControl_InternedString_InputControl_0;
+
+	/// <summary>
+	/// As with the main digits, numpad0 comes after numpad9.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardnumpad0_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardf1_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardf2_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardf3_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardf4_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardf5_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardf6_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardf7_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardf8_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardf9_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardf10_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardf11_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardf12_Private_KeyControl_InternedString_InputControl_0;
+
+	/// <summary>
+	/// The OEM handles keep the upper-case OEM spelling followed by a number from 1 to 5. Each one
+	/// points at a different native method despite the matching shape of their names.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardOEM1_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardOEM2_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardOEM3_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardOEM4_Private_KeyControl_InternedString_InputControl_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardOEM5_Private_KeyControl_InternedString_InputControl_0;
+
+	/// <summary>
+	/// IMESelected is the only handle returning a plain ButtonControl. Its result is neither a
+	/// KeyControl nor a DiscreteButtonControl, so it cannot be handled like the key entries.
+	/// </summary>
+	private static readonly nint NativeMethodInfoPtr_Initialize_ctrlKeyboardIMESelected_Private_ButtonControl_InternedString_InputControl_0;
+}

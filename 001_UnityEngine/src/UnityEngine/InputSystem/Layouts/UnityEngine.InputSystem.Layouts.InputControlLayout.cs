@@ -1,0 +1,50 @@
+namespace UnityEngine.InputSystem.Layouts;
+
+public partial class InputControlLayout : Il2CppSystem.Object
+{
+	public sealed partial class __c : Il2CppSystem.Object
+	{
+		public static unsafe Il2CppSystem.Func<string, UnityEngine.InputSystem.Utilities.InternedString> __9__72_0
+		{
+			get
+			{
+				nint pointer;
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__72_0, &pointer);
+				return pointer == 0
+					? null
+					: Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<string, UnityEngine.InputSystem.Utilities.InternedString>>(pointer);
+			}
+			set
+			{
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__72_0, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		public static unsafe Il2CppSystem.Func<string, UnityEngine.InputSystem.Utilities.InternedString> __9__72_1
+		{
+			get
+			{
+				nint pointer;
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__72_1, &pointer);
+				return pointer == 0
+					? null
+					: Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<string, UnityEngine.InputSystem.Utilities.InternedString>>(pointer);
+			}
+			set
+			{
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__72_1, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+	}
+
+	[Flags]
+	[Il2CppInterop.Common.Attributes.OriginalName("Unity.InputSystem.dll", "", "Flags")]
+	public enum Flags
+	{
+		IsGenericTypeOfDevice = 1,
+		HideInUI = 2,
+		IsOverride = 4,
+		CanRunInBackground = 8,
+		CanRunInBackgroundIsSet = 0x10
+	}
+}

@@ -1,0 +1,401 @@
+using System;
+using System.Runtime.InteropServices;
+using UnityEngine;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Attributes;
+
+namespace Il2CppFMOD.Studio;
+
+/// <summary>
+/// Explicit layout keeps the managed value laid out like the native value type. Its only field is
+/// one IntPtr, so the struct is pointer-sized (8 bytes in a 64-bit process, 4 in a 32-bit one).
+/// Adding an instance field would change its size and stop it matching the native layout.
+/// </summary>
+[StructLayout(LayoutKind.Explicit)]
+public struct System
+{
+	/// <summary>
+	/// Native field info for `handle`. Being static readonly, it can only be assigned in the static
+	/// constructor, and it is read only after that constructor has run.
+	/// </summary>
+	internal static readonly IntPtr NativeFieldInfoPtr_handle;
+
+	/// <summary>
+	/// From here on, each field holds a native method pointer, resolved once from the token
+	/// assigned to it in the static constructor. The name suffix records the parameter list. Where
+	/// two names share a suffix, only the token tells the methods apart.
+	/// </summary>
+	internal static readonly IntPtr NativeMethodInfoPtr_omz_Public_Static_bqp_byref_System_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_ona_Public_bqp_ADVANCEDSETTINGS_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_onb_Public_bqp_ADVANCEDSETTINGS_String_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_onc_Public_bqp_byref_ADVANCEDSETTINGS_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_ond_Public_bqp_Int32_bty_bra_IntPtr_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_onf_Public_bqp_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_ong_Public_bqp_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_onh_Public_bqp_byref_System_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_oni_Public_bqp_String_byref_EventDescription_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_onj_Public_bqp_String_byref_Bus_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_onk_Public_bqp_String_byref_VCA_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_onl_Public_bqp_String_byref_Bank_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_onm_Public_bqp_Guid_byref_EventDescription_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_onn_Public_bqp_Guid_byref_Bus_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_ono_Public_bqp_Guid_byref_VCA_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_onp_Public_bqp_Guid_byref_Bank_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_onq_Public_bqp_String_byref_SOUND_INFO_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_onr_Public_bqp_String_byref_PARAMETER_DESCRIPTION_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_ons_Public_bqp_PARAMETER_ID_byref_PARAMETER_DESCRIPTION_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_ont_Public_bqp_PARAMETER_ID_byref_Single_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_onu_Public_bqp_PARAMETER_ID_byref_Single_byref_Single_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_onv_Public_bqp_PARAMETER_ID_Single_Boolean_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_onw_Public_bqp_Il2CppStructArray_1_PARAMETER_ID_Il2CppStructArray_1_Single_Int32_Boolean_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_onx_Public_bqp_String_byref_Single_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_ony_Public_bqp_String_byref_Single_byref_Single_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_onz_Public_bqp_String_Single_Boolean_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_ooa_Public_bqp_String_byref_Guid_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_oob_Public_bqp_Guid_byref_String_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_ooc_Public_bqp_byref_Int32_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_ood_Public_bqp_Int32_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_ooe_Public_bqp_Int32_byref_ATTRIBUTES_3D_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_oof_Public_bqp_Int32_ATTRIBUTES_3D_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_oog_Public_bqp_Int32_byref_Single_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_ooh_Public_bqp_Int32_Single_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_ooi_Public_bqp_String_btz_byref_Bank_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_ooj_Public_bqp_Il2CppStructArray_1_Byte_btz_byref_Bank_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_ook_Public_bqp_BANK_INFO_btz_byref_Bank_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_ool_Public_bqp_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_oom_Public_bqp_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_oon_Public_bqp_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_ooo_Public_bqp_String_bua_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_oop_Public_bqp_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_ooq_Public_bqp_String_bub_byref_CommandReplay_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_oor_Public_bqp_byref_Int32_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_oos_Public_bqp_byref_Il2CppStructArray_1_Bank_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_oot_Public_bqp_byref_Int32_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_oou_Public_bqp_byref_Il2CppStructArray_1_PARAMETER_DESCRIPTION_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_oov_Public_bqp_byref_CPU_USAGE_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_oow_Public_bqp_byref_BUFFER_USAGE_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_oox_Public_bqp_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_ooy_Public_bqp_SYSTEM_CALLBACK_bts_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_ooz_Public_bqp_byref_IntPtr_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_opa_Public_bqp_IntPtr_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_opb_Public_bqp_byref_MEMORY_USAGE_0;
+
+	/// <summary>
+	/// This group holds pointers to the native class's private static methods. They are kept apart
+	/// from the public ones above and resolved by token in the same way, from 100664508 onward.
+	/// </summary>
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_Create_Private_Static_bqp_byref_IntPtr_UInt32_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_IsValid_Private_Static_Boolean_IntPtr_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_SetAdvancedSettings_Private_Static_bqp_IntPtr_byref_ADVANCEDSETTINGS_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_GetAdvancedSettings_Private_Static_bqp_IntPtr_byref_ADVANCEDSETTINGS_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_Initialize_Private_Static_bqp_IntPtr_Int32_bty_bra_IntPtr_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_Release_Private_Static_bqp_IntPtr_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_Update_Private_Static_bqp_IntPtr_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_GetCoreSystem_Private_Static_bqp_IntPtr_byref_IntPtr_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_GetEvent_Private_Static_bqp_IntPtr_Il2CppStructArray_1_Byte_byref_IntPtr_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_GetBus_Private_Static_bqp_IntPtr_Il2CppStructArray_1_Byte_byref_IntPtr_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_GetVCA_Private_Static_bqp_IntPtr_Il2CppStructArray_1_Byte_byref_IntPtr_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_GetBank_Private_Static_bqp_IntPtr_Il2CppStructArray_1_Byte_byref_IntPtr_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_GetEventByID_Private_Static_bqp_IntPtr_byref_Guid_byref_IntPtr_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_GetBusByID_Private_Static_bqp_IntPtr_byref_Guid_byref_IntPtr_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_GetVCAByID_Private_Static_bqp_IntPtr_byref_Guid_byref_IntPtr_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_GetBankByID_Private_Static_bqp_IntPtr_byref_Guid_byref_IntPtr_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_GetSoundInfo_Private_Static_bqp_IntPtr_Il2CppStructArray_1_Byte_byref_SOUND_INFO_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_GetParameterDescriptionByName_Private_Static_bqp_IntPtr_Il2CppStructArray_1_Byte_byref_PARAMETER_DESCRIPTION_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_GetParameterDescriptionByID_Private_Static_bqp_IntPtr_PARAMETER_ID_byref_PARAMETER_DESCRIPTION_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_GetParameterByID_Private_Static_bqp_IntPtr_PARAMETER_ID_byref_Single_byref_Single_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_SetParameterByID_Private_Static_bqp_IntPtr_PARAMETER_ID_Single_Boolean_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_SetParametersByIDs_Private_Static_bqp_IntPtr_Il2CppStructArray_1_PARAMETER_ID_Il2CppStructArray_1_Single_Int32_Boolean_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_GetParameterByName_Private_Static_bqp_IntPtr_Il2CppStructArray_1_Byte_byref_Single_byref_Single_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_SetParameterByName_Private_Static_bqp_IntPtr_Il2CppStructArray_1_Byte_Single_Boolean_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_LookupID_Private_Static_bqp_IntPtr_Il2CppStructArray_1_Byte_byref_Guid_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_LookupPath_Private_Static_bqp_IntPtr_byref_Guid_IntPtr_Int32_byref_Int32_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_GetNumListeners_Private_Static_bqp_IntPtr_byref_Int32_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_SetNumListeners_Private_Static_bqp_IntPtr_Int32_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_GetListenerAttributes_Private_Static_bqp_IntPtr_Int32_byref_ATTRIBUTES_3D_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_SetListenerAttributes_Private_Static_bqp_IntPtr_Int32_byref_ATTRIBUTES_3D_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_GetListenerWeight_Private_Static_bqp_IntPtr_Int32_byref_Single_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_SetListenerWeight_Private_Static_bqp_IntPtr_Int32_Single_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_LoadBankFile_Private_Static_bqp_IntPtr_Il2CppStructArray_1_Byte_btz_byref_IntPtr_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_LoadBankMemory_Private_Static_bqp_IntPtr_IntPtr_Int32_btv_btz_byref_IntPtr_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_LoadBankCustom_Private_Static_bqp_IntPtr_byref_BANK_INFO_btz_byref_IntPtr_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_UnloadAll_Private_Static_bqp_IntPtr_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_FlushCommands_Private_Static_bqp_IntPtr_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_FlushSampleLoading_Private_Static_bqp_IntPtr_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_StartCommandCapture_Private_Static_bqp_IntPtr_Il2CppStructArray_1_Byte_bua_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_StopCommandCapture_Private_Static_bqp_IntPtr_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_LoadCommandReplay_Private_Static_bqp_IntPtr_Il2CppStructArray_1_Byte_bub_byref_IntPtr_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_GetBankCount_Private_Static_bqp_IntPtr_byref_Int32_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_GetBankList_Private_Static_bqp_IntPtr_Il2CppStructArray_1_IntPtr_Int32_byref_Int32_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_GetParameterDescriptionCount_Private_Static_bqp_IntPtr_byref_Int32_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_GetParameterDescriptionList_Private_Static_bqp_IntPtr_Il2CppStructArray_1_PARAMETER_DESCRIPTION_Int32_byref_Int32_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_GetCPUUsage_Private_Static_bqp_IntPtr_byref_CPU_USAGE_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_GetBufferUsage_Private_Static_bqp_IntPtr_byref_BUFFER_USAGE_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_ResetBufferUsage_Private_Static_bqp_IntPtr_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_SetCallback_Private_Static_bqp_IntPtr_SYSTEM_CALLBACK_bts_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_GetUserData_Private_Static_bqp_IntPtr_byref_IntPtr_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_SetUserData_Private_Static_bqp_IntPtr_IntPtr_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_FMOD_Studio_System_GetMemoryUsage_Private_Static_bqp_IntPtr_byref_MEMORY_USAGE_0;
+
+	/// <summary>
+	/// The last three pointers are resolved from the final three tokens in the sequence, 100664560
+	/// to 100664562.
+	/// </summary>
+	internal static readonly IntPtr NativeMethodInfoPtr_opc_Public_Boolean_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_opd_Public_Void_0;
+
+	internal static readonly IntPtr NativeMethodInfoPtr_ope_Public_Boolean_0;
+
+	/// <summary>
+	/// Offset 0 places the handle at the start of the value, where the native field is. It is the
+	/// whole of the struct's data.
+	/// </summary>
+	[FieldOffset(0)]
+	public IntPtr handle;
+
+	/// <summary>
+	/// The runtime runs this once, before the first access to any static field, and does so
+	/// thread-safely. For a struct, `default(System)` or a zero-initialised array element does not
+	/// trigger it, so a value can exist before any lookup has run. If it throws, every later use of
+	/// the type throws TypeInitializationException.
+	/// </summary>
+	static System()
+	{
+		// The class pointer has to be stored first, because runtime class initialisation and every
+		// field and method lookup below take it as their first argument. The class is found by
+		// assembly file name, namespace and type name, so all three must match the game's native
+		// metadata exactly.
+		Il2CppClassPointerStore<System>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "FMOD.Studio", "System");
+		// Runs the native class initialiser now, so the native class's static state is set up
+		// before anything is invoked through the pointers resolved below.
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<System>.NativeClassPtr);
+		// The handle field is looked up by name, not by token. Its managed counterpart at offset 0
+		// below must stay in step with this native field.
+		NativeFieldInfoPtr_handle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<System>.NativeClassPtr, "handle");
+		// Methods are resolved by metadata token rather than by name. Example: 100664454 is
+		// 0x06000486, which is table 0x06 (MethodDef) and row 0x486 (1158). A token is only
+		// meaningful against the metadata it was taken from.
+		NativeMethodInfoPtr_omz_Public_Static_bqp_byref_System_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664454);
+		NativeMethodInfoPtr_ona_Public_bqp_ADVANCEDSETTINGS_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664455);
+		NativeMethodInfoPtr_onb_Public_bqp_ADVANCEDSETTINGS_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664456);
+		NativeMethodInfoPtr_onc_Public_bqp_byref_ADVANCEDSETTINGS_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664457);
+		NativeMethodInfoPtr_ond_Public_bqp_Int32_bty_bra_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664458);
+		NativeMethodInfoPtr_onf_Public_bqp_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664459);
+		NativeMethodInfoPtr_ong_Public_bqp_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664460);
+		NativeMethodInfoPtr_onh_Public_bqp_byref_System_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664461);
+		NativeMethodInfoPtr_oni_Public_bqp_String_byref_EventDescription_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664462);
+		NativeMethodInfoPtr_onj_Public_bqp_String_byref_Bus_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664463);
+		NativeMethodInfoPtr_onk_Public_bqp_String_byref_VCA_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664464);
+		NativeMethodInfoPtr_onl_Public_bqp_String_byref_Bank_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664465);
+		NativeMethodInfoPtr_onm_Public_bqp_Guid_byref_EventDescription_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664466);
+		NativeMethodInfoPtr_onn_Public_bqp_Guid_byref_Bus_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664467);
+		NativeMethodInfoPtr_ono_Public_bqp_Guid_byref_VCA_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664468);
+		NativeMethodInfoPtr_onp_Public_bqp_Guid_byref_Bank_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664469);
+		NativeMethodInfoPtr_onq_Public_bqp_String_byref_SOUND_INFO_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664470);
+		NativeMethodInfoPtr_onr_Public_bqp_String_byref_PARAMETER_DESCRIPTION_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664471);
+		NativeMethodInfoPtr_ons_Public_bqp_PARAMETER_ID_byref_PARAMETER_DESCRIPTION_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664472);
+		NativeMethodInfoPtr_ont_Public_bqp_PARAMETER_ID_byref_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664473);
+		NativeMethodInfoPtr_onu_Public_bqp_PARAMETER_ID_byref_Single_byref_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664474);
+		NativeMethodInfoPtr_onv_Public_bqp_PARAMETER_ID_Single_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664475);
+		NativeMethodInfoPtr_onw_Public_bqp_Il2CppStructArray_1_PARAMETER_ID_Il2CppStructArray_1_Single_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664476);
+		NativeMethodInfoPtr_onx_Public_bqp_String_byref_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664477);
+		NativeMethodInfoPtr_ony_Public_bqp_String_byref_Single_byref_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664478);
+		NativeMethodInfoPtr_onz_Public_bqp_String_Single_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664479);
+		NativeMethodInfoPtr_ooa_Public_bqp_String_byref_Guid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664480);
+		NativeMethodInfoPtr_oob_Public_bqp_Guid_byref_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664481);
+		NativeMethodInfoPtr_ooc_Public_bqp_byref_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664482);
+		NativeMethodInfoPtr_ood_Public_bqp_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664483);
+		NativeMethodInfoPtr_ooe_Public_bqp_Int32_byref_ATTRIBUTES_3D_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664484);
+		NativeMethodInfoPtr_oof_Public_bqp_Int32_ATTRIBUTES_3D_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664485);
+		NativeMethodInfoPtr_oog_Public_bqp_Int32_byref_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664486);
+		NativeMethodInfoPtr_ooh_Public_bqp_Int32_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664487);
+		NativeMethodInfoPtr_ooi_Public_bqp_String_btz_byref_Bank_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664488);
+		NativeMethodInfoPtr_ooj_Public_bqp_Il2CppStructArray_1_Byte_btz_byref_Bank_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664489);
+		NativeMethodInfoPtr_ook_Public_bqp_BANK_INFO_btz_byref_Bank_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664490);
+		NativeMethodInfoPtr_ool_Public_bqp_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664491);
+		NativeMethodInfoPtr_oom_Public_bqp_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664492);
+		NativeMethodInfoPtr_oon_Public_bqp_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664493);
+		NativeMethodInfoPtr_ooo_Public_bqp_String_bua_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664494);
+		NativeMethodInfoPtr_oop_Public_bqp_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664495);
+		NativeMethodInfoPtr_ooq_Public_bqp_String_bub_byref_CommandReplay_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664496);
+		NativeMethodInfoPtr_oor_Public_bqp_byref_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664497);
+		NativeMethodInfoPtr_oos_Public_bqp_byref_Il2CppStructArray_1_Bank_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664498);
+		NativeMethodInfoPtr_oot_Public_bqp_byref_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664499);
+		NativeMethodInfoPtr_oou_Public_bqp_byref_Il2CppStructArray_1_PARAMETER_DESCRIPTION_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664500);
+		NativeMethodInfoPtr_oov_Public_bqp_byref_CPU_USAGE_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664501);
+		NativeMethodInfoPtr_oow_Public_bqp_byref_BUFFER_USAGE_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664502);
+		NativeMethodInfoPtr_oox_Public_bqp_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664503);
+		NativeMethodInfoPtr_ooy_Public_bqp_SYSTEM_CALLBACK_bts_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664504);
+		NativeMethodInfoPtr_ooz_Public_bqp_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664505);
+		NativeMethodInfoPtr_opa_Public_bqp_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664506);
+		NativeMethodInfoPtr_opb_Public_bqp_byref_MEMORY_USAGE_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664507);
+		// Tokens continue without a gap: this group starts at 100664508 (0x060004BC), 54 rows
+		// after the first. Each field takes the next token, so inserting, dropping or reordering
+		// one assignment shifts every pointer after it onto the wrong method.
+		NativeMethodInfoPtr_FMOD_Studio_System_Create_Private_Static_bqp_byref_IntPtr_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664508);
+		NativeMethodInfoPtr_FMOD_Studio_System_IsValid_Private_Static_Boolean_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664509);
+		NativeMethodInfoPtr_FMOD_Studio_System_SetAdvancedSettings_Private_Static_bqp_IntPtr_byref_ADVANCEDSETTINGS_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664510);
+		NativeMethodInfoPtr_FMOD_Studio_System_GetAdvancedSettings_Private_Static_bqp_IntPtr_byref_ADVANCEDSETTINGS_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664511);
+		NativeMethodInfoPtr_FMOD_Studio_System_Initialize_Private_Static_bqp_IntPtr_Int32_bty_bra_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664512);
+		NativeMethodInfoPtr_FMOD_Studio_System_Release_Private_Static_bqp_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664513);
+		NativeMethodInfoPtr_FMOD_Studio_System_Update_Private_Static_bqp_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664514);
+		NativeMethodInfoPtr_FMOD_Studio_System_GetCoreSystem_Private_Static_bqp_IntPtr_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664515);
+		NativeMethodInfoPtr_FMOD_Studio_System_GetEvent_Private_Static_bqp_IntPtr_Il2CppStructArray_1_Byte_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664516);
+		NativeMethodInfoPtr_FMOD_Studio_System_GetBus_Private_Static_bqp_IntPtr_Il2CppStructArray_1_Byte_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664517);
+		NativeMethodInfoPtr_FMOD_Studio_System_GetVCA_Private_Static_bqp_IntPtr_Il2CppStructArray_1_Byte_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664518);
+		NativeMethodInfoPtr_FMOD_Studio_System_GetBank_Private_Static_bqp_IntPtr_Il2CppStructArray_1_Byte_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664519);
+		NativeMethodInfoPtr_FMOD_Studio_System_GetEventByID_Private_Static_bqp_IntPtr_byref_Guid_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664520);
+		NativeMethodInfoPtr_FMOD_Studio_System_GetBusByID_Private_Static_bqp_IntPtr_byref_Guid_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664521);
+		NativeMethodInfoPtr_FMOD_Studio_System_GetVCAByID_Private_Static_bqp_IntPtr_byref_Guid_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664522);
+		NativeMethodInfoPtr_FMOD_Studio_System_GetBankByID_Private_Static_bqp_IntPtr_byref_Guid_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664523);
+		NativeMethodInfoPtr_FMOD_Studio_System_GetSoundInfo_Private_Static_bqp_IntPtr_Il2CppStructArray_1_Byte_byref_SOUND_INFO_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664524);
+		NativeMethodInfoPtr_FMOD_Studio_System_GetParameterDescriptionByName_Private_Static_bqp_IntPtr_Il2CppStructArray_1_Byte_byref_PARAMETER_DESCRIPTION_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664525);
+		NativeMethodInfoPtr_FMOD_Studio_System_GetParameterDescriptionByID_Private_Static_bqp_IntPtr_PARAMETER_ID_byref_PARAMETER_DESCRIPTION_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664526);
+		NativeMethodInfoPtr_FMOD_Studio_System_GetParameterByID_Private_Static_bqp_IntPtr_PARAMETER_ID_byref_Single_byref_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664527);
+		NativeMethodInfoPtr_FMOD_Studio_System_SetParameterByID_Private_Static_bqp_IntPtr_PARAMETER_ID_Single_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664528);
+		NativeMethodInfoPtr_FMOD_Studio_System_SetParametersByIDs_Private_Static_bqp_IntPtr_Il2CppStructArray_1_PARAMETER_ID_Il2CppStructArray_1_Single_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664529);
+		NativeMethodInfoPtr_FMOD_Studio_System_GetParameterByName_Private_Static_bqp_IntPtr_Il2CppStructArray_1_Byte_byref_Single_byref_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664530);
+		NativeMethodInfoPtr_FMOD_Studio_System_SetParameterByName_Private_Static_bqp_IntPtr_Il2CppStructArray_1_Byte_Single_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664531);
+		NativeMethodInfoPtr_FMOD_Studio_System_LookupID_Private_Static_bqp_IntPtr_Il2CppStructArray_1_Byte_byref_Guid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664532);
+		NativeMethodInfoPtr_FMOD_Studio_System_LookupPath_Private_Static_bqp_IntPtr_byref_Guid_IntPtr_Int32_byref_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664533);
+		NativeMethodInfoPtr_FMOD_Studio_System_GetNumListeners_Private_Static_bqp_IntPtr_byref_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664534);
+		NativeMethodInfoPtr_FMOD_Studio_System_SetNumListeners_Private_Static_bqp_IntPtr_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664535);
+		NativeMethodInfoPtr_FMOD_Studio_System_GetListenerAttributes_Private_Static_bqp_IntPtr_Int32_byref_ATTRIBUTES_3D_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664536);
+		NativeMethodInfoPtr_FMOD_Studio_System_SetListenerAttributes_Private_Static_bqp_IntPtr_Int32_byref_ATTRIBUTES_3D_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664537);
+		NativeMethodInfoPtr_FMOD_Studio_System_GetListenerWeight_Private_Static_bqp_IntPtr_Int32_byref_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664538);
+		NativeMethodInfoPtr_FMOD_Studio_System_SetListenerWeight_Private_Static_bqp_IntPtr_Int32_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664539);
+		NativeMethodInfoPtr_FMOD_Studio_System_LoadBankFile_Private_Static_bqp_IntPtr_Il2CppStructArray_1_Byte_btz_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664540);
+		NativeMethodInfoPtr_FMOD_Studio_System_LoadBankMemory_Private_Static_bqp_IntPtr_IntPtr_Int32_btv_btz_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664541);
+		NativeMethodInfoPtr_FMOD_Studio_System_LoadBankCustom_Private_Static_bqp_IntPtr_byref_BANK_INFO_btz_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664542);
+		NativeMethodInfoPtr_FMOD_Studio_System_UnloadAll_Private_Static_bqp_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664543);
+		NativeMethodInfoPtr_FMOD_Studio_System_FlushCommands_Private_Static_bqp_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664544);
+		NativeMethodInfoPtr_FMOD_Studio_System_FlushSampleLoading_Private_Static_bqp_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664545);
+		NativeMethodInfoPtr_FMOD_Studio_System_StartCommandCapture_Private_Static_bqp_IntPtr_Il2CppStructArray_1_Byte_bua_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664546);
+		NativeMethodInfoPtr_FMOD_Studio_System_StopCommandCapture_Private_Static_bqp_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664547);
+		NativeMethodInfoPtr_FMOD_Studio_System_LoadCommandReplay_Private_Static_bqp_IntPtr_Il2CppStructArray_1_Byte_bub_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664548);
+		NativeMethodInfoPtr_FMOD_Studio_System_GetBankCount_Private_Static_bqp_IntPtr_byref_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664549);
+		NativeMethodInfoPtr_FMOD_Studio_System_GetBankList_Private_Static_bqp_IntPtr_Il2CppStructArray_1_IntPtr_Int32_byref_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664550);
+		NativeMethodInfoPtr_FMOD_Studio_System_GetParameterDescriptionCount_Private_Static_bqp_IntPtr_byref_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664551);
+		NativeMethodInfoPtr_FMOD_Studio_System_GetParameterDescriptionList_Private_Static_bqp_IntPtr_Il2CppStructArray_1_PARAMETER_DESCRIPTION_Int32_byref_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664552);
+		NativeMethodInfoPtr_FMOD_Studio_System_GetCPUUsage_Private_Static_bqp_IntPtr_byref_CPU_USAGE_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664553);
+		NativeMethodInfoPtr_FMOD_Studio_System_GetBufferUsage_Private_Static_bqp_IntPtr_byref_BUFFER_USAGE_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664554);
+		NativeMethodInfoPtr_FMOD_Studio_System_ResetBufferUsage_Private_Static_bqp_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664555);
+		NativeMethodInfoPtr_FMOD_Studio_System_SetCallback_Private_Static_bqp_IntPtr_SYSTEM_CALLBACK_bts_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664556);
+		NativeMethodInfoPtr_FMOD_Studio_System_GetUserData_Private_Static_bqp_IntPtr_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664557);
+		NativeMethodInfoPtr_FMOD_Studio_System_SetUserData_Private_Static_bqp_IntPtr_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664558);
+		NativeMethodInfoPtr_FMOD_Studio_System_GetMemoryUsage_Private_Static_bqp_IntPtr_byref_MEMORY_USAGE_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664559);
+		// The last three tokens run to 100664562 (0x060004F2). That gives 109 consecutive method
+		// tokens from row 0x486 to row 0x4F2, one for each method pointer field in this struct.
+		NativeMethodInfoPtr_opc_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664560);
+		NativeMethodInfoPtr_opd_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664561);
+		NativeMethodInfoPtr_ope_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<System>.NativeClassPtr, 100664562);
+	}
+}

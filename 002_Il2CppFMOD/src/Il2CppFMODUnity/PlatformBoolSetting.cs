@@ -1,0 +1,36 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace Il2CppFMODUnity;
+
+[Serializable]
+public class PlatformBoolSetting : PlatformSetting<BoolValue>
+{
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	static PlatformBoolSetting()
+	{
+		Il2CppClassPointerStore<PlatformBoolSetting>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "FMODUnity", "PlatformBoolSetting");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlatformBoolSetting>.NativeClassPtr);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformBoolSetting>.NativeClassPtr, 100664934);
+	}
+
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 15868, XrefRangeEnd = 15871, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe PlatformBoolSetting()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlatformBoolSetting>.NativeClassPtr))
+	{
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public PlatformBoolSetting(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

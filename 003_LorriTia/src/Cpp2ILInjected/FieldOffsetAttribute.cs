@@ -1,0 +1,9 @@
+using System;
+
+namespace Cpp2ILInjected
+{
+	public sealed class FieldOffsetAttribute : Attribute
+	{
+		public string Offset;
+	}
+}

@@ -1,0 +1,11 @@
+namespace Example
+{
+	public class CaveLayer
+	{
+		public int level;
+
+		public int node;
+
+		public int layer;
+	}
+}

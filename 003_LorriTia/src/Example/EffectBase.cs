@@ -1,0 +1,8 @@
+namespace Example
+{
+    public class EffectBase
+    {
+        public int id;
+        public string name;
+    }
+}

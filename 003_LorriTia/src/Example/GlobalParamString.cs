@@ -1,0 +1,8 @@
+namespace Example
+{
+    public class GlobalParamString
+    {
+        public string name;
+        public string param;
+    }
+}

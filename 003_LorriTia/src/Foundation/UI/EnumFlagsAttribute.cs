@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace Foundation.UI
+{
+    public class EnumFlagsAttribute : PropertyAttribute
+    {
+    }
+}

@@ -1,0 +1,21 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace Foundation.UI
+{
+    // Token: 0x020003FA RID: 1018
+    public class LoginPage : BaseWindow
+    {
+        public X2UITools.UIControlData controlData;
+
+        public Button loginButton;
+
+        public Text hintText;
+
+        public float waitTime;
+
+        public bool isWaiting;
+
+        public bool isLoggedIn;
+    }
+}

@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+using CL;
+using UnityEngine;
+using UnityEngine.UI;
+
+public class HotelInteractiveData : MonoBehaviour
+	{
+		public List<SpriteRenderer> interactiveItems;
+
+		public int buttonCorrelationID;
+	}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class HuaRongDaoData : MonoBehaviour
+{
+	public Vector2Int[] pos;
+}

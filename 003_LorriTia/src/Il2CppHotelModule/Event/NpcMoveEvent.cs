@@ -1,0 +1,67 @@
+using System;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+
+#nullable enable
+namespace Il2CppHotelModule.Event;
+
+public class NpcMoveEvent : NpcEventBase
+{
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_NpcEvent_0;
+
+	[CallerCount(53)]
+	[CachedScanResults(RefRangeStart = 51093, RefRangeEnd = 51146, XrefRangeStart = 51093, XrefRangeEnd = 51146, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe NpcMoveEvent(LorriTia.NpcEvent a)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NpcMoveEvent>.NativeClassPtr))
+	{
+		nint num = default(nint);
+		void** ptr = stackalloc void*[1];
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(a);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_NpcEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		Il2CppException.RaiseExceptionIfNecessary(num);
+	}
+
+	private static readonly nint NativeMethodInfoPtr_Execute_Public_Virtual_Void_0;
+
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 103515, XrefRangeEnd = 103528, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe override void Execute()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint num = default(nint);
+		void** param = null;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Execute_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref num);
+		Il2CppException.RaiseExceptionIfNecessary(num);
+	}
+
+	static NpcMoveEvent()
+	{
+		Il2CppClassPointerStore<NpcMoveEvent>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "HotelModule.Event", "sq");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NpcMoveEvent>.NativeClassPtr);
+		NativeMethodInfoPtr__ctor_Public_Void_NpcEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NpcMoveEvent>.NativeClassPtr, 100668320);
+		NativeMethodInfoPtr_Execute_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NpcMoveEvent>.NativeClassPtr, 100668321);
+		NativeMethodInfoPtr_Finish_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NpcMoveEvent>.NativeClassPtr, 100668322);
+	}
+
+	public NpcMoveEvent(nint pointer)
+		: base(pointer)
+	{
+	}
+
+	[CallerCount(7)]
+	[CachedScanResults(RefRangeStart = 103528, RefRangeEnd = 103535, XrefRangeStart = 103528, XrefRangeEnd = 103528, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe void Finish()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint num = default(nint);
+		void** param = null;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Finish_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref num);
+		Il2CppException.RaiseExceptionIfNecessary(num);
+	}
+
+	private static readonly nint NativeMethodInfoPtr_Finish_Private_Void_0;
+}

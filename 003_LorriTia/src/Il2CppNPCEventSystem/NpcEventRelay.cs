@@ -1,0 +1,34 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppNPCEventSystem;
+
+public class NpcEventRelay : NpcNode
+{
+    private static readonly IntPtr CtorMethodPtr;
+    private static readonly IntPtr ProcessMethodPtr;
+
+    static NpcEventRelay()
+    {
+        Il2CppClassPointerStore<NpcEventRelay>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "NPCEventSystem", "qb");
+        IntPtr classPtr = Il2CppClassPointerStore<NpcEventRelay>.NativeClassPtr;
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        CtorMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667701);
+        ProcessMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667702);
+    }
+
+    public NpcEventRelay(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    [CallerCount(0)]
+    public override unsafe void Process()
+    {
+        IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exception = IntPtr.Zero;
+        IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ProcessMethodPtr);
+        IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppNPCEventSystem;
+
+public class NpcEventScheduler : NpcNode
+{
+    private static readonly IntPtr CtorMethodPtr;
+    private static readonly IntPtr ProcessMethodPtr;
+    private static readonly IntPtr ApplyMethodPtr;
+
+    static NpcEventScheduler()
+    {
+        Il2CppClassPointerStore<NpcEventScheduler>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "NPCEventSystem", "qf");
+        IntPtr classPtr = Il2CppClassPointerStore<NpcEventScheduler>.NativeClassPtr;
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        CtorMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667713);
+        ProcessMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667714);
+        ApplyMethodPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667715);
+    }
+
+    public NpcEventScheduler(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 92690, XrefRangeEnd = 92707, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public override unsafe void Process()
+    {
+        IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exception = IntPtr.Zero;
+        IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ProcessMethodPtr);
+        IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+}

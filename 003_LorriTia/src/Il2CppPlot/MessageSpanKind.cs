@@ -1,0 +1,12 @@
+using Il2CppInterop.Common.Attributes;
+
+#nullable disable
+
+namespace Il2CppPlot;
+
+[OriginalName("Assembly-CSharp.dll", "Plot", "bmc")]
+public enum MessageSpanKind
+{
+  Normal,
+  Date
+}

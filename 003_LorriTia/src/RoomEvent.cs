@@ -1,0 +1,17 @@
+using CL;
+using UnityEngine;
+
+public class RoomEvent : MonoBehaviour
+	{
+		private void Start()
+		{
+		}
+
+		private void Update()
+		{
+		}
+
+		private void OnMouseOver()
+		{
+		}
+	}

@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+
+namespace SaveLoadSystem
+{
+	[Serializable]
+	public class IllustrationSaveParam : SaveParam
+	{
+		public override void Init()
+		{
+		}
+
+		public override void Save()
+		{
+		}
+
+		public override void Load()
+		{
+		}
+
+		public List<int> illustrationFinished;
+	}
+}

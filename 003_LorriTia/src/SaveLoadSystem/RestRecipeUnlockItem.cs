@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+
+namespace SaveLoadSystem
+{
+	[Serializable]
+	public class RestRecipeUnlockItem
+	{
+		public int recipeItemID;
+
+		public List<int> unlockItems;
+	}
+}

@@ -1,0 +1,15 @@
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInteropRuntime = Il2CppInterop.Runtime.Runtime;
+
+namespace Il2CppSpine
+{
+    [OriginalName("spine-unity.dll", "Spine", "bva")]
+    public enum MixBlend
+    {
+        Setup,
+        First,
+        Replace,
+        Add
+    }
+}

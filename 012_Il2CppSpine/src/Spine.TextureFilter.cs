@@ -1,0 +1,18 @@
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInteropRuntime = Il2CppInterop.Runtime.Runtime;
+
+namespace Il2CppSpine
+{
+    [OriginalName("spine-unity.dll", "Spine", "bwf")]
+    public enum TextureFilter
+    {
+        Nearest,
+        Linear,
+        MipMap,
+        MipMapNearestNearest,
+        MipMapLinearNearest,
+        MipMapNearestLinear,
+        MipMapLinearLinear
+    }
+}
