@@ -19,7 +19,7 @@ public abstract class UISupport : Il2CppSystem.Object
     {
         IntPtr intPtr = default(IntPtr);
         void* obj = null;
-        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Static_Void_0, IntPtr.Zero, (void**)obj, out intPtr);
+        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Static_Void_0, IntPtr.Zero, (void**)obj, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

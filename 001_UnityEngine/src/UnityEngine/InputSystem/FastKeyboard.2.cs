@@ -173,4 +173,21 @@ public partial class FastKeyboard : Keyboard
         // 100665223, closes the run that began with the constructor.
         FastKeyboard.NativeMethodInfoPtr_Initialize_ctrlKeyboardIMESelected_Private_ButtonControl_InternedString_InputControl_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<FastKeyboard>.NativeClassPtr, 100665223);
     }
+
+    /// <summary>
+    /// Makes the native keyboard and runs its native constructor, which builds the key controls
+    /// through the initializers above.
+    /// </summary>
+    public unsafe FastKeyboard()
+        : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<FastKeyboard>.NativeClassPtr))
+    {
+        System.IntPtr exception = default(System.IntPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    public FastKeyboard(nint pointer)
+        : base(pointer)
+    {
+    }
 }

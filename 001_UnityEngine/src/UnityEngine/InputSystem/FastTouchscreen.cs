@@ -40,6 +40,14 @@ public partial class FastTouchscreen : Touchscreen
 		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AxisControl>(intPtr2);
 	}
 
+	public unsafe FastTouchscreen()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FastTouchscreen>.NativeClassPtr))
+	{
+		IntPtr exception = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
 	public FastTouchscreen(nint pointer)
 		: base(pointer)
 	{

@@ -2,8 +2,34 @@ namespace UnityEngine.InputSystem.Layouts;
 
 public partial class InputControlLayout : Il2CppSystem.Object
 {
+	static InputControlLayout()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<InputControlLayout>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Unity.InputSystem.dll", "UnityEngine.InputSystem.Layouts", "InputControlLayout");
+	}
+
+	public InputControlLayout(nint pointer)
+		: base(pointer)
+	{
+	}
+
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr___9__72_0;
+
+		private static readonly nint NativeFieldInfoPtr___9__72_1;
+
+		static __c()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputControlLayout>.NativeClassPtr, "<>c");
+			NativeFieldInfoPtr___9__72_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__72_0");
+			NativeFieldInfoPtr___9__72_1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__72_1");
+		}
+
+		public __c(nint pointer)
+			: base(pointer)
+		{
+		}
+
 		public static unsafe Il2CppSystem.Func<string, UnityEngine.InputSystem.Utilities.InternedString> __9__72_0
 		{
 			get
@@ -37,7 +63,7 @@ public partial class InputControlLayout : Il2CppSystem.Object
 		}
 	}
 
-	[Flags]
+	[System.Flags]
 	[Il2CppInterop.Common.Attributes.OriginalName("Unity.InputSystem.dll", "", "Flags")]
 	public enum Flags
 	{

@@ -1,0 +1,42 @@
+// Stand-in for Il2CppSystem, the game's mscorlib as seen from managed code: each type a managed
+// class over the real .NET type, with a native object so it crosses to native fields as a pointer.
+using System;
+using Il2CppInterop.Runtime.InteropTypes;
+
+namespace Il2CppSystem;
+
+public class Object : Il2CppObjectBase
+{
+    public Object(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+
+    public Object()
+    {
+    }
+}
+
+public class ValueType : Object
+{
+    public ValueType(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+
+    public ValueType()
+    {
+    }
+}
+
+public class Attribute : Object
+{
+    public Attribute(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+
+    public Attribute()
+    {
+    }
+}
