@@ -25,6 +25,8 @@ public static class Program
         ("input devices (001)", InputPart.Make),
         ("tween shortcuts (009)", TweeningPart.Make),
         ("physics vectors (010)", PhysicsPart.Make),
+        ("video player and demo UI (005-007)", VideoPart.Make),
+        ("protobuf model (011)", ProtobufPart.Make),
     };
 
     public static void Run(TextWriter output)

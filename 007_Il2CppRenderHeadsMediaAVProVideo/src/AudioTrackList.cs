@@ -24,7 +24,7 @@ namespace Il2CppRenderHeads.Media.AVProVideo
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AudioTrackList>.NativeClassPtr, 100664488);
         }
 
-        public override unsafe AudioTrackInfo ActiveTrackInfo
+        public virtual unsafe AudioTrackInfo ActiveTrackInfo
         {
             [CallerCount(0)]
             get

@@ -110,76 +110,6 @@ public partial class MediaPlayerBindings : VideoPlayer
 		}
 	}
 
-	public unsafe bool IsPaused
-	{
-		get
-		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MediaPlayerBindings.NativeFieldInfoPtr_IsPaused);
-			return *(byte*)(void*)intPtr != 0;
-		}
-		set
-		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MediaPlayerBindings.NativeFieldInfoPtr_IsPaused);
-			*(byte*)(void*)intPtr = (byte)(value ? 1 : 0);
-		}
-	}
-
-	public unsafe bool IsMuted
-	{
-		get
-		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MediaPlayerBindings.NativeFieldInfoPtr_IsMuted);
-			return *(byte*)(void*)intPtr != 0;
-		}
-		set
-		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MediaPlayerBindings.NativeFieldInfoPtr_IsMuted);
-			*(byte*)(void*)intPtr = (byte)(value ? 1 : 0);
-		}
-	}
-
-	public unsafe bool IsReady
-	{
-		get
-		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MediaPlayerBindings.NativeFieldInfoPtr_IsReady);
-			return *(byte*)(void*)intPtr != 0;
-		}
-		set
-		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MediaPlayerBindings.NativeFieldInfoPtr_IsReady);
-			*(byte*)(void*)intPtr = (byte)(value ? 1 : 0);
-		}
-	}
-
-	public unsafe bool IsPlaying
-	{
-		get
-		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MediaPlayerBindings.NativeFieldInfoPtr_IsPlaying);
-			return *(byte*)(void*)intPtr != 0;
-		}
-		set
-		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MediaPlayerBindings.NativeFieldInfoPtr_IsPlaying);
-			*(byte*)(void*)intPtr = (byte)(value ? 1 : 0);
-		}
-	}
-
-	public unsafe bool IsBuffering
-	{
-		get
-		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MediaPlayerBindings.NativeFieldInfoPtr_IsBuffering);
-			return *(byte*)(void*)intPtr != 0;
-		}
-		set
-		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MediaPlayerBindings.NativeFieldInfoPtr_IsBuffering);
-			*(byte*)(void*)intPtr = (byte)(value ? 1 : 0);
-		}
-	}
-
 	public unsafe int Width
 	{
 		get
@@ -208,20 +138,6 @@ public partial class MediaPlayerBindings : VideoPlayer
 		}
 	}
 
-	public unsafe bool IsSeekable
-	{
-		get
-		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MediaPlayerBindings.NativeFieldInfoPtr_IsSeekable);
-			return *(byte*)(void*)intPtr != 0;
-		}
-		set
-		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MediaPlayerBindings.NativeFieldInfoPtr_IsSeekable);
-			*(byte*)(void*)intPtr = (byte)(value ? 1 : 0);
-		}
-	}
-
 	public unsafe bool HasAudio
 	{
 		get
@@ -232,20 +148,6 @@ public partial class MediaPlayerBindings : VideoPlayer
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MediaPlayerBindings.NativeFieldInfoPtr_HasAudio);
-			*(byte*)(void*)intPtr = (byte)(value ? 1 : 0);
-		}
-	}
-
-	public unsafe bool IsFinished
-	{
-		get
-		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MediaPlayerBindings.NativeFieldInfoPtr_IsFinished);
-			return *(byte*)(void*)intPtr != 0;
-		}
-		set
-		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MediaPlayerBindings.NativeFieldInfoPtr_IsFinished);
 			*(byte*)(void*)intPtr = (byte)(value ? 1 : 0);
 		}
 	}
@@ -269,7 +171,7 @@ public partial class MediaPlayerBindings : VideoPlayer
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202390, XrefRangeEnd = 202395, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void RefreshState()
+	public virtual unsafe void RefreshState()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
@@ -281,7 +183,7 @@ public partial class MediaPlayerBindings : VideoPlayer
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202395, XrefRangeEnd = 202402, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Dispose()
+	public virtual unsafe void Dispose()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
@@ -291,7 +193,7 @@ public partial class MediaPlayerBindings : VideoPlayer
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202403, XrefRangeEnd = 202404, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe int GetFrameCount()
+	public virtual unsafe int GetFrameCount()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
@@ -303,7 +205,7 @@ public partial class MediaPlayerBindings : VideoPlayer
 	}
 
 	[CallerCount(0)]
-	public override unsafe bool IsOpen2()
+	public virtual unsafe bool IsOpen2()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
@@ -327,7 +229,7 @@ public partial class MediaPlayerBindings : VideoPlayer
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202433, XrefRangeEnd = 202434, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe bool CanPlay()
+	public virtual unsafe bool CanPlay()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
@@ -338,7 +240,7 @@ public partial class MediaPlayerBindings : VideoPlayer
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202434, XrefRangeEnd = 202441, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe string GetSourceName()
+	public virtual unsafe string GetSourceName()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
@@ -359,7 +261,7 @@ public partial class MediaPlayerBindings : VideoPlayer
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202478, XrefRangeEnd = 202539, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe long GetDuration()
+	public virtual unsafe long GetDuration()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
@@ -381,7 +283,7 @@ public partial class MediaPlayerBindings : VideoPlayer
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202578, XrefRangeEnd = 202579, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe BufferedFramesState GetBufferedState()
+	public virtual unsafe BufferedFramesState GetBufferedState()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
@@ -394,7 +296,7 @@ public partial class MediaPlayerBindings : VideoPlayer
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202583, XrefRangeEnd = 202592, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void SetTracks(Il2CppReferenceArray<FrameBuffer> frames)
+	public virtual unsafe void SetTracks(Il2CppReferenceArray<FrameBuffer> frames)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);

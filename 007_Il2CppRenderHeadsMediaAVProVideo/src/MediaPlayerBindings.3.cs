@@ -42,23 +42,6 @@ public partial class MediaPlayerBindings : VideoPlayer
 		}
 	}
 
-	/// <summary>
-	/// Native booleans take one byte. The getter treats any nonzero byte as true, and the setter
-	/// only ever writes 0 or 1.
-	/// </summary>
-	public unsafe bool IsLooping2
-	{
-		get
-		{
-			IntPtr value = (IntPtr)(byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MediaPlayerBindings.NativeFieldInfoPtr_bgkt));
-			return *(byte*)value != 0;
-		}
-		set
-		{
-			*(byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MediaPlayerBindings.NativeFieldInfoPtr_bgkt)) = (byte)(value ? 1 : 0);
-		}
-	}
-
 	public unsafe bool AutoPlay
 	{
 		get
@@ -125,19 +108,6 @@ public partial class MediaPlayerBindings : VideoPlayer
 		set
 		{
 			*(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MediaPlayerBindings.NativeFieldInfoPtr_bgky)) = value;
-		}
-	}
-
-	public unsafe bool IsPaused2
-	{
-		get
-		{
-			IntPtr value = (IntPtr)(byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MediaPlayerBindings.NativeFieldInfoPtr_bgkz));
-			return *(byte*)value != 0;
-		}
-		set
-		{
-			*(byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MediaPlayerBindings.NativeFieldInfoPtr_bgkz)) = (byte)(value ? 1 : 0);
 		}
 	}
 

@@ -49,25 +49,8 @@ public partial class MediaPlayerBindings : VideoPlayer
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 201976, XrefRangeEnd = 201977, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe int GetFrameCount()
-    {
-        // Throws on a null wrapper before any native call is made. Later conversions in this
-        // method use the plain form because this check has already passed.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint exc = default(nint);
-        nint* intPtrPtr = (nint*)(void*)null;
-        // The override is looked up through the object's vtable, so a native subclass's version
-        // runs. Passing the base method pointer straight to runtime_invoke would bypass it.
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_uer_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        // The int result is boxed like the bool results and read the same way.
-        return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
-    }
-
-    [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 201977, XrefRangeEnd = 201978, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe PlayerError GetStereoMode()
+    public virtual unsafe PlayerError GetStereoMode()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
@@ -79,7 +62,7 @@ public partial class MediaPlayerBindings : VideoPlayer
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 201978, XrefRangeEnd = 201991, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe MediaPlayerBindings(MediaPlayer.OptionsWindows options)
+    public unsafe MediaPlayerBindings(VideoPlayer.OptionsWindows options)
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MediaPlayerBindings>.NativeClassPtr))
 	{
 		// The chained constructor has already allocated the native object. This body runs the
@@ -98,7 +81,7 @@ public partial class MediaPlayerBindings : VideoPlayer
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 201991, XrefRangeEnd = 202005, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe MediaPlayerBindings(MediaPlayer.OptionsWindowsUWP options)
+    public unsafe MediaPlayerBindings(VideoPlayer.OptionsWindowsUWP options)
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MediaPlayerBindings>.NativeClassPtr))
 	{
 		// Same sequence as the Windows constructor. Only the native constructor that receives the
@@ -112,7 +95,7 @@ public partial class MediaPlayerBindings : VideoPlayer
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202023, XrefRangeEnd = 202027, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe string GetFileName()
+    public virtual unsafe string GetFileName()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
@@ -126,7 +109,7 @@ public partial class MediaPlayerBindings : VideoPlayer
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202027, XrefRangeEnd = 202029, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe string GetFilePath()
+    public virtual unsafe string GetFilePath()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
@@ -151,7 +134,7 @@ public partial class MediaPlayerBindings : VideoPlayer
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202064, XrefRangeEnd = 202089, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe bool LoadData(Il2CppStructArray<byte> chunk)
+    public virtual unsafe bool LoadData(Il2CppStructArray<byte> chunk)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
@@ -167,7 +150,7 @@ public partial class MediaPlayerBindings : VideoPlayer
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202093, XrefRangeEnd = 202118, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe bool IsReady()
+    public virtual unsafe bool IsReady()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
@@ -194,7 +177,7 @@ public partial class MediaPlayerBindings : VideoPlayer
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202139, XrefRangeEnd = 202157, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void Refresh()
+    public virtual unsafe void Refresh()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
@@ -205,7 +188,7 @@ public partial class MediaPlayerBindings : VideoPlayer
     }
 
     [CallerCount(0)]
-    public override unsafe bool IsPaused()
+    public virtual unsafe bool IsPaused()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
@@ -216,7 +199,7 @@ public partial class MediaPlayerBindings : VideoPlayer
     }
 
     [CallerCount(0)]
-    public override unsafe bool IsLooping2()
+    public virtual unsafe bool IsLooping2()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
@@ -227,7 +210,7 @@ public partial class MediaPlayerBindings : VideoPlayer
     }
 
     [CallerCount(0)]
-    public override unsafe bool IsSeekable()
+    public virtual unsafe bool IsSeekable()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
@@ -238,7 +221,7 @@ public partial class MediaPlayerBindings : VideoPlayer
     }
 
     [CallerCount(0)]
-    public override unsafe bool IsFinished()
+    public virtual unsafe bool IsFinished()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
@@ -249,7 +232,7 @@ public partial class MediaPlayerBindings : VideoPlayer
     }
 
     [CallerCount(0)]
-    public override unsafe bool IsMuted()
+    public virtual unsafe bool IsMuted()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
@@ -261,7 +244,7 @@ public partial class MediaPlayerBindings : VideoPlayer
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202158, XrefRangeEnd = 202159, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void Pause()
+    public virtual unsafe void Pause()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
@@ -273,7 +256,7 @@ public partial class MediaPlayerBindings : VideoPlayer
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202159, XrefRangeEnd = 202160, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void Stop()
+    public virtual unsafe void Stop()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
@@ -284,7 +267,7 @@ public partial class MediaPlayerBindings : VideoPlayer
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void Rewind()
+    public virtual unsafe void Rewind()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
@@ -296,7 +279,7 @@ public partial class MediaPlayerBindings : VideoPlayer
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202160, XrefRangeEnd = 202161, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe bool IsBuffering()
+    public virtual unsafe bool IsBuffering()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
@@ -308,7 +291,7 @@ public partial class MediaPlayerBindings : VideoPlayer
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202161, XrefRangeEnd = 202162, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe bool IsPlaying()
+    public virtual unsafe bool IsPlaying()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
@@ -319,7 +302,7 @@ public partial class MediaPlayerBindings : VideoPlayer
     }
 
     [CallerCount(0)]
-    public override unsafe bool IsPaused2()
+    public virtual unsafe bool IsPaused2()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);

@@ -258,7 +258,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 	/// </summary>
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 202822, RefRangeEnd = 202823, XrefRangeStart = 202802, XrefRangeEnd = 202822, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe NativeMediaPlayer(MediaPlayer.OptionsWindows options)
+	public unsafe NativeMediaPlayer(VideoPlayer.OptionsWindows options)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NativeMediaPlayer>.NativeClassPtr))
 	{
 		// Stays zero unless the invoked code throws. In that case it receives the runtime
@@ -282,7 +282,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202823, XrefRangeEnd = 202843, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe NativeMediaPlayer(MediaPlayer.OptionsWindowsUWP options)
+	public unsafe NativeMediaPlayer(VideoPlayer.OptionsWindowsUWP options)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NativeMediaPlayer>.NativeClassPtr))
 	{
 		// Zero unless the UWP constructor throws.
@@ -299,7 +299,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 	/// arguments, rethrow, then unbox the result.
 	/// </summary>
 	[CallerCount(0)]
-	public override unsafe bool IsMuted()
+	public unsafe bool IsMuted()
 	{
 		// The result is discarded. The call exists only to throw early if the wrapper has no
 		// runtime object behind it.
@@ -323,7 +323,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202843, XrefRangeEnd = 202860, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Dispose()
+	public unsafe void Dispose()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -337,7 +337,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 	/// </summary>
 	[CallerCount(37)]
 	[CachedScanResults(RefRangeStart = 22266, RefRangeEnd = 22303, XrefRangeStart = 22266, XrefRangeEnd = 22303, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe bool HasError()
+	public unsafe bool HasError()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -353,7 +353,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202860, XrefRangeEnd = 202862, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe double GetDuration2()
+	public unsafe double GetDuration2()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -371,7 +371,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202862, XrefRangeEnd = 202863, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe double GetPosition()
+	public unsafe double GetPosition()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -386,7 +386,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202863, XrefRangeEnd = 202865, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe float GetVolume()
+	public unsafe float GetVolume()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -403,7 +403,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202865, XrefRangeEnd = 202869, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe int GetWidth()
+	public unsafe int GetWidth()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -418,7 +418,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 	/// Pairs with GetWidth above and uses the same invoke-then-unbox sequence.
 	/// </summary>
 	[CallerCount(0)]
-	public override unsafe int GetHeight()
+	public unsafe int GetHeight()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -434,7 +434,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202869, XrefRangeEnd = 202871, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe StereoPacking GetInternalState()
+	public unsafe StereoPacking GetInternalState()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -449,7 +449,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202871, XrefRangeEnd = 202875, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe string GetFileName()
+	public unsafe string GetFileName()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -467,7 +467,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202875, XrefRangeEnd = 202877, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe string GetFilePath()
+	public unsafe string GetFilePath()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -482,7 +482,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202877, XrefRangeEnd = 202879, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe float GetRate()
+	public unsafe float GetRate()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -498,7 +498,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202879, XrefRangeEnd = 202883, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe int GetWidth2()
+	public unsafe int GetWidth2()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -510,7 +510,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202883, XrefRangeEnd = 202887, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe int GetHeight2()
+	public unsafe int GetHeight2()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -525,7 +525,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202887, XrefRangeEnd = 202889, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe float GetVolume2()
+	public unsafe float GetVolume2()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -541,7 +541,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202891, XrefRangeEnd = 202893, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe float GetPosition2()
+	public unsafe float GetPosition2()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -556,7 +556,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 	/// different runtime method.
 	/// </summary>
 	[CallerCount(0)]
-	public override unsafe bool IsSeekable()
+	public unsafe bool IsSeekable()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -571,7 +571,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202893, XrefRangeEnd = 202894, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe bool IsLooping2()
+	public unsafe bool IsLooping2()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -585,7 +585,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 	/// IsFinished and IsFinished2 are distinct runtime methods and may not agree at a given moment.
 	/// </summary>
 	[CallerCount(0)]
-	public override unsafe bool IsFinished()
+	public unsafe bool IsFinished()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -600,7 +600,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202894, XrefRangeEnd = 202895, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe bool IsSeeking()
+	public unsafe bool IsSeeking()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -611,7 +611,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 	}
 
 	[CallerCount(0)]
-	public override unsafe bool IsFinished2()
+	public unsafe bool IsFinished2()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -626,7 +626,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202895, XrefRangeEnd = 202897, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe bool IsPaused()
+	public unsafe bool IsPaused()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -642,7 +642,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202897, XrefRangeEnd = 202899, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe bool IsReady2()
+	public unsafe bool IsReady2()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -654,7 +654,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202899, XrefRangeEnd = 202900, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe bool IsPaused2()
+	public unsafe bool IsPaused2()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -669,7 +669,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202900, XrefRangeEnd = 202901, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe bool IsPlaying()
+	public unsafe bool IsPlaying()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -681,7 +681,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202901, XrefRangeEnd = 202902, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe bool IsBuffering()
+	public unsafe bool IsBuffering()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -697,7 +697,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202916, XrefRangeEnd = 202919, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Refresh()
+	public unsafe void Refresh()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -711,7 +711,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202919, XrefRangeEnd = 202921, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Stop()
+	public unsafe void Stop()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -722,7 +722,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202921, XrefRangeEnd = 202923, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Pause()
+	public unsafe void Pause()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -732,11 +732,24 @@ public sealed class NativeMediaPlayer : VideoPlayer
 	}
 
 	/// <summary>
+	/// Moves playback to a time in seconds; the time crosses as a pointer to the double.
+	/// </summary>
+	public unsafe void Seek(double time)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		IntPtr* intPtr = stackalloc IntPtr[1];
+		*intPtr = (IntPtr)(&time);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Seek_Public_Virtual_Void_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	/// <summary>
 	/// Calls the second stop method only, never Stop.
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Stop2()
+	public unsafe void Stop2()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -761,10 +774,10 @@ public sealed class NativeMediaPlayer : VideoPlayer
 	}
 
 	/// <summary>
-	/// Property of type cjj, read and written through runtime accessor methods. The CurrentOptions
+	/// Property of type MediaDataItem, read and written through runtime accessor methods. The CurrentOptions
 	/// field further down is reached by raw offset instead.
 	/// </summary>
-	public unsafe cjj PlayerOptions
+	public unsafe MediaDataItem PlayerOptions
 	{
 		[CallerCount(0)]
 		get
@@ -776,7 +789,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer maps to null. Any other value is wrapped through the object pool, not
 			// constructed afresh.
-			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<cjj>(intPtr2);
+			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<MediaDataItem>(intPtr2);
 		}
 		// Setting null passes a zero pointer to the runtime setter.
 		[CallerCount(0)]
@@ -797,7 +810,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 	/// </summary>
 	[CallerCount(7)]
 	[CachedScanResults(RefRangeStart = 31681, RefRangeEnd = 31688, XrefRangeStart = 31681, XrefRangeEnd = 31688, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe bool IsLooping()
+	public unsafe bool IsLooping()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -811,7 +824,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 	/// Runs the runtime rewind; no position argument is passed.
 	/// </summary>
 	[CallerCount(0)]
-	public override unsafe void Rewind()
+	public unsafe void Rewind()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -841,7 +854,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202985, XrefRangeEnd = 202991, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe Il2CppSystem.DateTime GetTimestamp()
+	public unsafe Il2CppSystem.DateTime GetTimestamp()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -859,7 +872,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202991, XrefRangeEnd = 203057, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Play()
+	public unsafe void Play()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -873,7 +886,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 203057, XrefRangeEnd = 203061, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void SetName(string name)
+	public unsafe void SetName(string name)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -891,7 +904,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 203061, XrefRangeEnd = 203065, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void WriteBuffer(Il2CppStructArray<byte> data)
+	public unsafe void WriteBuffer(Il2CppStructArray<byte> data)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -1025,9 +1038,9 @@ public sealed class NativeMediaPlayer : VideoPlayer
 	}
 
 	/// <summary>
-	/// Reference-typed field of type cjj, accessed by raw offset.
+	/// Reference-typed field of type MediaDataItem, accessed by raw offset.
 	/// </summary>
-	public unsafe cjj CurrentOptions
+	public unsafe MediaDataItem CurrentOptions
 	{
 		get
 		{
@@ -1035,7 +1048,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 			// The field slot holds an object pointer, read here before wrapping.
 			IntPtr intPtr = *(IntPtr*)value;
 			// A zero slot maps to null; any other value is wrapped through the object pool.
-			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<cjj>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<MediaDataItem>(intPtr);
 		}
 		// Writes the field slot in place; no runtime setter is called.
 		set

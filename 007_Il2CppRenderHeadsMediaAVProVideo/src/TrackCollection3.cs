@@ -14,7 +14,7 @@ public class TrackCollection3 : TrackCollection2<AudioTrack>
 
 	private static nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
-	public override unsafe AudioTrackInfo Details
+	public virtual unsafe AudioTrackInfo Details
 	{
 		[CallerCount(0)]
 		get

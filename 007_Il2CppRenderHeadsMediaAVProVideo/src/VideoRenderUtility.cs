@@ -263,7 +263,7 @@ namespace Il2CppRenderHeads.Media.AVProVideo
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 204070, XrefRangeEnd = 204079, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(0)]
-        public unsafe static bool IsSupported(chy format)
+        public unsafe static bool IsSupported(TextureSource format)
         {
             IntPtr exception = default(IntPtr);
             void** ptr = stackalloc void*[1];

@@ -24,7 +24,7 @@ namespace Il2CppRenderHeads.Media.AVProVideo
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<VideoTrackList>.NativeClassPtr, 100664486);
         }
 
-        public override unsafe AudioTrackInfo ActiveTrackInfo
+        public virtual unsafe AudioTrackInfo ActiveTrackInfo
         {
             [CallerCount(6)]
             [CachedScanResults(RefRangeStart = 47154, RefRangeEnd = 47160, XrefRangeStart = 47154, XrefRangeEnd = 47160, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

@@ -17,7 +17,7 @@ public abstract class ConnectionApi : Il2CppSystem.Object
     static ConnectionApi()
     {
         Il2CppInterop.Runtime.Il2CppClassPointerStore<ConnectionApi>.NativeClassPtr =
-            Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("com.rlabrecque.steamworks.net.dll", "Steamworks", "cgb");
+            Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("com.zenmevel.steamworks.net.dll", "Steamworks", "cgb");
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConnectionApi
            >.NativeClassPtr);
         NativeMethodInfoPtr_SendMessageToUser_Public_Static_Result_byref_SteamNetworkingIdentity_IntPtr_UInt32_Int32_Int32_0 =

@@ -49,7 +49,7 @@ public abstract class NetworkingApi : Il2CppSystem.Object
     static NetworkingApi()
     {
         Il2CppInterop.Runtime.Il2CppClassPointerStore<NetworkingApi>.NativeClassPtr =
-            Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("com.rlabrecque.steamworks.net.dll", "Steamworks", "cga");
+            Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("com.zenmevel.steamworks.net.dll", "Steamworks", "cga");
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<NetworkingApi
            >.NativeClassPtr);
         NativeMethodInfoPtr_SendPacket_Public_Static_Boolean_CSteamID_Il2CppStructArray_1_Byte_UInt32_SendType_Int32_0 =

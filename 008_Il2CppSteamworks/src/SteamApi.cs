@@ -39,14 +39,14 @@ public abstract class SteamApi : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SteamApi>.NativeClassPtr);
 		// Method tokens are tied to the metadata of the loaded assembly. If that assembly changes,
 		// each token here must be checked against the new build.
-		NativeMethodInfoPtr_IsRunning_Public_Static_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SteamApi>.NativeClassPtr, 100663489u);
-		NativeMethodInfoPtr_Shutdown_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SteamApi>.NativeClassPtr, 100663490u);
-		NativeMethodInfoPtr_CheckAppId_Public_Static_Boolean_AppId_t_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SteamApi>.NativeClassPtr, 100663491u);
-		NativeMethodInfoPtr_ReleaseThreadMemory_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SteamApi>.NativeClassPtr, 100663492u);
-		NativeMethodInfoPtr_WriteMiniDump_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SteamApi>.NativeClassPtr, 100663493u);
-		NativeMethodInfoPtr_IsInitialized_Public_Static_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SteamApi>.NativeClassPtr, 100663494u);
-		NativeMethodInfoPtr_GetPipeHandle_Public_Static_HSteamPipe_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SteamApi>.NativeClassPtr, 100663495u);
-		NativeMethodInfoPtr_GetUserHandle_Public_Static_HSteamUser_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SteamApi>.NativeClassPtr, 100663496u);
+		NativeMethodInfoPtr_IsRunning_Public_Static_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SteamApi>.NativeClassPtr, 100663489);
+		NativeMethodInfoPtr_Shutdown_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SteamApi>.NativeClassPtr, 100663490);
+		NativeMethodInfoPtr_CheckAppId_Public_Static_Boolean_AppId_t_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SteamApi>.NativeClassPtr, 100663491);
+		NativeMethodInfoPtr_ReleaseThreadMemory_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SteamApi>.NativeClassPtr, 100663492);
+		NativeMethodInfoPtr_WriteMiniDump_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SteamApi>.NativeClassPtr, 100663493);
+		NativeMethodInfoPtr_IsInitialized_Public_Static_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SteamApi>.NativeClassPtr, 100663494);
+		NativeMethodInfoPtr_GetPipeHandle_Public_Static_HSteamPipe_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SteamApi>.NativeClassPtr, 100663495);
+		NativeMethodInfoPtr_GetUserHandle_Public_Static_HSteamUser_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SteamApi>.NativeClassPtr, 100663496);
 	}
 
 	[CachedScanResults(RefRangeEnd = 240155, RefRangeStart = 240154, XrefRangeStart = 240147, XrefRangeEnd = 240154, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -37,14 +37,14 @@ public abstract class SteamSessionApi : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SteamSessionApi>.NativeClassPtr);
 		// These tokens follow on from the ones in SteamApi and must match the same loaded
 		// assembly. A stale token resolves the wrong method or none at all.
-		NativeMethodInfoPtr_Setup_Public_Static_Boolean_UInt32_UInt16_UInt16_Mode_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SteamSessionApi>.NativeClassPtr, 100663497u);
-		NativeMethodInfoPtr_Initialize_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SteamSessionApi>.NativeClassPtr, 100663498u);
-		NativeMethodInfoPtr_Deinitialize_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SteamSessionApi>.NativeClassPtr, 100663499u);
-		NativeMethodInfoPtr_ResetState_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SteamSessionApi>.NativeClassPtr, 100663500u);
-		NativeMethodInfoPtr_IsLoggedOn_Public_Static_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SteamSessionApi>.NativeClassPtr, 100663501u);
-		NativeMethodInfoPtr_GetSteamId_Public_Static_CSteamID_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SteamSessionApi>.NativeClassPtr, 100663502u);
-		NativeMethodInfoPtr_GetSessionPipe_Public_Static_HSteamPipe_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SteamSessionApi>.NativeClassPtr, 100663503u);
-		NativeMethodInfoPtr_GetSessionUser_Public_Static_HSteamUser_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SteamSessionApi>.NativeClassPtr, 100663504u);
+		NativeMethodInfoPtr_Setup_Public_Static_Boolean_UInt32_UInt16_UInt16_Mode_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SteamSessionApi>.NativeClassPtr, 100663497);
+		NativeMethodInfoPtr_Initialize_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SteamSessionApi>.NativeClassPtr, 100663498);
+		NativeMethodInfoPtr_Deinitialize_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SteamSessionApi>.NativeClassPtr, 100663499);
+		NativeMethodInfoPtr_ResetState_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SteamSessionApi>.NativeClassPtr, 100663500);
+		NativeMethodInfoPtr_IsLoggedOn_Public_Static_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SteamSessionApi>.NativeClassPtr, 100663501);
+		NativeMethodInfoPtr_GetSteamId_Public_Static_CSteamID_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SteamSessionApi>.NativeClassPtr, 100663502);
+		NativeMethodInfoPtr_GetSessionPipe_Public_Static_HSteamPipe_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SteamSessionApi>.NativeClassPtr, 100663503);
+		NativeMethodInfoPtr_GetSessionUser_Public_Static_HSteamUser_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SteamSessionApi>.NativeClassPtr, 100663504);
 	}
 
 	[CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 240224, XrefRangeEnd = 240243, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

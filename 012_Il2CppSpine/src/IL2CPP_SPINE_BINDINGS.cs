@@ -130,7 +130,7 @@ public class AttachmentLoader : Il2CppObjectBase
     }
 
     [CallerCount(0)]
-    public virtual Slot CreateSlot(Skin skin, string name)
+    public virtual BoundingBox CreateSlot(Skin skin, string name)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
@@ -142,12 +142,12 @@ public class AttachmentLoader : Il2CppObjectBase
             ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateSlot), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Slot>(intPtr2);
+            return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<BoundingBox>(intPtr2);
         }
     }
     
     [CallerCount(0)]
-    public virtual Bone2 CreateBone(Skin skin, string name)
+    public virtual MassiveMeter CreateBone(Skin skin, string name)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
@@ -158,12 +158,12 @@ public class AttachmentLoader : Il2CppObjectBase
             ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateBone), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Bone2>(intPtr2);
+            return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<MassiveMeter>(intPtr2);
         }
     }
     
     [CallerCount(0)]
-    public virtual ClippingAttachment CreateClippingAttachment(Skin skin, string name)
+    public virtual MeshMeter CreateClippingAttachment(Skin skin, string name)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
@@ -174,7 +174,7 @@ public class AttachmentLoader : Il2CppObjectBase
             ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateClippingAttachment), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ClippingAttachment>(intPtr2);
+            return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<MeshMeter>(intPtr2);
         }
     }
     

@@ -95,13 +95,13 @@ public class MassiveMeter : Attachment
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 393342, XrefRangeEnd = 393355, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe override BaseAttachment Pin()
+    public unsafe override SpineComponent2 Pin()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default;
         nint val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Pin_Public_Virtual_BaseAttachment_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-        return val == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<BaseAttachment>(val);
+        return val == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SpineComponent2>(val);
     }
     public MassiveMeter(nint pointer) : base(pointer)
     {

@@ -26,7 +26,7 @@ public partial class SkeletonAsset : Il2CppSystem.Object
 
     [CachedScanResults(RefRangeStart = 396908, RefRangeEnd = 396910, XrefRangeStart = 396899, XrefRangeEnd = 396908, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(2)]
-    public unsafe SkeletonAsset(Atlas atlas)
+    public unsafe SkeletonAsset(AttachmentLoader atlas)
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SkeletonAsset>.NativeClassPtr))
     {
         IntPtr exception = default(IntPtr);
@@ -214,7 +214,7 @@ public partial class SkeletonAsset : Il2CppSystem.Object
         }
     }
 
-    public unsafe Atlas Source
+    public unsafe AttachmentLoader Source
     {
         get
         {
@@ -222,7 +222,7 @@ public partial class SkeletonAsset : Il2CppSystem.Object
             IntPtr valuePtr = *(IntPtr*)(void*)fieldPtr;
             if (valuePtr != IntPtr.Zero)
             {
-                return Il2CppObjectPool.Get<Atlas>(valuePtr);
+                return Il2CppObjectPool.Get<AttachmentLoader>(valuePtr);
             }
             return null;
         }

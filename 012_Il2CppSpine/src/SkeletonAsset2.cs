@@ -87,7 +87,7 @@ namespace Il2CppSpine
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 393189, XrefRangeEnd = 393196, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public virtual unsafe Slot FindSlot(Skin skin, string name)
+		public virtual unsafe BoundingBox FindSlot(Skin skin, string name)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default;
@@ -98,21 +98,21 @@ namespace Il2CppSpine
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SkeletonAsset2.NativeMethodInfoPtr_pig_Public_Virtual_Final_New_bwp_Skin_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
-			Slot result;
+			BoundingBox result;
 			if (intPtr2 == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Slot>(intPtr3);
+				result = Il2CppObjectPool.Get<BoundingBox>(intPtr3);
 			}
 			return result;
 		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 393196, XrefRangeEnd = 393203, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public virtual unsafe Bone2 FindBone(Skin skin, string name)
+		public virtual unsafe MassiveMeter FindBone(Skin skin, string name)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default;
@@ -122,21 +122,21 @@ namespace Il2CppSpine
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SkeletonAsset2.NativeMethodInfoPtr_pih_Public_Virtual_Final_New_bws_Skin_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
-			Bone2 result;
+			MassiveMeter result;
 			if (intPtr2 == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Bone2>(intPtr3);
+				result = Il2CppObjectPool.Get<MassiveMeter>(intPtr3);
 			}
 			return result;
 		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 393203, XrefRangeEnd = 393208, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public virtual unsafe ClippingAttachment FindEvent(Skin skin, string name)
+		public virtual unsafe MeshMeter FindEvent(Skin skin, string name)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default;
@@ -146,14 +146,14 @@ namespace Il2CppSpine
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SkeletonAsset2.NativeMethodInfoPtr_pii_Public_Virtual_Final_New_bwt_Skin_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
-			ClippingAttachment result;
+			MeshMeter result;
 			if (intPtr2 == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<ClippingAttachment>(intPtr3);
+				result = Il2CppObjectPool.Get<MeshMeter>(intPtr3);
 			}
 			return result;
 		}

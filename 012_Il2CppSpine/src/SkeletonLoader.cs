@@ -91,7 +91,7 @@ public unsafe partial class SkeletonLoader : Il2CppSystem.Object
     }
     [global::Il2CppInterop.Common.Attributes.CallerCount(1)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 395771, RefRangeEnd = 395772, XrefRangeStart = 395762, XrefRangeEnd = 395771, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public SkeletonLoader(Atlas data) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SkeletonLoader>.NativeClassPtr))
+    public SkeletonLoader(AttachmentLoader data) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SkeletonLoader>.NativeClassPtr))
     {
         IntPtr exception = default;
         IntPtr* data2 = stackalloc IntPtr[1];
@@ -298,12 +298,12 @@ public unsafe partial class SkeletonLoader : Il2CppSystem.Object
             *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ReadScaleBackingField)) = value;
         }
     }
-    public Atlas Atlas
+    public AttachmentLoader Atlas
     {
         get
         {
             IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Atlas));
-            return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Atlas>(fieldValue);
+            return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<AttachmentLoader>(fieldValue);
         }
         set
         {

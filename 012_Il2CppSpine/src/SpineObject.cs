@@ -615,7 +615,7 @@ public class SpineObject : Attachment
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 393291, XrefRangeEnd = 393316,
         MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe BaseAttachment GetTarget() {
+    public override unsafe SpineComponent2 Pin() {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         IntPtr exc = default;
         var ret = IL2CPP.il2cpp_runtime_invoke(
@@ -623,7 +623,7 @@ public class SpineObject : Attachment
                 NativeMethodInfoPtr_GetTarget_Public_Virtual_BaseAttachment_0),
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), default, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<BaseAttachment>(ret);
+        return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<SpineComponent2>(ret);
     }
 
     [CallerCount(5)]

@@ -21,3 +21,6 @@ namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Type { internal static c
 namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.ValueType { internal static class NamespaceMark { } }
 namespace UnityEngine.InputSystem.LowLevel { internal static class NamespaceMark { } }
 namespace UnityEngine.InputSystem.Processors { internal static class NamespaceMark { } }
+namespace AOT { internal static class NamespaceMark { } }
+namespace UnityEngine.Animations { internal static class NamespaceMark { } }
+namespace UnityEngine.Rendering { internal static class NamespaceMark { } }

@@ -195,6 +195,19 @@ public static unsafe class NativeRuntime
         return klass;
     }
 
+    /// <summary>The closed class of a generic class over the given argument classes.</summary>
+    public static IntPtr MakeGenericClass(IntPtr generic, IntPtr[] arguments)
+    {
+        lock (Gate)
+        {
+            ClassInfo open = Handle<ClassInfo>(generic);
+            if (open == null)
+                return IntPtr.Zero;
+            string name = open.Name + "[" + string.Join(",", arguments.Select(a => ClassName(a) ?? "?")) + "]";
+            return ClassNamed(open.Assembly, open.Namespace, name).Ptr;
+        }
+    }
+
     internal static int SizeOf(Type type)
     {
         if (!type.IsValueType)
@@ -497,9 +510,10 @@ public static unsafe class NativeRuntime
         foreach (Type managed in info.Owner == null ? Array.Empty<Type>() : ManagedTypes(info.Owner.Ptr))
         {
             foreach (var handle in managed.GetFields(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public))
-                if (handle.FieldType == typeof(IntPtr) && handle.Name.StartsWith("NativeMethodInfoPtr_") && (IntPtr)handle.GetValue(null)! == info.Ptr)
+                if (handle.FieldType == typeof(IntPtr) && (handle.Name.StartsWith("NativeMethodInfoPtr_") || handle.Name.EndsWith("Method")) && (IntPtr)handle.GetValue(null)! == info.Ptr)
                 {
-                    name = handle.Name.Substring("NativeMethodInfoPtr_".Length);
+                    // Most proxies name the handle NativeMethodInfoPtr_Name_..., some NameMethod.
+                    name = handle.Name.StartsWith("NativeMethodInfoPtr_") ? handle.Name.Substring("NativeMethodInfoPtr_".Length) : handle.Name[..^"Method".Length];
                     found = managed;
                     break;
                 }

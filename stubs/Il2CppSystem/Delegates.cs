@@ -66,7 +66,7 @@ namespace Il2CppSystem
 
     internal static class Interop
     {
-        public static IntPtr NewFor(Type type)
+        public static IntPtr NewFor(System.Type type)
             => Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Host.NativeRuntime.ClassOf(type));
     }
 

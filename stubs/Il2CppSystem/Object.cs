@@ -15,6 +15,9 @@ public class Object : Il2CppObjectBase
     public Object()
     {
     }
+
+    /// <summary>The game's Object.Equals, which proxies override: the same native object.</summary>
+    public virtual bool Equals(Object obj) => obj is not null && obj.Pointer == Pointer;
 }
 
 public class ValueType : Object

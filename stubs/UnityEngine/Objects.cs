@@ -163,6 +163,14 @@ public class MonoBehaviour : Behaviour
     public MonoBehaviour()
     {
     }
+
+    public Coroutine StartCoroutine(IEnumerator routine) => Coroutines.Start(this, routine);
+
+    public void StopCoroutine(Coroutine routine) => Coroutines.Stop(this, c => c == (object)routine);
+
+    public void StopCoroutine(IEnumerator routine) => Coroutines.Stop(this, c => c.frames.Contains(routine));
+
+    public void StopAllCoroutines() => Coroutines.Stop(this, c => true);
 }
 
 public sealed class GameObject : Object

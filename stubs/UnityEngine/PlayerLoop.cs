@@ -109,9 +109,12 @@ public static class PlayerLoop
         foreach (Behaviour behaviour in live)
             if (behaviour.isActiveAndEnabled)
                 Send(behaviour, "Update");
+        Coroutines.Step();
+        DG.Tweening.DOTween.Step(Time.deltaTime, Time.unscaledDeltaTime);
         foreach (Behaviour behaviour in live)
             if (behaviour.isActiveAndEnabled)
                 Send(behaviour, "LateUpdate");
+        Input.EndFrame();
         Time.Advance();
     }
 }

@@ -54,7 +54,7 @@ public sealed class CHANNELCONTROL_CALLBACK : Il2CppSystem.MulticastDelegate
     /// Func parameters must follow the native Invoke order: pointer, control type, callback type,
     /// pointer, pointer.
     /// </summary>
-    public static implicit operator CHANNELCONTROL_CALLBACK(Func<IntPtr, CHANNELCONTROL_TYPE, CHANNELCONTROL_CALLBACK_TYPE, IntPtr, IntPtr, ParameterSnapshot> a)
+    public static implicit operator CHANNELCONTROL_CALLBACK(Func<IntPtr, ChannelControlType, ChannelCallbackType, IntPtr, IntPtr, ParameterSnapshot> a)
     {
         return DelegateSupport.ConvertDelegate<CHANNELCONTROL_CALLBACK>(a);
     }

@@ -57,7 +57,7 @@ public sealed class DSP_ALLOC_FUNC : Il2CppSystem.MulticastDelegate
 	{
 	}
 
-	public static implicit operator DSP_ALLOC_FUNC(Func<uint, MemoryType, StringWrapper, IntPtr> a)
+	public static implicit operator DSP_ALLOC_FUNC(Func<uint, SoundMode, StringWrapper, IntPtr> a)
 	{
 		// Wraps a managed Func so that native code can call it as this delegate type.
 		return DelegateSupport.ConvertDelegate<DSP_ALLOC_FUNC>((Delegate)a);

@@ -33,7 +33,7 @@ namespace Il2CppFMOD {
 		{
 		}
 
-		public unsafe static implicit operator DSP_FREE_FUNC(global::System.Action<nint, bqu, StringWrapper> action)
+		public unsafe static implicit operator DSP_FREE_FUNC(global::System.Action<nint, SoundMode, StringWrapper> action)
 		{
 			return global::Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<DSP_FREE_FUNC>(action);
 		}

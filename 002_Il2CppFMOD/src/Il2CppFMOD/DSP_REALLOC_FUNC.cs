@@ -34,7 +34,7 @@ namespace Il2CppFMOD {
 		{
 		}
 
-		public unsafe static implicit operator DSP_REALLOC_FUNC(Func<nint, uint, bqu, StringWrapper, nint> func)
+		public unsafe static implicit operator DSP_REALLOC_FUNC(Func<nint, uint, SoundMode, StringWrapper, nint> func)
 		{
 			return Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<DSP_REALLOC_FUNC>(func);
 		}

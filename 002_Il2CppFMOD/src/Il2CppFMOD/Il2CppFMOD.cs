@@ -46,7 +46,7 @@ public sealed class MEMORY_ALLOC_CALLBACK : Il2CppSystem.MulticastDelegate
 		// pointer, not rejected.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+		global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
 		// A native exception comes back through num rather than being thrown. Rethrowing it here
 		// must come before the unbox below, because after a failure intPtr holds no boxed result
 		// to read.
@@ -64,7 +64,7 @@ public sealed class MEMORY_ALLOC_CALLBACK : Il2CppSystem.MulticastDelegate
 	{
 	}
 
-	public static implicit operator MEMORY_ALLOC_CALLBACK(System.Func<uint, MemoryType, StringWrapper, nint> a)
+	public static implicit operator MEMORY_ALLOC_CALLBACK(global::System.Func<uint, SoundMode, StringWrapper, nint> a)
 	{
 		// Wraps the managed delegate in a native delegate of this type so native code can call it.
 		return Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<MEMORY_ALLOC_CALLBACK>(a);
@@ -116,7 +116,7 @@ public sealed class MEMORY_REALLOC_CALLBACK : Il2CppSystem.MulticastDelegate
 		nint num = default(nint);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+		global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return *(nint*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -126,7 +126,7 @@ public sealed class MEMORY_REALLOC_CALLBACK : Il2CppSystem.MulticastDelegate
 	{
 	}
 
-	public static implicit operator MEMORY_REALLOC_CALLBACK(System.Func<nint, uint, MemoryType, StringWrapper, nint> a)
+	public static implicit operator MEMORY_REALLOC_CALLBACK(global::System.Func<nint, uint, SoundMode, StringWrapper, nint> a)
 	{
 		return Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<MEMORY_REALLOC_CALLBACK>(a);
 	}
@@ -174,7 +174,7 @@ public sealed class MEMORY_FREE_CALLBACK : Il2CppSystem.MulticastDelegate
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
 		// No unbox here, because the native method returns void and intPtr carries no result.
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+		global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -183,7 +183,7 @@ public sealed class MEMORY_FREE_CALLBACK : Il2CppSystem.MulticastDelegate
 	{
 	}
 
-	public static implicit operator MEMORY_FREE_CALLBACK(System.Action<nint, MemoryType, StringWrapper> a)
+	public static implicit operator MEMORY_FREE_CALLBACK(global::System.Action<nint, SoundMode, StringWrapper> a)
 	{
 		return Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<MEMORY_FREE_CALLBACK>(a);
 	}
@@ -230,7 +230,7 @@ public sealed class CB_3D_ROLLOFF_CALLBACK : Il2CppSystem.MulticastDelegate
 		nint num = default(nint);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Single_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+		global::System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Single_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// Reads the unboxed result as a 4-byte float, matching the Single return of the native
 		// method.
@@ -242,7 +242,7 @@ public sealed class CB_3D_ROLLOFF_CALLBACK : Il2CppSystem.MulticastDelegate
 	{
 	}
 
-	public static implicit operator CB_3D_ROLLOFF_CALLBACK(System.Func<nint, float, float> a)
+	public static implicit operator CB_3D_ROLLOFF_CALLBACK(global::System.Func<nint, float, float> a)
 	{
 		return Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<CB_3D_ROLLOFF_CALLBACK>(a);
 	}

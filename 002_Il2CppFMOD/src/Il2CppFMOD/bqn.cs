@@ -20,7 +20,7 @@ namespace Il2CppFMOD
 		}
 
 		// Konstruktor, der mit Zeiger verwendet wird, um vorhandene Instanz auszuleihen/umzuschlagen
-		public bqn(System.IntPtr pointer) : base(pointer)
+		public bqn(global::System.IntPtr pointer) : base(pointer)
 		{
 		}
 

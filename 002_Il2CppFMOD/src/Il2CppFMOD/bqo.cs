@@ -23,7 +23,7 @@ namespace Il2CppFMOD
 		}
 
 		// Konstruktor, der mit Zeiger verwendet wird, um vorhandene Instanz auszuleihen/umzuschlagen
-		public bqo(System.IntPtr pointer) : base(pointer)
+		public bqo(global::System.IntPtr pointer) : base(pointer)
 		{
 		}
 

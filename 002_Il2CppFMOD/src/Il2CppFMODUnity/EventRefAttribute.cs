@@ -13,7 +13,7 @@ namespace Il2CppFMODUnity;
 /// Managed proxy for the native FMODUnity.EventRefAttribute, a Unity PropertyAttribute used to mark
 /// fields that hold sound event references.
 /// </summary>
-public class EventRefAttribute : PropertyAttribute
+public class EventRefAttribute : Il2CppSystem.Attribute
 {
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 

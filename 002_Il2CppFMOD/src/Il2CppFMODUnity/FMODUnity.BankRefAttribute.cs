@@ -16,7 +16,7 @@ namespace Il2CppFMODUnity;
 /// A Unity PropertyAttribute subclass marks a field so that the editor can pick a property drawer
 /// for it.
 /// </summary>
-public class BankRefAttribute : PropertyAttribute
+public class BankRefAttribute : Il2CppSystem.Attribute
 {
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 

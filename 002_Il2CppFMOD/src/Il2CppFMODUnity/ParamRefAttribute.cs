@@ -5,7 +5,7 @@ using UnityEngine;
 
 namespace Il2CppFMODUnity;
 
-public class ParamRefAttribute : PropertyAttribute
+public class ParamRefAttribute : Il2CppSystem.Attribute
 {
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 

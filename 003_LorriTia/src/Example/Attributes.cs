@@ -16,7 +16,7 @@ namespace Example {
 		public int Field3 = 0;
 		
 		[ProtoMember(4 , IsRequired = false  , DataFormat = DataFormat.TwosComplement)]
-		public lp Field4 = null;
+		public LorriTia.EventStatKind Field4;
 		
 		[ProtoMember(5 , IsRequired = false  , DataFormat = DataFormat.TwosComplement)]
 		public int Field5 = 0;
@@ -31,7 +31,7 @@ namespace Example {
 		public string Field8 = null;
 		
 		[ProtoMember(9 , IsRequired = false  , DataFormat = DataFormat.TwosComplement)]
-		public lq Field9 = null;
+		public LorriTia.ConfirmPromptKind Field9;
 		
 		[ProtoMember(10 , IsRequired = false  , DataFormat = DataFormat.TwosComplement)]
 		public int Field10 = 0;

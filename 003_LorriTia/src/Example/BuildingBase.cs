@@ -11,10 +11,10 @@ namespace Example {
 		public int Field1;
 		
 		[ProtoMember(2 , IsRequired = false  , DataFormat = DataFormat.TwosComplement)]
-		public lu Field2 = null;
+		public LorriTia.PlacementTargetKind Field2;
 		
 		[ProtoMember(3 , IsRequired = false  , DataFormat = DataFormat.TwosComplement)]
-		public lv Field3 = null;
+		public LorriTia.RoomBuildingKind Field3;
 		
 		[ProtoMember(4 , IsRequired = false  , DataFormat = DataFormat.TwosComplement)]
 		public int Field4;

@@ -14,7 +14,7 @@ namespace Example {
 		public int Field2;
 		
 		[ProtoMember(3 , IsRequired = false  , DataFormat = DataFormat.TwosComplement)]
-		public ly Field3 = null;
+		public LorriTia.MapAreaKind Field3;
 		
 		[ProtoMember(4 , IsRequired = false  , DataFormat = DataFormat.Default)]
 		public string Field4 = null;
@@ -23,7 +23,7 @@ namespace Example {
 		public List<int> Field5;
 		
 		[ProtoMember(6 , IsRequired = false  , DataFormat = DataFormat.TwosComplement)]
-		public lz Field6 = null;
+		public LorriTia.SimpleToggleKind Field6;
 		
 		[ProtoMember(7 , IsRequired = false  , DataFormat = DataFormat.FixedSize)]
 		public List<float> Field7;

@@ -4,7 +4,7 @@ namespace Example
 	{
 		public int id;
 
-		public mb type;
+		public LorriTia.DailyActivityKind type;
 
 		public int x;
 

@@ -8,7 +8,7 @@ namespace Example
 
 		public string name;
 
-		public nc type;
+		public LorriTia.ObjectCategory type;
 
 		public List<int> entryIds;
 

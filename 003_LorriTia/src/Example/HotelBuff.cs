@@ -10,13 +10,13 @@ namespace Example
 
 		public int value;
 
-		public ng target;
+		public LorriTia.RefreshTriggerKind target;
 
-		public nh effect;
+		public LorriTia.IncomeSourceKind effect;
 
 		public List<int> parameters;
 
-		public ne trigger;
+		public LorriTia.ModifyDirection trigger;
 
 		public int duration;
 
@@ -24,7 +24,7 @@ namespace Example
 
 		public string name;
 
-		public nf category;
+		public LorriTia.ConfirmChoice category;
 
 		public string description;
 	}

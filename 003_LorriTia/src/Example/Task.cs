@@ -7,9 +7,9 @@ namespace Example
         public int Id; // 0x10
         public int State; // 0x14
         public List<int> TalkData; // 0x18
-        public pf Type; // 0x20
+        public LorriTia.RouteKind Type; // 0x20
         public int Unknown; // 0x24
-        public pe Category; // 0x28
+        public LorriTia.TriggerCondition Category; // 0x28
         public List<int> AreaId; // 0x30
         public List<int> X1; // 0x38
         public List<int> X2; // 0x40

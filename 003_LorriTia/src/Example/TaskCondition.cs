@@ -5,7 +5,7 @@ namespace Example
     public class TaskCondition
     {
         public int Id; // 0x10
-        public ph Type; // 0x14
+        public LorriTia.AchievementCondition Type; // 0x14
         public int Unknown; // 0x18
         public List<int> Params1; // 0x20
         public List<int> Params2; // 0x28

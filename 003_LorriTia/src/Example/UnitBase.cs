@@ -11,7 +11,7 @@ namespace Example
         public string Text3;            // 0x28
         public string Text4;            // 0x30
         public List<int> IntList1;      // 0x38
-        public pp Data;                 // 0x40
+        public LorriTia.CharacterRole Data;                 // 0x40
         public List<int> IntList2;      // 0x48
         public List<int> IntList3;      // 0x50
         public List<int> IntList4;      // 0x58

@@ -25,7 +25,7 @@ public class AdventureLevelCatalog : Il2CppSystem.Object
 	public static unsafe AdventureLevelCatalog CurrentLevels
 	{
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0u, RefRangeEnd = 0u, XrefRangeStart = 38733u, XrefRangeEnd = 38737u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 38733, XrefRangeEnd = 38737, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
@@ -36,7 +36,7 @@ public class AdventureLevelCatalog : Il2CppSystem.Object
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0u, RefRangeEnd = 0u, XrefRangeStart = 38737u, XrefRangeEnd = 38742u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 38737, XrefRangeEnd = 38742, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe AdventureLevelCatalog()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AdventureLevelCatalog>.NativeClassPtr))
 	{
@@ -46,7 +46,7 @@ public class AdventureLevelCatalog : Il2CppSystem.Object
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(1)]
-	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 38777u, RefRangeEnd = 38778u, XrefRangeStart = 38742u, XrefRangeEnd = 38777u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 38777, RefRangeEnd = 38778, XrefRangeStart = 38742, XrefRangeEnd = 38777, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe void Load()
 	{
 		IntPtr intPtr = default(IntPtr);
@@ -55,7 +55,7 @@ public class AdventureLevelCatalog : Il2CppSystem.Object
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0u, RefRangeEnd = 0u, XrefRangeStart = 38788u, XrefRangeEnd = 38792u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 38788, XrefRangeEnd = 38792, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe AdventureLevel2 GetLevel()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -25,7 +25,7 @@ public class AdventureRouteCatalog : Il2CppSystem.Object
 	public static unsafe AdventureRouteCatalog CurrentRoutes
 	{
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0u, RefRangeEnd = 0u, XrefRangeStart = 38792u, XrefRangeEnd = 38796u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 38792, XrefRangeEnd = 38796, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
@@ -36,7 +36,7 @@ public class AdventureRouteCatalog : Il2CppSystem.Object
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0u, RefRangeEnd = 0u, XrefRangeStart = 38796u, XrefRangeEnd = 38801u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 38796, XrefRangeEnd = 38801, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe AdventureRouteCatalog()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AdventureRouteCatalog>.NativeClassPtr))
 	{
@@ -46,7 +46,7 @@ public class AdventureRouteCatalog : Il2CppSystem.Object
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(1)]
-	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 38836u, RefRangeEnd = 38837u, XrefRangeStart = 38801u, XrefRangeEnd = 38836u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 38836, RefRangeEnd = 38837, XrefRangeStart = 38801, XrefRangeEnd = 38836, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe void Load()
 	{
 		IntPtr intPtr = default(IntPtr);
@@ -55,7 +55,7 @@ public class AdventureRouteCatalog : Il2CppSystem.Object
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0u, RefRangeEnd = 0u, XrefRangeStart = 38847u, XrefRangeEnd = 38851u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 38847, XrefRangeEnd = 38851, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe AdventureRoute GetRoute()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

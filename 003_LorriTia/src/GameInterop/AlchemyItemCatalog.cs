@@ -25,7 +25,7 @@ public class AlchemyItemCatalog : Il2CppSystem.Object
 	public static unsafe AlchemyItemCatalog CurrentAlchemy
 	{
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0u, RefRangeEnd = 0u, XrefRangeStart = 38851u, XrefRangeEnd = 38855u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 38851, XrefRangeEnd = 38855, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
@@ -36,7 +36,7 @@ public class AlchemyItemCatalog : Il2CppSystem.Object
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0u, RefRangeEnd = 0u, XrefRangeStart = 38855u, XrefRangeEnd = 38860u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 38855, XrefRangeEnd = 38860, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe AlchemyItemCatalog()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AlchemyItemCatalog>.NativeClassPtr))
 	{
@@ -46,7 +46,7 @@ public class AlchemyItemCatalog : Il2CppSystem.Object
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(1)]
-	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 38895u, RefRangeEnd = 38896u, XrefRangeStart = 38860u, XrefRangeEnd = 38895u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 38895, RefRangeEnd = 38896, XrefRangeStart = 38860, XrefRangeEnd = 38895, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe void Load()
 	{
 		IntPtr intPtr = default(IntPtr);
@@ -55,7 +55,7 @@ public class AlchemyItemCatalog : Il2CppSystem.Object
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0u, RefRangeEnd = 0u, XrefRangeStart = 38906u, XrefRangeEnd = 38910u, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 38906, XrefRangeEnd = 38910, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe AlchemyItem GetAlchemyItem()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

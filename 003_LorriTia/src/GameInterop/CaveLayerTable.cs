@@ -39,13 +39,13 @@ public class CaveLayerTable : Il2CppSystem.Object
 		}
 	}
 
-	public static unsafe LorriTia.md LayerTable
+	public static unsafe LorriTia.CaveMap LayerTable
 	{
 		get
 		{
 			IntPtr value;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LayerTable, &value);
-			return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<LorriTia.md>(value) : null;
+			return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<LorriTia.CaveMap>(value) : null;
 		}
 		set
 		{
@@ -102,13 +102,13 @@ public class CaveLayerTable : Il2CppSystem.Object
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 39635, XrefRangeEnd = 39639, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe LorriTia.md GetLayers()
+	public unsafe LorriTia.CaveMap GetLayers()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLayers_Public_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<LorriTia.md>(intPtr) : null;
+		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<LorriTia.CaveMap>(intPtr) : null;
 	}
 
 	public CaveLayerTable(IntPtr pointer)

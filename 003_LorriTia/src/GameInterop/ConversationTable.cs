@@ -73,23 +73,23 @@ namespace GameInterop
         }
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 39931, XrefRangeEnd = 39935, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe LorriTia.Conversation GetDefaultConversation()
+        public unsafe LorriTia.Conversation2 GetDefaultConversation()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDefaultConversation_Public_Conversation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-            return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<LorriTia.Conversation>(ret);
+            return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<LorriTia.Conversation2>(ret);
         }
 
         // Static Properties
-        public static unsafe LorriTia.Conversation DefaultConversation
+        public static unsafe LorriTia.Conversation2 DefaultConversation
         {
             get
             {
                 IntPtr value;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DefaultConversation, &value);
-                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<LorriTia.Conversation>(value);
+                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<LorriTia.Conversation2>(value);
             }
             set
             {

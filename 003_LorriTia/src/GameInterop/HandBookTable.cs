@@ -39,13 +39,13 @@ public class HandBookTable : Il2CppSystem.Object
 		}
 	}
 
-	public static unsafe LorriTia.mc RecordTable
+	public static unsafe LorriTia.PageCache RecordTable
 	{
 		get
 		{
 			IntPtr value;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_RecordTable, &value);
-			return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<LorriTia.mc>(value) : null;
+			return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<LorriTia.PageCache>(value) : null;
 		}
 		set
 		{
@@ -102,13 +102,13 @@ public class HandBookTable : Il2CppSystem.Object
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 39577, XrefRangeEnd = 39581, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe LorriTia.mc GetRecords()
+	public unsafe LorriTia.PageCache GetRecords()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRecords_Public_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<LorriTia.mc>(intPtr) : null;
+		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<LorriTia.PageCache>(intPtr) : null;
 	}
 
 	public HandBookTable(IntPtr pointer)

@@ -39,7 +39,7 @@ namespace GameInterop
   		public static global::GameInterop.ItemCatalog Instance
 		{
             [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-            [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0, XrefRangeStart = 42764L, XrefRangeEnd = 42768, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 42764, XrefRangeEnd = 42768, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
 				System.IntPtr exc = default;
@@ -51,7 +51,7 @@ namespace GameInterop
 
         // 需要新建实例的构造器
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0, XrefRangeStart = 42768L, XrefRangeEnd = 42773, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 42768, XrefRangeEnd = 42773, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public ItemCatalog() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ItemCatalog>.NativeClassPtr))
         {
             System.IntPtr exc = default;
@@ -60,7 +60,7 @@ namespace GameInterop
         }
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(1)]
-        [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 42808L, RefRangeEnd = 42809, XrefRangeStart = 42773L, XrefRangeEnd = 42808, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 42808, RefRangeEnd = 42809, XrefRangeStart = 42773, XrefRangeEnd = 42808, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
   		public static void Load()
 		{
 			System.IntPtr exc = default;
@@ -69,7 +69,7 @@ namespace GameInterop
 		}
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0, XrefRangeStart = 42824L, XrefRangeEnd = 42828, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 42824, XrefRangeEnd = 42828, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
   		public global::LorriTia.ItemData GetItemData()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this));

@@ -19,11 +19,11 @@ public unsafe class LocaleRegistry : Il2CppSystem.Object
         }
     }
 
-    public static global::LorriTia.nr ActiveLocale
+    public static global::LorriTia.SaveData3 ActiveLocale
     {
         get
         {
-            IntPtr __result2; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ActiveLocale, &__result2); return (__result2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::LorriTia.nr>(__result2));
+            IntPtr __result2; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ActiveLocale, &__result2); return (__result2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::LorriTia.SaveData3>(__result2));
         }
 
         set
@@ -78,13 +78,13 @@ public unsafe class LocaleRegistry : Il2CppSystem.Object
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 41357, XrefRangeEnd = 41361, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public global::LorriTia.nr GetLocale()
+    public global::LorriTia.SaveData3 GetLocale()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
         var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLocale_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
-        return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::LorriTia.nr>(ret);
+        return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::LorriTia.SaveData3>(ret);
     }
 
     public LocaleRegistry(IntPtr pointer) : base(pointer)

@@ -19,11 +19,11 @@ public unsafe class ProfileRegistry : Il2CppSystem.Object
         }
     }
 
-    public static global::LorriTia.nl ActiveProfile
+    public static global::LorriTia.SaveData2 ActiveProfile
     {
         get
         {
-            IntPtr __result2; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ActiveProfile, &__result2); return (__result2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::LorriTia.nl>(__result2));
+            IntPtr __result2; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ActiveProfile, &__result2); return (__result2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::LorriTia.SaveData2>(__result2));
         }
 
         set
@@ -78,13 +78,13 @@ public unsafe class ProfileRegistry : Il2CppSystem.Object
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 41299, XrefRangeEnd = 41303, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public global::LorriTia.nl GetProfile()
+    public global::LorriTia.SaveData2 GetProfile()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
         var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
-        return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::LorriTia.nl>(ret);
+        return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::LorriTia.SaveData2>(ret);
     }
 
     public ProfileRegistry(IntPtr pointer) : base(pointer)

@@ -19,11 +19,11 @@ public unsafe class TalkRegistry : Il2CppSystem.Object
         }
     }
 
-    public static global::LorriTia.ns ActiveTalk
+    public static global::LorriTia.TalkTable ActiveTalk
     {
         get
         {
-            IntPtr __result2; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ActiveTalk, &__result2); return (__result2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::LorriTia.ns>(__result2));
+            IntPtr __result2; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ActiveTalk, &__result2); return (__result2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::LorriTia.TalkTable>(__result2));
         }
 
         set
@@ -78,13 +78,13 @@ public unsafe class TalkRegistry : Il2CppSystem.Object
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 41415, XrefRangeEnd = 41419, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public global::LorriTia.ns GetTalk()
+    public global::LorriTia.TalkTable GetTalk()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
         var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTalk_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
-        return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::LorriTia.ns>(ret);
+        return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::LorriTia.TalkTable>(ret);
     }
 
     public TalkRegistry(IntPtr pointer) : base(pointer)

@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.Runtime;
 using GameInterop;
 using UnityEngine;
 using UnityEngine.UI;
+using Il2CppFoundation.UI;
 
 namespace GameUi;
 

@@ -3,6 +3,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Il2CppX2UITools;
 using Il2CppInterop.Runtime;
+using Il2CppFoundation.UI;
 
 namespace GameUi;
 
@@ -107,7 +108,7 @@ public class ControlPanelView2 : MenuPanel2
 		}
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(1279)]
-		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 194uL, RefRangeEnd = 1473uL, XrefRangeStart = 194uL, XrefRangeEnd = 1473uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 194, RefRangeEnd = 1473, XrefRangeStart = 194, XrefRangeEnd = 1473, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe PanelSlot()
 			: this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PanelSlot>.NativeClassPtr))
 		{
@@ -122,7 +123,7 @@ public class ControlPanelView2 : MenuPanel2
 		}
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 167885uL, XrefRangeEnd = 167889uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 167885, XrefRangeEnd = 167889, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe void ClearSlot()
 		{
 			nint exc = default;
@@ -562,7 +563,7 @@ public class ControlPanelView2 : MenuPanel2
 		}
 	}
 
-	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 167889uL, XrefRangeEnd = 168041uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 167889, XrefRangeEnd = 168041, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 	public override unsafe void OnAfterOpen()
 	{
@@ -576,7 +577,7 @@ public class ControlPanelView2 : MenuPanel2
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 168041uL, XrefRangeEnd = 168052uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 168041, XrefRangeEnd = 168052, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public override unsafe void OnRebuild()
 	{
 		nint exc = default;
@@ -587,7 +588,7 @@ public class ControlPanelView2 : MenuPanel2
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 168052uL, XrefRangeEnd = 168061uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 168052, XrefRangeEnd = 168061, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe void BuildLayout()
 	{
 		nint exc = default;
@@ -598,7 +599,7 @@ public class ControlPanelView2 : MenuPanel2
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 168061uL, XrefRangeEnd = 168078uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 168061, XrefRangeEnd = 168078, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe void ClearItems()
 	{
 		nint exc = default;
@@ -607,7 +608,7 @@ public class ControlPanelView2 : MenuPanel2
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 168078uL, XrefRangeEnd = 168092uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 168078, XrefRangeEnd = 168092, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe void ShowPanel()
 	{
 		nint exc = default;
@@ -616,7 +617,7 @@ public class ControlPanelView2 : MenuPanel2
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 168092uL, XrefRangeEnd = 168093uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 168092, XrefRangeEnd = 168093, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe void HidePanel()
 	{
 		nint exc = default;
@@ -625,7 +626,7 @@ public class ControlPanelView2 : MenuPanel2
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(1)]
-	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 168139uL, RefRangeEnd = 168140uL, XrefRangeStart = 168115uL, XrefRangeEnd = 168139uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 168139, RefRangeEnd = 168140, XrefRangeStart = 168115, XrefRangeEnd = 168139, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe void Open8()
 	{
 		nint exc = default;
@@ -634,7 +635,7 @@ public class ControlPanelView2 : MenuPanel2
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(1)]
-	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 168205uL, RefRangeEnd = 168206uL, XrefRangeStart = 168190uL, XrefRangeEnd = 168205uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 168205, RefRangeEnd = 168206, XrefRangeStart = 168190, XrefRangeEnd = 168205, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe void HandleConfirm()
 	{
 		nint exc = default;
@@ -643,7 +644,7 @@ public class ControlPanelView2 : MenuPanel2
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(6303)]
-	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 9248uL, RefRangeEnd = 15551uL, XrefRangeStart = 9248uL, XrefRangeEnd = 15551uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 9248, RefRangeEnd = 15551, XrefRangeStart = 9248, XrefRangeEnd = 15551, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe void Tick()
 	{
 		nint exc = default;
@@ -652,7 +653,7 @@ public class ControlPanelView2 : MenuPanel2
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(6303)]
-	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 9248uL, RefRangeEnd = 15551uL, XrefRangeStart = 9248uL, XrefRangeEnd = 15551uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 9248, RefRangeEnd = 15551, XrefRangeStart = 9248, XrefRangeEnd = 15551, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe void LateTick()
 	{
 		nint exc = default;
@@ -661,7 +662,7 @@ public class ControlPanelView2 : MenuPanel2
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 168221uL, XrefRangeEnd = 168246uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 168221, XrefRangeEnd = 168246, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe ControlPanelView2()
 		: this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControlPanelView2>.NativeClassPtr))
 	{

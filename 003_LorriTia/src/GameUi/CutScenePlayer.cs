@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using Object = Il2CppSystem.Object;
+using Il2CppFoundation.UI;
 
 namespace GameUi
 {

@@ -11,6 +11,7 @@ using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Common.XrefScans;
 using UnityEngine.Events;
+using Il2CppFoundation.UI;
 
 namespace GameUi
 {

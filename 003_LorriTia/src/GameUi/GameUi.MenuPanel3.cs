@@ -11,6 +11,7 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
+using Il2CppFoundation.UI;
 
 namespace GameUi;
 

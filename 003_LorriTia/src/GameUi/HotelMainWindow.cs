@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
 using static Il2CppInterop.Runtime.IL2CPP;
+using Il2CppFoundation.UI;
 
 namespace GameUi
 {

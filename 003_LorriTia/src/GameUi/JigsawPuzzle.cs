@@ -13,6 +13,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
+using Il2CppFoundation.UI;
 #pragma warning disable CS0618
 
 namespace GameUi;

@@ -13,6 +13,7 @@ using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.PropertyInfo;
 using UnityEngine;
 using UnityEngine.SceneManagement;
+using Il2CppFoundation.UI;
 
 namespace GameUi;
 

@@ -5,6 +5,7 @@ using Il2CppX2UITools;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
+using Il2CppFoundation.UI;
 namespace GameUi;
 
 /// <summary>

@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
 using GameInterop;
 using Il2CppX2UITools;
+using Il2CppFoundation.UI;
 
 namespace GameUi
 {

@@ -7,6 +7,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Il2CppX2UITools;
 using Il2CppUGUIExtend;
+using Il2CppFoundation.UI;
 
 namespace GameUi
 {

@@ -12,6 +12,7 @@ using UnityEngine.UI;
 using Il2CppBagSystem;
 using UnityEngine;
 using Il2CppSystem.Collections.Generic;
+using Il2CppFoundation.UI;
 
 
 namespace GameUi

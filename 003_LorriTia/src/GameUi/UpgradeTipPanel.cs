@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using static Il2CppInterop.Runtime.IL2CPP;
+using Il2CppFoundation.UI;
 
 namespace GameUi;
 

@@ -43,7 +43,7 @@ public class Action<T> : Task
 			IntPtr* intPtr2 = null;
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetValue_Public_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return IL2CPP.PointerToValueGeneric<T>(intPtr3, returnNewGCHandle: false, unbox: true);
+			return IL2CPP.PointerToValueGeneric<T>(intPtr3, false, true);
 		}
 	}
 
@@ -52,7 +52,7 @@ public class Action<T> : Task
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data));
-			return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: true, isWeakReference: false);
+			return IL2CPP.PointerToValueGeneric<T>(intPtr, true, false);
 		}
 	}
 

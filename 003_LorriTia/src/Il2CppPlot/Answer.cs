@@ -51,7 +51,7 @@ namespace Il2CppPlot
             global::Il2CppPlot.Answer.NativeMethodInfoPtr_Cleanup_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppPlot.Answer>.NativeClassPtr, 100672118);
         }
         
-        public override unsafe global::Il2CppPlot.PlotCommandKind Kind
+        public override unsafe global::Il2CppPlot.PlotCommandKind Status
         {
             [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
             get
@@ -66,7 +66,7 @@ namespace Il2CppPlot
         
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeEnd = 0, XrefRangeEnd = 173553, XrefRangeStart = 173544, RefRangeStart = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe global::Il2CppPlot.ChildTask FetchResponse()
+        public override unsafe global::Il2CppPlot.ChildTask CreateRunner()
         {
             System.IntPtr VirtualMethodPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = default;
@@ -81,19 +81,19 @@ namespace Il2CppPlot
         
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeEnd = 0, XrefRangeEnd = 173559, XrefRangeStart = 173553, RefRangeStart = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe void SetPayload(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<System.Byte> payload)
+        public override unsafe void Load(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<System.Byte> payload)
         {
             System.IntPtr VirtualMethodPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = default;
             void** _params = stackalloc void*[1];
-            *_params = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(payload);
+            *_params = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(payload);
             System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2CppPlot.Answer.NativeMethodInfoPtr_SetPayload_Public_Virtual_Void_Il2CppStructArray_1_Byte_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), _params, ref exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeEnd = 0, XrefRangeEnd = 173585, XrefRangeStart = 173559, RefRangeStart = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe void ResetState()
+        public override unsafe void Reset()
         {
             System.IntPtr VirtualMethodPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = default;

@@ -9,7 +9,7 @@ namespace Il2CppPlot
 {
     
     // Namespace: Plot
-    public class BackGround : Action<bje>
+    public class BackGround : Action<PlotData3>
     {
         // Methods
 

@@ -49,7 +49,7 @@ namespace Il2CppPlot
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 173606, XrefRangeEnd = 173615, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe void ResetState()
+        public override unsafe void Reset()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;
@@ -60,7 +60,7 @@ namespace Il2CppPlot
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 173615, XrefRangeEnd = 173616, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe void Apply()
+        public override unsafe void OnBegin()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;

@@ -9,7 +9,7 @@ namespace Il2CppPlot
 {
     
     // Namespace: Plot
-    public class CameraMove : Action<bld>
+    public class CameraMove : Action<PlotAnchor>
     {
 
         // Methods

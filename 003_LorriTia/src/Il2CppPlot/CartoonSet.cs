@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppPlot;
 
-public class CartoonSet : Action<blf>
+public class CartoonSet : Action<PlotData19>
 {
 	private static readonly nint NativeFieldInfoPtr_IsActive3;
 

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppPlot;
 
-public class CartoonShake : Action<blh>
+public class CartoonShake : Action<PlotData21>
 {
 	private static readonly nint NativeMethodInfoPtr_Status_Protected_Virtual_get_PlotCommandKind_0;
 

@@ -55,7 +55,7 @@ namespace Il2CppPlot
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 173625, XrefRangeEnd = 173635, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe ChildTask GetTarget()
+        public override unsafe ChildTask CreateRunner()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;
@@ -78,7 +78,7 @@ namespace Il2CppPlot
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 173635, XrefRangeEnd = 173642, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe void LoadBytes(Il2CppStructArray<byte> data)
+        public override unsafe void Load(Il2CppStructArray<byte> data)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;
@@ -90,7 +90,7 @@ namespace Il2CppPlot
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 173642, XrefRangeEnd = 173669, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe void ResetState()
+        public override unsafe void Reset()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppPlot;
 
-public class CreateUnit : Action<bkw>
+public class CreateUnit : Action<PlotLink>
 {
 	private static readonly nint NativeMethodInfoPtr_Status_Protected_Virtual_get_PlotCommandKind_0;
 

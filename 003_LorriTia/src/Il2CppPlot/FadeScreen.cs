@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppPlot;
 
-public class FadeScreen : Il2CppPlot.Action<FadeScreenArgs>
+public class FadeScreen : Il2CppPlot.Action<ScreenMaskArgs>
 {
     private static readonly IntPtr NativeMethodInfoPtr_get_Status_Protected_Virtual_0;
     private static readonly IntPtr NativeMethodInfoPtr_OnBegin_Protected_Virtual_Void_0;

@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppPlot
 {
-	public class ImgEffect : Action<bjp>
+	public class ImgEffect : Action<PlotEntry>
 	{
 		public override unsafe PlotCommandKind Status
 		{

@@ -106,13 +106,13 @@ namespace Il2CppPlot
         {
         }
 
-        public unsafe Il2CppSystem.Collections.Generic.List<global::Message> messages
+        public unsafe Il2CppSystem.Collections.Generic.List<Message> messages
         {
             get
             {
                 IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = *(IntPtr*)((byte*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_messages));
-                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<global::Message>>(intPtr);
+                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Message>>(intPtr);
             }
             set
             {
@@ -162,13 +162,13 @@ namespace Il2CppPlot
             }
         }
 
-        public unsafe Il2CppSystem.Collections.Generic.List<global::Message> Choices
+        public unsafe Il2CppSystem.Collections.Generic.List<Message> Choices
         {
             get
             {
                 IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = *(IntPtr*)((byte*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Choices));
-                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<global::Message>>(intPtr);
+                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Message>>(intPtr);
             }
             set
             {

@@ -68,7 +68,7 @@ namespace Il2CppPlot
             }
         }
         
-        public override unsafe PlotCommandKind State
+        public override unsafe PlotCommandKind Status
         {
             [CallerCount(0)]
             get
@@ -174,7 +174,7 @@ namespace Il2CppPlot
         
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 173995, XrefRangeEnd = 174015, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe ChildTask Resolve()
+        public override unsafe ChildTask CreateRunner()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2cppException = IntPtr.Zero;
@@ -189,7 +189,7 @@ namespace Il2CppPlot
         
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 174015, XrefRangeEnd = 174089, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe void Process(Il2CppStructArray<byte> data)
+        public override unsafe void Load(Il2CppStructArray<byte> data)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2cppException = IntPtr.Zero;

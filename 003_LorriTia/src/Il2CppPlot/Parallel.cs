@@ -17,7 +17,7 @@ namespace Il2CppPlot
         }
         public Parallel(nint pointer) : base(pointer)
         { }
-        public override unsafe PlotCommandKind State
+        public override unsafe PlotCommandKind Status
         {
             [CallerCount(0)]
             get

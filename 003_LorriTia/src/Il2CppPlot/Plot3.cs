@@ -173,7 +173,7 @@ public class Plot3 : Il2CppSystem.Object
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
-	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 176315L, XrefRangeEnd = 176316L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 176315, XrefRangeEnd = 176316, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe virtual void Serialize(Il2CppSystem.IO.Stream stream)
 	{
 		// The converted pointer is thrown away. The call only checks that this wrapper has a
@@ -193,7 +193,7 @@ public class Plot3 : Il2CppSystem.Object
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
-	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 176316L, XrefRangeEnd = 176317L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 176316, XrefRangeEnd = 176317, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe virtual void Deserialize(Il2CppSystem.IO.Stream stream)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -207,7 +207,7 @@ public class Plot3 : Il2CppSystem.Object
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
-	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 176317L, XrefRangeEnd = 176322L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 176317, XrefRangeEnd = 176322, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static Plot3 FromStream(Il2CppSystem.IO.Stream stream)
 	{
 		IntPtr exc = default(IntPtr);
@@ -234,7 +234,7 @@ public class Plot3 : Il2CppSystem.Object
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
-	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 176327L, XrefRangeEnd = 176340L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 176327, XrefRangeEnd = 176340, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static Plot3 FromBytes(Il2CppStructArray<byte> data)
 	{
 		IntPtr exc = default(IntPtr);
@@ -258,7 +258,7 @@ public class Plot3 : Il2CppSystem.Object
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
-	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 176340L, XrefRangeEnd = 176349L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 176340, XrefRangeEnd = 176349, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static Plot3 FromBytesWith(Il2CppStructArray<byte> data, Plot3 instance)
 	{
 		IntPtr exc = default(IntPtr);
@@ -285,7 +285,7 @@ public class Plot3 : Il2CppSystem.Object
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(3)]
-	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 176390L, RefRangeEnd = 176393L, XrefRangeStart = 176349L, XrefRangeEnd = 176390L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 176390, RefRangeEnd = 176393, XrefRangeStart = 176349, XrefRangeEnd = 176390, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static Plot3 ReadWith(Il2CppSystem.IO.Stream stream, Plot3 instance)
 	{
 		IntPtr exc = default(IntPtr);
@@ -310,7 +310,7 @@ public class Plot3 : Il2CppSystem.Object
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(1)]
-	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 176437L, RefRangeEnd = 176438L, XrefRangeStart = 176393L, XrefRangeEnd = 176437L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 176437, RefRangeEnd = 176438, XrefRangeStart = 176393, XrefRangeEnd = 176437, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static Plot3 ReadInto(Il2CppSystem.IO.Stream stream, Plot3 instance)
 	{
 		IntPtr exc = default(IntPtr);
@@ -335,7 +335,7 @@ public class Plot3 : Il2CppSystem.Object
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(2)]
-	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 176517L, RefRangeEnd = 176519L, XrefRangeStart = 176480L, XrefRangeEnd = 176517L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 176517, RefRangeEnd = 176519, XrefRangeStart = 176480, XrefRangeEnd = 176517, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void WriteWith(Il2CppSystem.IO.Stream stream, Plot3 instance)
 	{
 		IntPtr exc = default(IntPtr);
@@ -350,7 +350,7 @@ public class Plot3 : Il2CppSystem.Object
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(1)]
-	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 176528L, RefRangeEnd = 176529L, XrefRangeStart = 176519L, XrefRangeEnd = 176528L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 176528, RefRangeEnd = 176529, XrefRangeStart = 176519, XrefRangeEnd = 176528, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static Il2CppStructArray<byte> ToBytes(Plot3 instance)
 	{
 		IntPtr exc = default(IntPtr);
@@ -375,7 +375,7 @@ public class Plot3 : Il2CppSystem.Object
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
-	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 176529L, XrefRangeEnd = 176534L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 176529, XrefRangeEnd = 176534, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void WriteTo(Il2CppSystem.IO.Stream stream, Plot3 instance)
 	{
 		IntPtr exc = default(IntPtr);
@@ -389,7 +389,7 @@ public class Plot3 : Il2CppSystem.Object
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(3)]
-	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 176542L, RefRangeEnd = 176545L, XrefRangeStart = 176534L, XrefRangeEnd = 176542L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 176542, RefRangeEnd = 176545, XrefRangeStart = 176534, XrefRangeEnd = 176542, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe Plot3()
 		: base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Plot3>.NativeClassPtr))
 	{

@@ -91,7 +91,7 @@ public class PlotData17 : Il2CppSystem.Object
 		}
 	}
 
-	public unsafe Il2CppSystem.Collections.Generic.List<bkt> Entries
+	public unsafe Il2CppSystem.Collections.Generic.List<PlotRecord6> Entries
 	{
 		get
 		{
@@ -99,7 +99,7 @@ public class PlotData17 : Il2CppSystem.Object
 			nint nativeObject = *(nint*)(void*)address;
 			// A zero field means no list is attached and is returned as null. Otherwise the pool
 			// supplies a managed wrapper for the native list.
-			return (nativeObject == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<bkt>>(nativeObject);
+			return (nativeObject == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PlotRecord6>>(nativeObject);
 		}
 		set
 		{

@@ -56,19 +56,19 @@ public class PlotData21 : Il2CppSystem.Object
 		NativeFieldInfoPtr_IsVisible = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlotData21>.NativeClassPtr, "bdxk");
 		// Methods are resolved by token because the native method names are not used here. Each
 		// token must pair with the pointer it is assigned to, or calls reach the wrong method.
-		NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_Stream_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlotData21>.NativeClassPtr, 100673044u);
-		NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Void_Stream_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlotData21>.NativeClassPtr, 100673045u);
-		NativeMethodInfoPtr_ParseStream_Public_Static_PlotData21_Stream_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlotData21>.NativeClassPtr, 100673046u);
-		NativeMethodInfoPtr_ParseStreamWithLength_Public_Static_PlotData21_Stream_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlotData21>.NativeClassPtr, 100673047u);
-		NativeMethodInfoPtr_ParseBytes_Public_Static_PlotData21_Il2CppStructArray_1_Byte_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlotData21>.NativeClassPtr, 100673048u);
-		NativeMethodInfoPtr_MergeBytes_Public_Static_PlotData21_Il2CppStructArray_1_Byte_PlotData21_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlotData21>.NativeClassPtr, 100673049u);
-		NativeMethodInfoPtr_ParseStreamInto_Public_Static_PlotData21_Stream_PlotData21_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlotData21>.NativeClassPtr, 100673050u);
-		NativeMethodInfoPtr_ReadStreamInto_Public_Static_PlotData21_Stream_PlotData21_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlotData21>.NativeClassPtr, 100673051u);
-		NativeMethodInfoPtr_ReadStreamWithLengthInto_Public_Static_PlotData21_Stream_Int32_PlotData21_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlotData21>.NativeClassPtr, 100673052u);
-		NativeMethodInfoPtr_SaveTo_Public_Static_Void_Stream_PlotData21_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlotData21>.NativeClassPtr, 100673053u);
-		NativeMethodInfoPtr_ToBytes_Public_Static_Il2CppStructArray_1_Byte_PlotData21_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlotData21>.NativeClassPtr, 100673054u);
-		NativeMethodInfoPtr_LoadFrom_Public_Static_Void_Stream_PlotData21_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlotData21>.NativeClassPtr, 100673055u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlotData21>.NativeClassPtr, 100673056u);
+		NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_Stream_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlotData21>.NativeClassPtr, 100673044);
+		NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Void_Stream_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlotData21>.NativeClassPtr, 100673045);
+		NativeMethodInfoPtr_ParseStream_Public_Static_PlotData21_Stream_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlotData21>.NativeClassPtr, 100673046);
+		NativeMethodInfoPtr_ParseStreamWithLength_Public_Static_PlotData21_Stream_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlotData21>.NativeClassPtr, 100673047);
+		NativeMethodInfoPtr_ParseBytes_Public_Static_PlotData21_Il2CppStructArray_1_Byte_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlotData21>.NativeClassPtr, 100673048);
+		NativeMethodInfoPtr_MergeBytes_Public_Static_PlotData21_Il2CppStructArray_1_Byte_PlotData21_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlotData21>.NativeClassPtr, 100673049);
+		NativeMethodInfoPtr_ParseStreamInto_Public_Static_PlotData21_Stream_PlotData21_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlotData21>.NativeClassPtr, 100673050);
+		NativeMethodInfoPtr_ReadStreamInto_Public_Static_PlotData21_Stream_PlotData21_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlotData21>.NativeClassPtr, 100673051);
+		NativeMethodInfoPtr_ReadStreamWithLengthInto_Public_Static_PlotData21_Stream_Int32_PlotData21_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlotData21>.NativeClassPtr, 100673052);
+		NativeMethodInfoPtr_SaveTo_Public_Static_Void_Stream_PlotData21_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlotData21>.NativeClassPtr, 100673053);
+		NativeMethodInfoPtr_ToBytes_Public_Static_Il2CppStructArray_1_Byte_PlotData21_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlotData21>.NativeClassPtr, 100673054);
+		NativeMethodInfoPtr_LoadFrom_Public_Static_Void_Stream_PlotData21_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlotData21>.NativeClassPtr, 100673055);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlotData21>.NativeClassPtr, 100673056);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]

@@ -1,6 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 using GameUi;
+using Il2CppFoundation.UI;
 namespace Il2CppPlot;
 
 public unsafe partial class PlotWindow : MenuPanel2

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 
 namespace Il2CppPlot
 {
-    public partial class PlotWindow : GameUi.MenuPanel2
+    public partial class PlotWindow : Il2CppFoundation.UI.MenuPanel2
     {
         private unsafe System.IntPtr FieldAddress(System.IntPtr fieldInfo)
         {
@@ -168,11 +168,11 @@ namespace Il2CppPlot
             }
         }
 
-        public Il2CppPlotDesigher.SayDialog Dialog
+        public PlotDesigher.SayDialog Dialog
         {
             get
             {
-                return ReadObjectField<Il2CppPlotDesigher.SayDialog>(PlotWindow.NativeFieldInfoPtr_befc);
+                return ReadObjectField<PlotDesigher.SayDialog>(PlotWindow.NativeFieldInfoPtr_befc);
             }
             set
             {
@@ -180,11 +180,11 @@ namespace Il2CppPlot
             }
         }
 
-        public Il2CppSystem.Collections.Generic.Dictionary<System.Int32, Il2CppPlotDesigher.SayDialog> DialogsById
+        public Il2CppSystem.Collections.Generic.Dictionary<System.Int32, PlotDesigher.SayDialog> DialogsById
         {
             get
             {
-                return ReadObjectField<Il2CppSystem.Collections.Generic.Dictionary<System.Int32, Il2CppPlotDesigher.SayDialog>>(PlotWindow.NativeFieldInfoPtr_befd);
+                return ReadObjectField<Il2CppSystem.Collections.Generic.Dictionary<System.Int32, PlotDesigher.SayDialog>>(PlotWindow.NativeFieldInfoPtr_befd);
             }
             set
             {
@@ -220,11 +220,11 @@ namespace Il2CppPlot
             }
         }
 
-        public GameInterop.StaticBluredImg BlurredBackground
+        public global::StaticBluredImg BlurredBackground
         {
             get
             {
-                return ReadObjectField<GameInterop.StaticBluredImg>(PlotWindow.NativeFieldInfoPtr_befg);
+                return ReadObjectField<global::StaticBluredImg>(PlotWindow.NativeFieldInfoPtr_befg);
             }
             set
             {
@@ -232,11 +232,11 @@ namespace Il2CppPlot
             }
         }
 
-        public Il2CppSystem.Collections.Generic.Dictionary<System.Int32, GameInterop.EffectCtrl> EffectsById
+        public Il2CppSystem.Collections.Generic.Dictionary<System.Int32, global::EffectCtrl> EffectsById
         {
             get
             {
-                return ReadObjectField<Il2CppSystem.Collections.Generic.Dictionary<System.Int32, GameInterop.EffectCtrl>>(PlotWindow.NativeFieldInfoPtr_befh);
+                return ReadObjectField<Il2CppSystem.Collections.Generic.Dictionary<System.Int32, global::EffectCtrl>>(PlotWindow.NativeFieldInfoPtr_befh);
             }
             set
             {

@@ -8,7 +8,7 @@ namespace Il2CppPlot;
 
 public class PrivateMessage : ParentTask
 {
-	public override unsafe PlotCommandKind Progress
+	public override unsafe PlotCommandKind Status
 	{
 		[CallerCount(0)]
 		get
@@ -23,7 +23,7 @@ public class PrivateMessage : ParentTask
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 174514, XrefRangeEnd = 174523, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe ChildTask GetTarget()
+	public override unsafe ChildTask CreateRunner()
 	{
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* value = null;
@@ -34,7 +34,7 @@ public class PrivateMessage : ParentTask
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 174523, XrefRangeEnd = 174529, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void ApplyPayload(Il2CppStructArray<byte> payload)
+	public override unsafe void Load(Il2CppStructArray<byte> payload)
 	{
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
@@ -45,7 +45,7 @@ public class PrivateMessage : ParentTask
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 174529, XrefRangeEnd = 174543, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Refresh()
+	public override unsafe void Reset()
 	{
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* value = null;

@@ -6,7 +6,7 @@ namespace Il2CppPlot;
 
 public class Selector : ParentTask
 {
-	public override unsafe PlotCommandKind Progress
+	public override unsafe PlotCommandKind Status
 	{
 		[CallerCount(0)]
 		get

@@ -17,7 +17,7 @@ public class Sequence : ParentTask
     private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Virtual_Single_0;
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-    public override unsafe PlotCommandKind CurrentBlr
+    public override unsafe PlotCommandKind Status
     {
         [CallerCount(0)]
         get
@@ -35,7 +35,7 @@ public class Sequence : ParentTask
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 174570, XrefRangeEnd = 174571, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void RunStep()
+    public override unsafe void OnBegin()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr2 = default;

@@ -13,7 +13,7 @@ public class SequenceImmediately : ParentTask
     private static readonly IntPtr NativeMethodInfoPtr_UpdateStep_Protected_Virtual_Single_0;
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-    public override unsafe PlotCommandKind CurrentBlr
+    public override unsafe PlotCommandKind Status
     {
         [CallerCount(0)]
         get

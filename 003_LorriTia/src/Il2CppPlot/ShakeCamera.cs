@@ -1,6 +1,6 @@
 namespace Il2CppPlot;
 
-public class ShakeCamera : Action<CameraShake>
+public class ShakeCamera : Action<ShakeArgs>
 {
     private static readonly nint NativeMethodInfoPtr_GetStatus_Protected_Virtual_0;
 

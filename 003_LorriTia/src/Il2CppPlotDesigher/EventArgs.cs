@@ -49,7 +49,7 @@ public class EventArgs<T1, T2, T3, T4> : Il2CppSystem.EventArgs
 			IntPtr* intPtr2 = null;
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_First3_Public_get_T1_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return IL2CPP.PointerToValueGeneric<T1>(intPtr3, returnNewGCHandle: false, unbox: true);
+			return IL2CPP.PointerToValueGeneric<T1>(intPtr3, false, true);
 		}
 	}
 
@@ -63,7 +63,7 @@ public class EventArgs<T1, T2, T3, T4> : Il2CppSystem.EventArgs
 			IntPtr* intPtr2 = null;
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Second3_Public_get_T2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return IL2CPP.PointerToValueGeneric<T2>(intPtr3, returnNewGCHandle: false, unbox: true);
+			return IL2CPP.PointerToValueGeneric<T2>(intPtr3, false, true);
 		}
 	}
 
@@ -78,7 +78,7 @@ public class EventArgs<T1, T2, T3, T4> : Il2CppSystem.EventArgs
 			IntPtr* intPtr2 = null;
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Third2_Public_get_T3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return IL2CPP.PointerToValueGeneric<T3>(intPtr3, returnNewGCHandle: false, unbox: true);
+			return IL2CPP.PointerToValueGeneric<T3>(intPtr3, false, true);
 		}
 	}
 
@@ -93,7 +93,7 @@ public class EventArgs<T1, T2, T3, T4> : Il2CppSystem.EventArgs
 			IntPtr* intPtr2 = null;
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Fourth_Public_get_T4_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return IL2CPP.PointerToValueGeneric<T4>(intPtr3, returnNewGCHandle: false, unbox: true);
+			return IL2CPP.PointerToValueGeneric<T4>(intPtr3, false, true);
 		}
 	}
 
@@ -102,7 +102,7 @@ public class EventArgs<T1, T2, T3, T4> : Il2CppSystem.EventArgs
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstValue));
-			return IL2CPP.PointerToValueGeneric<T1>(intPtr, isFieldPointer: true, isWeakReference: false);
+			return IL2CPP.PointerToValueGeneric<T1>(intPtr, true, false);
 		}
 	}
 
@@ -111,7 +111,7 @@ public class EventArgs<T1, T2, T3, T4> : Il2CppSystem.EventArgs
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondValue));
-			return IL2CPP.PointerToValueGeneric<T2>(intPtr, isFieldPointer: true, isWeakReference: false);
+			return IL2CPP.PointerToValueGeneric<T2>(intPtr, true, false);
 		}
 	}
 
@@ -120,7 +120,7 @@ public class EventArgs<T1, T2, T3, T4> : Il2CppSystem.EventArgs
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ThirdValue));
-			return IL2CPP.PointerToValueGeneric<T3>(intPtr, isFieldPointer: true, isWeakReference: false);
+			return IL2CPP.PointerToValueGeneric<T3>(intPtr, true, false);
 		}
 	}
 
@@ -129,7 +129,7 @@ public class EventArgs<T1, T2, T3, T4> : Il2CppSystem.EventArgs
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FourthValue));
-			return IL2CPP.PointerToValueGeneric<T4>(intPtr, isFieldPointer: true, isWeakReference: false);
+			return IL2CPP.PointerToValueGeneric<T4>(intPtr, true, false);
 		}
 	}
 

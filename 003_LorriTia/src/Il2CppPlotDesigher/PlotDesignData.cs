@@ -268,7 +268,7 @@ namespace Il2CppPlotDesigher
             }
         }
 
-        public GameInterop.UIImageGray GrayImage
+        public global::UIImageGray GrayImage
         {
             get
             {
@@ -278,14 +278,14 @@ namespace Il2CppPlotDesigher
                 }
                 byte* byteptr = (byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GrayImage);
                 System.IntPtr intPtr2 = *(System.IntPtr*)(void*)byteptr;
-                GameInterop.UIImageGray result;
+                global::UIImageGray result;
                 if (intPtr2 == System.IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameInterop.UIImageGray>(intPtr2);
+                    result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::UIImageGray>(intPtr2);
                 }
                 return result;
             }

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppPlotDesigher;
 
-public class Writer : UnityEngine.MonoBehaviour
+public partial class Writer : UnityEngine.MonoBehaviour
 {
     private static readonly System.IntPtr NativeFieldInfoPtr_targetTextObject;
     

@@ -246,6 +246,14 @@ namespace Il2CppSaveLoadSystem
         [CachedScanResults(RefRangeStart = 116109, RefRangeEnd = 116110, XrefRangeStart = 116077, XrefRangeEnd = 116109, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public void LoadIndexParam() => Invoke(LoadIndexParamMethod);
 
+        public unsafe void Save(int idx, bool isAutoSave = false)
+        {
+            void** args = stackalloc void*[2];
+            args[0] = &idx;
+            args[1] = &isAutoSave;
+            Invoke(SaveMethod, args);
+        }
+
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 116134, RefRangeEnd = 116135, XrefRangeStart = 116123, XrefRangeEnd = 116134, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public void AutoSave() => Invoke(AutoSaveMethod);
@@ -257,6 +265,14 @@ namespace Il2CppSaveLoadSystem
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 116254, RefRangeEnd = 116255, XrefRangeStart = 116230, XrefRangeEnd = 116254, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public void SaveHandbookToGlobal() => Invoke(SaveHandbookToGlobalMethod);
+
+        public unsafe void Load(int idx, bool isAuto = false)
+        {
+            void** args = stackalloc void*[2];
+            args[0] = &idx;
+            args[1] = &isAuto;
+            Invoke(LoadMethod, args);
+        }
 
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 116255, RefRangeEnd = 116256, XrefRangeStart = 116255, XrefRangeEnd = 116255, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -270,10 +286,10 @@ namespace Il2CppSaveLoadSystem
         [CachedScanResults(RefRangeStart = 116259, RefRangeEnd = 116265, XrefRangeStart = 116259, XrefRangeEnd = 116259, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public StatisticsSaveParam GetStatisticsSaveParam() => Wrap<StatisticsSaveParam>(Invoke(GetStatisticsSaveParamMethod));
 
-        private unsafe nint Invoke(nint method)
+        private unsafe nint Invoke(nint method, void** args = null)
         {
             nint exception = default;
-            nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result;
         }

@@ -22,7 +22,7 @@ public class ShopSaveParam : SaveParam
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-	[CachedScanResults(RefRangeStart = 50435L, RefRangeEnd = 50869L, XrefRangeStart = 50435L, XrefRangeEnd = 50869L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 50435, RefRangeEnd = 50869, XrefRangeStart = 50435, XrefRangeEnd = 50869, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(434)]
 	public unsafe ShopSaveParam()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShopSaveParam>.NativeClassPtr))
@@ -87,7 +87,7 @@ public class ShopSaveParam : SaveParam
 		}
 	}
 
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 115210L, XrefRangeEnd = 115217L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 115210, XrefRangeEnd = 115217, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
 	public unsafe override void Init()
 	{
@@ -98,7 +98,7 @@ public class ShopSaveParam : SaveParam
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 115217L, XrefRangeEnd = 115248L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 115217, XrefRangeEnd = 115248, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void Save()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -108,7 +108,7 @@ public class ShopSaveParam : SaveParam
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 115248L, XrefRangeEnd = 115272L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 115248, XrefRangeEnd = 115272, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void Load()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -25,7 +25,7 @@ public class ShopSellItemSaveParam : Il2CppSystem.Object
 
 	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
-	[CachedScanResults(RefRangeStart = 194L, RefRangeEnd = 1473L, XrefRangeStart = 194L, XrefRangeEnd = 1473L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 194, RefRangeEnd = 1473, XrefRangeStart = 194, XrefRangeEnd = 1473, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(1279)]
 	public unsafe ShopSellItemSaveParam()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShopSellItemSaveParam>.NativeClassPtr))
@@ -130,7 +130,7 @@ public class ShopSellItemSaveParam : Il2CppSystem.Object
 		}
 	}
 
-	[CachedScanResults(RefRangeStart = 115296L, RefRangeEnd = 115297L, XrefRangeStart = 115272L, XrefRangeEnd = 115296L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 115296, RefRangeEnd = 115297, XrefRangeStart = 115272, XrefRangeEnd = 115296, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(1)]
 	public unsafe void Copy(ShopSellItemData sellItem)
 	{

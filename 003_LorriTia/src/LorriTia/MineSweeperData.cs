@@ -54,7 +54,7 @@ public class MineSweeperData : Il2CppSystem.Object
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 65261L, RefRangeEnd = 65262L, XrefRangeStart = 65230L, XrefRangeEnd = 65261L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 65261, RefRangeEnd = 65262, XrefRangeStart = 65230, XrefRangeEnd = 65261, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static MineSweeperData FromBytes(Il2CppStructArray<byte> bytes)
 	{
 		IntPtr intPtr = default(IntPtr);
@@ -73,7 +73,7 @@ public class MineSweeperData : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 65262L, XrefRangeEnd = 65271L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 65262, XrefRangeEnd = 65271, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static MineSweeperData FromBytesWithOwner(Il2CppStructArray<byte> bytes, MineSweeperData owner)
 	{
 		IntPtr intPtr = default(IntPtr);
@@ -89,7 +89,7 @@ public class MineSweeperData : Il2CppSystem.Object
 	}
 
 	[CallerCount(2)]
-	[CachedScanResults(RefRangeStart = 65305L, RefRangeEnd = 65307L, XrefRangeStart = 65271L, XrefRangeEnd = 65305L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 65305, RefRangeEnd = 65307, XrefRangeStart = 65271, XrefRangeEnd = 65305, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static MineSweeperData ReadFromStream(Stream stream, MineSweeperData data)
 	{
 		IntPtr intPtr = default(IntPtr);
@@ -104,7 +104,7 @@ public class MineSweeperData : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 65307L, XrefRangeEnd = 65344L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 65307, XrefRangeEnd = 65344, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static MineSweeperData ReadFromStreamLinked(Stream stream, MineSweeperData data)
 	{
 		IntPtr intPtr = default(IntPtr);
@@ -118,7 +118,7 @@ public class MineSweeperData : Il2CppSystem.Object
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 65423L, RefRangeEnd = 65424L, XrefRangeStart = 65378L, XrefRangeEnd = 65423L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 65423, RefRangeEnd = 65424, XrefRangeStart = 65378, XrefRangeEnd = 65423, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void WriteToStream(Stream stream, MineSweeperData data)
 	{
 		IntPtr intPtr = default(IntPtr);
@@ -131,7 +131,7 @@ public class MineSweeperData : Il2CppSystem.Object
 	}
 
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 65433L, RefRangeEnd = 65434L, XrefRangeStart = 65424L, XrefRangeEnd = 65433L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 65433, RefRangeEnd = 65434, XrefRangeStart = 65424, XrefRangeEnd = 65433, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static Il2CppStructArray<byte> ToBytes(MineSweeperData data)
 	{
 		IntPtr intPtr = default(IntPtr);
@@ -145,7 +145,7 @@ public class MineSweeperData : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 65434L, XrefRangeEnd = 65439L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 65434, XrefRangeEnd = 65439, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void WriteToStreamLinked(Stream stream, MineSweeperData data)
 	{
 		IntPtr intPtr = default(IntPtr);
@@ -157,7 +157,7 @@ public class MineSweeperData : Il2CppSystem.Object
 	}
 
 	[CallerCount(1279)]
-	[CachedScanResults(RefRangeStart = 194L, RefRangeEnd = 1473L, XrefRangeStart = 194L, XrefRangeEnd = 1473L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 194, RefRangeEnd = 1473, XrefRangeStart = 194, XrefRangeEnd = 1473, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe MineSweeperData()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MineSweeperData>.NativeClassPtr))
 	{

@@ -91,7 +91,7 @@ public class SoundRecord : Il2CppSystem.Object
     }
 
     [CallerCount(1)]
-    [CachedScanResults(RefRangeStart = 86985L, RefRangeEnd = 86986L, XrefRangeStart = 86954L, XrefRangeEnd = 86985L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 86985, RefRangeEnd = 86986, XrefRangeStart = 86954, XrefRangeEnd = 86985, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe SoundRecord FromBytes(Il2CppStructArray<byte> data)
     {
         nint value = default(nint);
@@ -108,7 +108,7 @@ public class SoundRecord : Il2CppSystem.Object
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 86986L, XrefRangeEnd = 86995L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 86986, XrefRangeEnd = 86995, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe SoundRecord LoadFromBytes(Il2CppStructArray<byte> data, SoundRecord record)
     {
         nint value = default(nint);
@@ -125,7 +125,7 @@ public class SoundRecord : Il2CppSystem.Object
     }
 
     [CallerCount(2)]
-    [CachedScanResults(RefRangeStart = 87029L, RefRangeEnd = 87031L, XrefRangeStart = 86995L, XrefRangeEnd = 87029L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 87029, RefRangeEnd = 87031, XrefRangeStart = 86995, XrefRangeEnd = 87029, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe SoundRecord ReadFrom(Stream stream, SoundRecord record)
     {
         nint value = default(nint);
@@ -142,7 +142,7 @@ public class SoundRecord : Il2CppSystem.Object
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 87031L, XrefRangeEnd = 87068L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 87031, XrefRangeEnd = 87068, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe SoundRecord ReadInto(Stream stream, SoundRecord record)
     {
         nint value = default(nint);
@@ -157,7 +157,7 @@ public class SoundRecord : Il2CppSystem.Object
     }
 
     [CallerCount(1)]
-    [CachedScanResults(RefRangeStart = 87147L, RefRangeEnd = 87148L, XrefRangeStart = 87102L, XrefRangeEnd = 87147L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 87147, RefRangeEnd = 87148, XrefRangeStart = 87102, XrefRangeEnd = 87147, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe void WriteTo(Stream stream, SoundRecord record)
     {
         nint value = default(nint);
@@ -173,7 +173,7 @@ public class SoundRecord : Il2CppSystem.Object
     }
 
     [CallerCount(1)]
-    [CachedScanResults(RefRangeStart = 87157L, RefRangeEnd = 87158L, XrefRangeStart = 87148L, XrefRangeEnd = 87157L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 87157, RefRangeEnd = 87158, XrefRangeStart = 87148, XrefRangeEnd = 87157, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe Il2CppStructArray<byte> ToBytes(SoundRecord record)
     {
         nint value = default(nint);
@@ -185,7 +185,7 @@ public class SoundRecord : Il2CppSystem.Object
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 87158L, XrefRangeEnd = 87163L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 87158, XrefRangeEnd = 87163, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe void WriteInto(Stream stream, SoundRecord record)
     {
         nint value = default(nint);
@@ -199,7 +199,7 @@ public class SoundRecord : Il2CppSystem.Object
     }
 
     [CallerCount(1279)]
-    [CachedScanResults(RefRangeStart = 194L, RefRangeEnd = 1473L, XrefRangeStart = 194L, XrefRangeEnd = 1473L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 194, RefRangeEnd = 1473, XrefRangeStart = 194, XrefRangeEnd = 1473, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe SoundRecord()
         : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<SoundRecord>.NativeClassPtr))
     {

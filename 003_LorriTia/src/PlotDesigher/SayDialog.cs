@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using Il2CppPlotDesigher;
 using UGUIExtend;
 using UnityEngine;
 using UnityEngine.UI;

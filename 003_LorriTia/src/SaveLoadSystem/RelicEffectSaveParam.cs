@@ -7,11 +7,11 @@ namespace SaveLoadSystem
 	[Serializable]
 	public class RelicEffectSaveParam
 	{
-		public void Copy(ec artifact)
+		public void Copy(GameInterop.Artifact artifact)
 		{
 		}
 
-		public void Copy(wz buffEffect)
+		public void Copy(Il2CppFoundation.BuffEffect buffEffect)
 		{
 		}
 

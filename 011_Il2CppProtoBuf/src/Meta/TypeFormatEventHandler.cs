@@ -45,7 +45,7 @@ public sealed class TypeFormatEventHandler : MulticastDelegate
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 0L, XrefRangeEnd = 0L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
 	public unsafe IAsyncResult BeginInvoke(Object sender, TypeFormatEventArgs args, AsyncCallback callback, Object @object)
 	{
@@ -62,7 +62,7 @@ public sealed class TypeFormatEventHandler : MulticastDelegate
 		return (num == 0) ? null! : Il2CppObjectPool.Get<IAsyncResult>(num);
 	}
 
-	[CachedScanResults(RefRangeStart = 3839L, RefRangeEnd = 3840L, XrefRangeStart = 3839L, XrefRangeEnd = 3840L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 3839, RefRangeEnd = 3840, XrefRangeStart = 3839, XrefRangeEnd = 3840, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(1)]
 	public unsafe void EndInvoke(IAsyncResult result)
 	{

@@ -103,7 +103,7 @@ namespace Il2CppSpine.Unity
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 399883, XrefRangeEnd = 399887, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe virtual Slot GetMeshAttachment(Skin skin, string name)
+        public unsafe virtual BoundingBox GetMeshAttachment(Skin skin, string name)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default;
@@ -113,21 +113,21 @@ namespace Il2CppSpine.Unity
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AttachmentLookup.NativeMethodInfoPtr_GetMeshAttachment, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr3 = intPtr2;
-            Slot result;
+            BoundingBox result;
             if (intPtr3 == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<Slot>(intPtr3);
+                result = Il2CppObjectPool.Get<BoundingBox>(intPtr3);
             }
             return result;
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 399887, XrefRangeEnd = 399891, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe virtual Bone2 GetPathAttachment(Skin skin, string name)
+        public unsafe virtual MassiveMeter GetPathAttachment(Skin skin, string name)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default;
@@ -137,21 +137,21 @@ namespace Il2CppSpine.Unity
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AttachmentLookup.NativeMethodInfoPtr_GetPathAttachment, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr3 = intPtr2;
-            Bone2 result;
+            MassiveMeter result;
             if (intPtr3 == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<Bone2>(intPtr3);
+                result = Il2CppObjectPool.Get<MassiveMeter>(intPtr3);
             }
             return result;
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 399891, XrefRangeEnd = 399895, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe virtual ClippingAttachment GetClippingAttachment(Skin skin, string name)
+        public unsafe virtual MeshMeter GetClippingAttachment(Skin skin, string name)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default;
@@ -161,14 +161,14 @@ namespace Il2CppSpine.Unity
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AttachmentLookup.NativeMethodInfoPtr_GetClippingAttachment, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr3 = intPtr2;
-            ClippingAttachment result;
+            MeshMeter result;
             if (intPtr3 == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<ClippingAttachment>(intPtr3);
+                result = Il2CppObjectPool.Get<MeshMeter>(intPtr3);
             }
             return result;
         }

@@ -28,7 +28,7 @@ public sealed class SYSTEM_CALLBACK : Il2CppSystem.MulticastDelegate
 
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 3667, RefRangeEnd = 3668, XrefRangeStart = 3667, XrefRangeEnd = 3668, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe Result EndInvoke(Il2CppSystem.IAsyncResult result)
+	public unsafe ParameterSnapshot EndInvoke(Il2CppSystem.IAsyncResult result)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
@@ -40,7 +40,7 @@ public sealed class SYSTEM_CALLBACK : Il2CppSystem.MulticastDelegate
 		// hold a result.
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		// The result comes back boxed, and this reads the Result value out of the box.
-		return *(Result*)(IL2CPP.il2cpp_object_unbox(intPtr2));
+		return *(ParameterSnapshot*)(IL2CPP.il2cpp_object_unbox(intPtr2));
 	}
 
 	public SYSTEM_CALLBACK(IntPtr pointer)
@@ -52,7 +52,7 @@ public sealed class SYSTEM_CALLBACK : Il2CppSystem.MulticastDelegate
 	/// Lets a managed function with the same signature be used wherever this callback type is
 	/// expected.
 	/// </summary>
-	public static implicit operator SYSTEM_CALLBACK(Func<IntPtr, CallbackKind, IntPtr, IntPtr, Result> d)
+	public static implicit operator SYSTEM_CALLBACK(Func<IntPtr, CallbackKind, IntPtr, IntPtr, ParameterSnapshot> d)
 	{
 		return DelegateSupport.ConvertDelegate<SYSTEM_CALLBACK>(d);
 	}

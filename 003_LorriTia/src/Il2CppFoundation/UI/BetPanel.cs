@@ -5,6 +5,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
+using GameUi;
 
 namespace Il2CppFoundation.UI;
 

@@ -5,6 +5,7 @@ using UnityEngine.UI;
 using GameInterop;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Common.Attributes;
+using GameUi;
 
 namespace Il2CppFoundation.UI
 {

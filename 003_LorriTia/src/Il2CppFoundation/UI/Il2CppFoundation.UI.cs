@@ -8,6 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppFoundation;
+using GameUi;
 namespace Il2CppFoundation.UI;
 
 public class ItemData : ItemData2

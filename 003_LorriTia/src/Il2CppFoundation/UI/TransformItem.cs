@@ -8,6 +8,7 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
+using GameUi;
 
 namespace Il2CppFoundation.UI;
 

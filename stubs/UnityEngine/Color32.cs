@@ -1,0 +1,18 @@
+// Stand-in for UnityEngine.Color32: four bytes, r, g, b and a, in Unity's layout.
+namespace UnityEngine;
+
+public struct Color32
+{
+    public byte r;
+    public byte g;
+    public byte b;
+    public byte a;
+
+    public Color32(byte r, byte g, byte b, byte a)
+    {
+        this.r = r;
+        this.g = g;
+        this.b = b;
+        this.a = a;
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in for UnityEngine.KeyCode: key codes, with Unity's values.
+namespace UnityEngine;
+
+public enum KeyCode
+{
+    None = 0,
+    Backspace = 8,
+    Tab = 9,
+    Return = 13,
+    Escape = 27,
+    Space = 32,
+    UpArrow = 273,
+    DownArrow = 274,
+    RightArrow = 275,
+    LeftArrow = 276
+}

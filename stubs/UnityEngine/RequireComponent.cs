@@ -1,0 +1,19 @@
+// Stand-in for UnityEngine.RequireComponent: names the components a component needs on its game object.
+using System;
+
+namespace UnityEngine;
+
+[AttributeUsage(AttributeTargets.Class, AllowMultiple = true, Inherited = true)]
+public sealed class RequireComponent : Attribute
+{
+    public Type m_Type0;
+    public Type m_Type1;
+
+    public RequireComponent(Type requiredComponent) => m_Type0 = requiredComponent;
+
+    public RequireComponent(Type requiredComponent, Type requiredComponent2)
+    {
+        m_Type0 = requiredComponent;
+        m_Type1 = requiredComponent2;
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in for UnityEngine.Rigidbody, a 3D physics body: a component that keeps its state; nothing is simulated.
+using System;
+
+namespace UnityEngine;
+
+public class Rigidbody : Component
+{
+    public Rigidbody(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+
+    public Rigidbody()
+    {
+    }
+}

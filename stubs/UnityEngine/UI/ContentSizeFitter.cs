@@ -1,0 +1,28 @@
+// Stand-in for UnityEngine.UI.ContentSizeFitter: how a rectangle's size follows its content; no layout is run.
+using System;
+using UnityEngine.EventSystems;
+
+namespace UnityEngine.UI;
+
+public class ContentSizeFitter : UIBehaviour
+{
+    public ContentSizeFitter(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+
+    public ContentSizeFitter()
+    {
+    }
+
+    public FitMode horizontalFit { get; set; }
+
+    public FitMode verticalFit { get; set; }
+
+    public enum FitMode
+    {
+        Unconstrained,
+        MinSize,
+        PreferredSize
+    }
+}
