@@ -25,8 +25,11 @@ public static class Program
         ("input devices (001)", InputPart.Make),
         ("tween shortcuts (009)", TweeningPart.Make),
         ("physics vectors (010)", PhysicsPart.Make),
+        ("Spine skeleton (012)", SpinePart.Make),
         ("video player and demo UI (005-007)", VideoPart.Make),
         ("protobuf model (011)", ProtobufPart.Make),
+        ("FMOD audio (002)", AudioPart.Make),
+        ("Steam (008)", SteamPart.Make),
     };
 
     public static void Run(TextWriter output)

@@ -2,6 +2,9 @@ using System.IO;
 using GameStart;
 using Xunit;
 
+// The engine's player loop and the host's call log are one for the whole process.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Tests;
 
 public class StartTests

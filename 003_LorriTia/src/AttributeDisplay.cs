@@ -11,7 +11,7 @@ public class AttributeDisplay : MonoBehaviour
 
 		public int DisplayNameLanguageID;
 
-		public en mShowMode;
+		public GameInterop.ValueDisplayMode mShowMode;
 
 		protected virtual void Start()
 		{

@@ -17,7 +17,7 @@ public class EffectCtrl : MonoBehaviour
 
 	private TrailRenderer[] _trailRenderers;
 
-	private Animation[] _animations;
+	private UnityEngine.Animation[] _animations;
 
 	private Animator anim;
 

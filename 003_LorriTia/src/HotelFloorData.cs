@@ -1,4 +1,3 @@
-using MapSystem;
 using UnityEngine;
 using UnityEngine.Experimental.Rendering.Universal;
 

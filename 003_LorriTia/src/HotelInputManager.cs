@@ -1,4 +1,3 @@
-using CL;
 using UnityEngine;
 using UnityEngine.EventSystems;
 
@@ -10,7 +9,7 @@ public class HotelInputManager : MonoBehaviour
 
 		private float pressTime;
 
-		private UnitSystem.Unit dragUnit;
+		private Il2CppUnitSystem.Unit dragUnit;
 
 		private bool isPointerOverUI;
 
@@ -53,7 +52,7 @@ public class HotelInputManager : MonoBehaviour
 					RaycastHit hitInfo = default(RaycastHit);
 					if (Physics.Raycast(ray, out hitInfo, 15f))
 					{
-						UnitSystem.Unit componentInParent = hitInfo.collider.gameObject.GetComponentInParent<UnitSystem.Unit>();
+						Il2CppUnitSystem.Unit componentInParent = hitInfo.collider.gameObject.GetComponentInParent<Il2CppUnitSystem.Unit>();
 						if (componentInParent != null)
 						{
 						}

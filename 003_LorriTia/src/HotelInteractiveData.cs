@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using CL;
 using UnityEngine;
 using UnityEngine.UI;
 

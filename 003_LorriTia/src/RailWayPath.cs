@@ -6,4 +6,10 @@ public class RailWayPath
 {
 	[SerializeField]
 	public Transform[] point;
+
+	public Transform trans;
+
+	public Transform transi;
+
+	public Transform target;
 }

@@ -1,9 +1,5 @@
 using System;
-using CI.QuickSave;
-using CI.QuickSave.Core;
-using CL;
 using DG.Tweening;
-using proto;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
@@ -12,7 +8,7 @@ using Random = System.Random;
 
 public class RailwayDisplay : MonoBehaviour
 	{
-		private bool isActive;
+		public bool isActive;
 
 		public float RotateSpeed;
 

@@ -1,4 +1,3 @@
-using CL;
 using UnityEngine;
 
 public class RoomEvent : MonoBehaviour

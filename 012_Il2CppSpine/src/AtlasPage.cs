@@ -169,8 +169,8 @@ public class AtlasPage : Il2CppSystem.Object
 		NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AtlasPage>.NativeClassPtr, "beup");
 		NativeFieldInfoPtr_Width = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AtlasPage>.NativeClassPtr, "beuq");
 		NativeFieldInfoPtr_Height = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AtlasPage>.NativeClassPtr, "beur");
-		NativeMethodInfoPtr_Duplicate_Public_AtlasPage_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AtlasPage>.NativeClassPtr, 100663635u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AtlasPage>.NativeClassPtr, 100663636u);
+		NativeMethodInfoPtr_Duplicate_Public_AtlasPage_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AtlasPage>.NativeClassPtr, 100663635);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AtlasPage>.NativeClassPtr, 100663636);
 	}
 
 	[CachedScanResults(RefRangeStart = 393159, RefRangeEnd = 393161, XrefRangeStart = 393157, XrefRangeEnd = 393159, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -125,6 +125,16 @@ public partial class SkeletonAsset : Il2CppSystem.Object
         return IL2CPP.Il2CppStringToManaged(result);
     }
 
+    public unsafe SkeletonAsset(Il2CppReferenceArray<TextureAtlas> atlasArray)
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SkeletonAsset>.NativeClassPtr))
+    {
+        IntPtr exception = default(IntPtr);
+        void** args = stackalloc void*[1];
+        args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(atlasArray);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ctor_TextureAtlasArray, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
     public SkeletonAsset(params TextureAtlas[] atlasArray)
         : this(new Il2CppReferenceArray<TextureAtlas>(atlasArray))
     {

@@ -239,6 +239,15 @@ namespace Il2CppSpine
 			}
 		}
 
+		public unsafe SkeletonAsset2(Il2CppReferenceArray<TextureAtlas> atlasArray) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SkeletonAsset2>.NativeClassPtr))
+		{
+			IntPtr intPtr = default(IntPtr);
+			void** ptr = stackalloc void*[1];
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(atlasArray);
+			IL2CPP.il2cpp_runtime_invoke(SkeletonAsset2.NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_bwd_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
 		/// <summary>
 		/// The managed atlases are copied into a new native reference array. Later changes to
 		/// atlasArray are therefore not seen by the native object.

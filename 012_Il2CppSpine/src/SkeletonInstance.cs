@@ -283,7 +283,7 @@ public unsafe class SkeletonInstance : Il2CppSystem.Object
         }
     }
 
-    public unsafe TrackedList<SkeletonInstance2> Animations
+    public unsafe TrackedList<SlotData> Animations
     {
         [CallerCount(0)]
         get
@@ -294,7 +294,7 @@ public unsafe class SkeletonInstance : Il2CppSystem.Object
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Animations, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr2 = intPtr;
-            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TrackedList<SkeletonInstance2>>(intPtr2);
+            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TrackedList<SlotData>>(intPtr2);
         }
     }
 
@@ -544,7 +544,7 @@ public unsafe class SkeletonInstance : Il2CppSystem.Object
 
     [CachedScanResults(RefRangeStart = 395253, RefRangeEnd = 395254, XrefRangeStart = 395248, XrefRangeEnd = 395253, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(1)]
-    public unsafe void ApplyAnimation(SkeletonInstance2 animation)
+    public unsafe void ApplyAnimation(SlotData animation)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
@@ -768,7 +768,7 @@ public unsafe class SkeletonInstance : Il2CppSystem.Object
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 395452, XrefRangeEnd = 395453, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public unsafe SkeletonInstance2 FindAnimation(string name)
+    public unsafe SlotData FindAnimation(string name)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
@@ -777,7 +777,7 @@ public unsafe class SkeletonInstance : Il2CppSystem.Object
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindAnimation, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr2 = intPtr;
-        return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SkeletonInstance2>(intPtr2);
+        return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SlotData>(intPtr2);
     }
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 395453, XrefRangeEnd = 395454, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -874,13 +874,13 @@ public unsafe class SkeletonInstance : Il2CppSystem.Object
         }
     }
 
-    public unsafe TrackedList<SkeletonInstance2> CachedAnimations
+    public unsafe TrackedList<SlotData> CachedAnimations
     {
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset((IntPtr)SkeletonInstance.NativeFieldInfoPtr_CachedAnimations));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-            return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TrackedList<SkeletonInstance2>>(intPtr2);
+            return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TrackedList<SlotData>>(intPtr2);
         }
         set
         {

@@ -164,6 +164,16 @@ public unsafe partial class SkeletonLoader : Il2CppSystem.Object
         var __returnVal = __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SlotData>(__result);
         return __returnVal;
     }
+    public unsafe SkeletonLoader(global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<TextureAtlas> atlasArray)
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SkeletonLoader>.NativeClassPtr))
+    {
+        IntPtr exception = default(IntPtr);
+        void** args = stackalloc void*[1];
+        args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(atlasArray);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CtorTextureAtlasArray, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
     public SkeletonLoader(params TextureAtlas[] atlasArray) : this(new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<TextureAtlas>(atlasArray))
     {
     }

@@ -317,17 +317,17 @@ public class SpineNativeBuffers : Il2CppSystem.Object
 		NativeFieldInfoPtr_Colors = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpineNativeBuffers>.NativeClassPtr, "bfew");
 		NativeFieldInfoPtr_Source = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpineNativeBuffers>.NativeClassPtr, "bfex");
 		NativeFieldInfoPtr_Frames = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpineNativeBuffers>.NativeClassPtr, "bfey");
-		NativeMethodInfoPtr_GetPositions = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpineNativeBuffers>.NativeClassPtr, 100664216u);
-		NativeMethodInfoPtr_GetTriangles = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpineNativeBuffers>.NativeClassPtr, 100664217u);
-		NativeMethodInfoPtr_GetWeights = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpineNativeBuffers>.NativeClassPtr, 100664218u);
-		NativeMethodInfoPtr_GetIsValid = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpineNativeBuffers>.NativeClassPtr, 100664219u);
-		NativeMethodInfoPtr_GetIndex = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpineNativeBuffers>.NativeClassPtr, 100664220u);
-		NativeMethodInfoPtr_Add = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpineNativeBuffers>.NativeClassPtr, 100664221u);
-		NativeMethodInfoPtr_Reset = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpineNativeBuffers>.NativeClassPtr, 100664222u);
-		NativeMethodInfoPtr_WriteBuffers = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpineNativeBuffers>.NativeClassPtr, 100664223u);
-		NativeMethodInfoPtr_CheckRange = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpineNativeBuffers>.NativeClassPtr, 100664224u);
-		NativeMethodInfoPtr_Release = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpineNativeBuffers>.NativeClassPtr, 100664225u);
-		NativeMethodInfoPtr_Constructor = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpineNativeBuffers>.NativeClassPtr, 100664226u);
+		NativeMethodInfoPtr_GetPositions = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpineNativeBuffers>.NativeClassPtr, 100664216);
+		NativeMethodInfoPtr_GetTriangles = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpineNativeBuffers>.NativeClassPtr, 100664217);
+		NativeMethodInfoPtr_GetWeights = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpineNativeBuffers>.NativeClassPtr, 100664218);
+		NativeMethodInfoPtr_GetIsValid = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpineNativeBuffers>.NativeClassPtr, 100664219);
+		NativeMethodInfoPtr_GetIndex = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpineNativeBuffers>.NativeClassPtr, 100664220);
+		NativeMethodInfoPtr_Add = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpineNativeBuffers>.NativeClassPtr, 100664221);
+		NativeMethodInfoPtr_Reset = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpineNativeBuffers>.NativeClassPtr, 100664222);
+		NativeMethodInfoPtr_WriteBuffers = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpineNativeBuffers>.NativeClassPtr, 100664223);
+		NativeMethodInfoPtr_CheckRange = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpineNativeBuffers>.NativeClassPtr, 100664224);
+		NativeMethodInfoPtr_Release = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpineNativeBuffers>.NativeClassPtr, 100664225);
+		NativeMethodInfoPtr_Constructor = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpineNativeBuffers>.NativeClassPtr, 100664226);
 	}
 
 	public SpineNativeBuffers(nint pointer)

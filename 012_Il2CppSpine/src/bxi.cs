@@ -94,14 +94,14 @@ public abstract class bxi : Il2CppSystem.Object
         NativeFieldInfoPtr_bfbj = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<bxi>.NativeClassPtr, "bfbj");
         NativeFieldInfoPtr_bfbk = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<bxi>.NativeClassPtr, "bfbk");
         NativeFieldInfoPtr_bfbl = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<bxi>.NativeClassPtr, "bfbl");
-        NativeMethodInfoPtr_pvi_Public_Static_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<bxi>.NativeClassPtr, 100664038u);
-        NativeMethodInfoPtr_pvj_Public_Static_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<bxi>.NativeClassPtr, 100664039u);
-        NativeMethodInfoPtr_pvk_Public_Static_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<bxi>.NativeClassPtr, 100664040u);
-        NativeMethodInfoPtr_pvl_Public_Static_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<bxi>.NativeClassPtr, 100664041u);
-        NativeMethodInfoPtr_pvm_Public_Static_Single_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<bxi>.NativeClassPtr, 100664042u);
-        NativeMethodInfoPtr_pvn_Public_Static_Single_Single_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<bxi>.NativeClassPtr, 100664043u);
-        NativeMethodInfoPtr_pvo_Public_Static_Single_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<bxi>.NativeClassPtr, 100664044u);
-        NativeMethodInfoPtr_pvp_Public_Static_Single_Single_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<bxi>.NativeClassPtr, 100664045u);
+        NativeMethodInfoPtr_pvi_Public_Static_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<bxi>.NativeClassPtr, 100664038);
+        NativeMethodInfoPtr_pvj_Public_Static_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<bxi>.NativeClassPtr, 100664039);
+        NativeMethodInfoPtr_pvk_Public_Static_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<bxi>.NativeClassPtr, 100664040);
+        NativeMethodInfoPtr_pvl_Public_Static_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<bxi>.NativeClassPtr, 100664041);
+        NativeMethodInfoPtr_pvm_Public_Static_Single_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<bxi>.NativeClassPtr, 100664042);
+        NativeMethodInfoPtr_pvn_Public_Static_Single_Single_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<bxi>.NativeClassPtr, 100664043);
+        NativeMethodInfoPtr_pvo_Public_Static_Single_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<bxi>.NativeClassPtr, 100664044);
+        NativeMethodInfoPtr_pvp_Public_Static_Single_Single_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<bxi>.NativeClassPtr, 100664045);
     }
 
     public bxi(IntPtr pointer)

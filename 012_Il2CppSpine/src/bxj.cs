@@ -70,9 +70,9 @@ public class bxj : Il2CppSystem.Object
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<bxj>.NativeClassPtr);
         NativeFieldInfoPtr_bfbm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<bxj>.NativeClassPtr, "bfbm");
         NativeFieldInfoPtr_bfbn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<bxj>.NativeClassPtr, "bfbn");
-        NativeMethodInfoPtr_pvq_Protected_Abstract_Virtual_New_Single_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<bxj>.NativeClassPtr, 100664047u);
-        NativeMethodInfoPtr_pvr_Public_Single_Single_Single_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<bxj>.NativeClassPtr, 100664048u);
-        NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<bxj>.NativeClassPtr, 100664049u);
+        NativeMethodInfoPtr_pvq_Protected_Abstract_Virtual_New_Single_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<bxj>.NativeClassPtr, 100664047);
+        NativeMethodInfoPtr_pvr_Public_Single_Single_Single_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<bxj>.NativeClassPtr, 100664048);
+        NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<bxj>.NativeClassPtr, 100664049);
     }
 
     public bxj(IntPtr pointer)

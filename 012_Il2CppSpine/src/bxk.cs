@@ -57,10 +57,10 @@ public class bxk : bxj
         Il2CppClassPointerStore<bxk>.NativeClassPtr = IL2CPP.GetIl2CppClass("spine-unity.dll", "Spine", "bxk");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<bxk>.NativeClassPtr);
         NativeFieldInfoPtr__bfbo_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<bxk>.NativeClassPtr, "<bfbo>k__BackingField");
-        NativeMethodInfoPtr_pvs_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<bxk>.NativeClassPtr, 100664051u);
-        NativeMethodInfoPtr_pvt_Public_set_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<bxk>.NativeClassPtr, 100664052u);
-        NativeMethodInfoPtr__ctor_Public_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<bxk>.NativeClassPtr, 100664053u);
-        NativeMethodInfoPtr_pvq_Protected_Virtual_Single_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<bxk>.NativeClassPtr, 100664054u);
+        NativeMethodInfoPtr_pvs_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<bxk>.NativeClassPtr, 100664051);
+        NativeMethodInfoPtr_pvt_Public_set_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<bxk>.NativeClassPtr, 100664052);
+        NativeMethodInfoPtr__ctor_Public_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<bxk>.NativeClassPtr, 100664053);
+        NativeMethodInfoPtr_pvq_Protected_Virtual_Single_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<bxk>.NativeClassPtr, 100664054);
     }
 
     public bxk(IntPtr pointer)

@@ -19,8 +19,8 @@ public class bxl : bxk
     {
         Il2CppClassPointerStore<bxl>.NativeClassPtr = IL2CPP.GetIl2CppClass("spine-unity.dll", "Spine", "bxl");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<bxl>.NativeClassPtr);
-        NativeMethodInfoPtr__ctor_Public_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<bxl>.NativeClassPtr, 100664055u);
-        NativeMethodInfoPtr_pvq_Protected_Virtual_Single_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<bxl>.NativeClassPtr, 100664056u);
+        NativeMethodInfoPtr__ctor_Public_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<bxl>.NativeClassPtr, 100664055);
+        NativeMethodInfoPtr_pvq_Protected_Virtual_Single_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<bxl>.NativeClassPtr, 100664056);
     }
 
     public bxl(IntPtr pointer)

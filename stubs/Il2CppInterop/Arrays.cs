@@ -69,6 +69,17 @@ public abstract unsafe class Il2CppArrayBase<T> : Il2CppObjectBase, IList<T>, IR
         return array;
     }
 
+    /// <summary>Wraps a native array of T in the array class that fits T: strings, values or references.</summary>
+    public static Il2CppArrayBase<T> WrapNativeGenericArrayPointer(IntPtr pointer)
+    {
+        if (pointer == IntPtr.Zero)
+            return null;
+        Type array = typeof(T) == typeof(string) ? typeof(Il2CppStringArray)
+            : typeof(T).IsValueType ? typeof(Il2CppStructArray<>).MakeGenericType(typeof(T))
+            : typeof(Il2CppReferenceArray<>).MakeGenericType(typeof(T));
+        return (Il2CppArrayBase<T>)Il2CppObjectPool.Get(array, pointer);
+    }
+
     protected static IntPtr Allocate(IntPtr elementClass, int elementSize, long size)
         => NativeRuntime.NewArray(elementClass, elementSize, size);
 }
@@ -86,7 +97,7 @@ public unsafe class Il2CppStructArray<T> : Il2CppArrayBase<T> where T : unmanage
     }
 
     public Il2CppStructArray(T[] managedArray)
-        : this(managedArray.Length)
+        : this((long)managedArray.Length)
     {
         for (int i = 0; i < managedArray.Length; i++)
             this[i] = managedArray[i];
@@ -122,7 +133,7 @@ public unsafe class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T : Il2Cp
     }
 
     public Il2CppReferenceArray(T[] managedArray)
-        : this(managedArray.Length)
+        : this((long)managedArray.Length)
     {
         for (int i = 0; i < managedArray.Length; i++)
             this[i] = managedArray[i];
@@ -159,7 +170,7 @@ public unsafe class Il2CppStringArray : Il2CppArrayBase<string>
     }
 
     public Il2CppStringArray(string[] managedArray)
-        : this(managedArray.Length)
+        : this((long)managedArray.Length)
     {
         for (int i = 0; i < managedArray.Length; i++)
             this[i] = managedArray[i];

@@ -24,3 +24,5 @@ namespace UnityEngine.InputSystem.Processors { internal static class NamespaceMa
 namespace AOT { internal static class NamespaceMark { } }
 namespace UnityEngine.Animations { internal static class NamespaceMark { } }
 namespace UnityEngine.Rendering { internal static class NamespaceMark { } }
+namespace UnityEngine.SceneManagement { internal static class NamespaceMark { } }
+namespace UnityEngine.Video { internal static class NamespaceMark { } }

@@ -524,12 +524,15 @@ public static unsafe class NativeRuntime
         if (name != null)
         {
             int cut = Access.Select(a => name.IndexOf(a, StringComparison.Ordinal)).Where(i => i > 0).DefaultIfEmpty(name.Length).Min();
+            string signature = name.Substring(cut) + "_";
             name = name.Substring(0, cut);
             const BindingFlags all = BindingFlags.Static | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly;
             IEnumerable<MethodBase> candidates = name == "_ctor"
                 ? found.GetConstructors(all).Where(c => !(c.GetParameters().Length == 1 && c.GetParameters()[0].ParameterType == typeof(IntPtr)))
                 : found.GetMethods(all).Where(m => m.Name == name);
-            count = candidates.Select(m => m.GetParameters().Length).DefaultIfEmpty(-1).Max();
+            // Of the overloads, the longest whose parameter types all stand in the handle's name.
+            var counts = candidates.Select(m => (m.GetParameters().Length, Named: m.GetParameters().All(p => signature.Contains("_" + p.ParameterType.Name.Split('`')[0].TrimEnd('&', '*', ']', '[') + "_")))).ToList();
+            count = counts.Where(c => c.Named).Select(c => c.Length).DefaultIfEmpty(counts.Select(c => c.Length).DefaultIfEmpty(-1).Min()).Max();
         }
         lock (Gate)
         {

@@ -18,6 +18,7 @@ public struct Vector2 : IEquatable<Vector2>
     public static Vector2 one => new(1f, 1f);
 
     public float magnitude => MathF.Sqrt(x * x + y * y);
+    public float sqrMagnitude => x * x + y * y;
 
     public static Vector2 operator +(Vector2 a, Vector2 b) => new(a.x + b.x, a.y + b.y);
     public static Vector2 operator -(Vector2 a, Vector2 b) => new(a.x - b.x, a.y - b.y);
@@ -167,6 +168,33 @@ public struct Quaternion : IEquatable<Quaternion>
     private static float Wrap(float degrees) => degrees < 0f ? degrees + 360f : degrees;
 
     public static Quaternion Inverse(Quaternion q) => new(-q.x, -q.y, -q.z, q.w);
+
+    /// <summary>Spherical interpolation along the shorter arc, t clamped to [0, 1].</summary>
+    public static Quaternion Slerp(Quaternion a, Quaternion b, float t)
+    {
+        t = Math.Clamp(t, 0f, 1f);
+        float dot = a.x * b.x + a.y * b.y + a.z * b.z + a.w * b.w;
+        if (dot < 0f)
+        {
+            b = new Quaternion(-b.x, -b.y, -b.z, -b.w);
+            dot = -dot;
+        }
+        float wa, wb;
+        if (dot > 0.9995f)
+        {
+            wa = 1f - t;
+            wb = t;
+        }
+        else
+        {
+            float theta = MathF.Acos(dot), sin = MathF.Sin(theta);
+            wa = MathF.Sin((1f - t) * theta) / sin;
+            wb = MathF.Sin(t * theta) / sin;
+        }
+        var q = new Quaternion(wa * a.x + wb * b.x, wa * a.y + wb * b.y, wa * a.z + wb * b.z, wa * a.w + wb * b.w);
+        float n = MathF.Sqrt(q.x * q.x + q.y * q.y + q.z * q.z + q.w * q.w);
+        return new Quaternion(q.x / n, q.y / n, q.z / n, q.w / n);
+    }
 
     public static Quaternion operator *(Quaternion a, Quaternion b) => new(
         a.w * b.x + a.x * b.w + a.y * b.z - a.z * b.y,

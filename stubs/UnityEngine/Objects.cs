@@ -196,15 +196,18 @@ public sealed class GameObject : Object
 
     public GameObject(string name, params Type[] components)
     {
-        Init(name);
+        // As in the engine, a RectTransform named here takes the place of the Transform.
+        Type transformType = Array.Find(components, typeof(Transform).IsAssignableFrom);
+        Init(name, transformType);
         foreach (Type type in components)
-            AddComponent(type);
+            if (type != transformType)
+                AddComponent(type);
     }
 
-    private void Init(string objectName)
+    private void Init(string objectName, Type transformType = null)
     {
         name = objectName;
-        var t = new Transform();
+        var t = transformType == null ? new Transform() : (Transform)PlayerLoop.Create(transformType);
         t.gameObject = this;
         components.Add(t);
         PlayerLoop.Register(this);

@@ -16,6 +16,16 @@ public struct Rect
         m_Height = height;
     }
 
+    public Rect(Vector2 position, Vector2 size)
+        : this(position.x, position.y, size.x, size.y)
+    {
+    }
+
+    public bool Contains(Vector2 point) => point.x >= xMin && point.x < xMax && point.y >= yMin && point.y < yMax;
+
+    public float xMin => m_XMin;
+    public float yMin => m_YMin;
+
     public float x { get => m_XMin; set => m_XMin = value; }
     public float y { get => m_YMin; set => m_YMin = value; }
     public float width { get => m_Width; set => m_Width = value; }

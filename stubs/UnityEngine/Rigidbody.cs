@@ -13,4 +13,10 @@ public class Rigidbody : Component
     public Rigidbody()
     {
     }
+
+    public Vector3 position
+    {
+        get => transform.position;
+        set => transform.position = value;
+    }
 }

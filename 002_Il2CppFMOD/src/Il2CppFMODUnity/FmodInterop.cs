@@ -39,6 +39,26 @@ public static unsafe class FmodInterop
 
 	private static readonly IntPtr NativeMethodInfoPtr_IsInitialized_Public_Static_Boolean_0;
 
+	static FmodInterop()
+	{
+		IntPtr klass = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "FMODUnity", "FmodInterop");
+		IL2CPP.il2cpp_runtime_class_init(klass);
+		NativeFieldInfoPtr_DefaultPlatform = IL2CPP.GetIl2CppField(klass, "DefaultPlatform");
+		NativeMethodInfoPtr_TranslateString_Public_Static_String_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "TranslateString", "System.String", "System.String");
+		NativeMethodInfoPtr_ToFmodVector_Public_Static_VECTOR_Vector3_0 = IL2CPP.GetIl2CppMethod(klass, false, "ToFmodVector", "FMOD.VECTOR", "UnityEngine.Vector3");
+		NativeMethodInfoPtr_PositionTo3DAttributes_Public_Static_ATTRIBUTES_3D_Vector3_0 = IL2CPP.GetIl2CppMethod(klass, false, "PositionTo3DAttributes", "FMOD.ATTRIBUTES_3D", "UnityEngine.Vector3");
+		NativeMethodInfoPtr_TransformTo3DAttributes_Public_Static_ATTRIBUTES_3D_Transform_0 = IL2CPP.GetIl2CppMethod(klass, false, "TransformTo3DAttributes", "FMOD.ATTRIBUTES_3D", "UnityEngine.Transform");
+		NativeMethodInfoPtr_TransformRigidbodyTo3DAttributes_Public_Static_ATTRIBUTES_3D_Transform_Rigidbody_0 = IL2CPP.GetIl2CppMethod(klass, false, "TransformRigidbodyTo3DAttributes", "FMOD.ATTRIBUTES_3D", "UnityEngine.Transform", "UnityEngine.Rigidbody");
+		NativeMethodInfoPtr_GameObjectRigidbodyTo3DAttributes_Public_Static_ATTRIBUTES_3D_GameObject_Rigidbody_0 = IL2CPP.GetIl2CppMethod(klass, false, "GameObjectRigidbodyTo3DAttributes", "FMOD.ATTRIBUTES_3D", "UnityEngine.GameObject", "UnityEngine.Rigidbody");
+		NativeMethodInfoPtr_TransformRigidbody2DTo3DAttributes_Public_Static_ATTRIBUTES_3D_Transform_Rigidbody2D_0 = IL2CPP.GetIl2CppMethod(klass, false, "TransformRigidbody2DTo3DAttributes", "FMOD.ATTRIBUTES_3D", "UnityEngine.Transform", "UnityEngine.Rigidbody2D");
+		NativeMethodInfoPtr_GameObjectRigidbody2DTo3DAttributes_Public_Static_ATTRIBUTES_3D_GameObject_Rigidbody2D_0 = IL2CPP.GetIl2CppMethod(klass, false, "GameObjectRigidbody2DTo3DAttributes", "FMOD.ATTRIBUTES_3D", "UnityEngine.GameObject", "UnityEngine.Rigidbody2D");
+		NativeMethodInfoPtr_GetSettingValue_Internal_Static_SettingValue_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetSettingValue", "FMODUnity.SettingValue");
+		NativeMethodInfoPtr_ToUnityPath_Internal_Static_String_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "ToUnityPath", "System.String", "System.String");
+		NativeMethodInfoPtr_ToFmodPath_Internal_Static_String_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "ToFmodPath", "System.String", "System.String");
+		NativeMethodInfoPtr_ShutdownSystem_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "ShutdownSystem", "System.Void");
+		NativeMethodInfoPtr_IsInitialized_Public_Static_Boolean_0 = IL2CPP.GetIl2CppMethod(klass, false, "IsInitialized", "System.Boolean");
+	}
+
 	public static string DefaultPlatform
 	{
 		get

@@ -117,16 +117,16 @@ namespace GameInterop
 			}
 		}
 
-		public unsafe DisplayMode mShowMode
+		public unsafe ValueDisplayMode mShowMode
 		{
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AttributeDisplay.NativeFieldInfoPtr_mShowMode));
-				return *(DisplayMode*)intPtr.ToPointer();
+				return *(ValueDisplayMode*)intPtr.ToPointer();
 			}
 			set
 			{
-				*(DisplayMode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AttributeDisplay.NativeFieldInfoPtr_mShowMode)) = value;
+				*(ValueDisplayMode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AttributeDisplay.NativeFieldInfoPtr_mShowMode)) = value;
 			}
 		}
 

@@ -65,6 +65,176 @@ namespace GameInterop
 			}
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_wjm;
+
+		private static readonly IntPtr NativeFieldInfoPtr_wjn;
+
+		private static readonly IntPtr NativeFieldInfoPtr_wjo;
+
+		private static readonly IntPtr NativeFieldInfoPtr_wjp;
+
+		private static readonly IntPtr NativeFieldInfoPtr_wjq;
+
+		private static readonly IntPtr NativeFieldInfoPtr_wjr;
+
+		private static readonly IntPtr NativeFieldInfoPtr_wjs;
+
+		private static readonly IntPtr NativeFieldInfoPtr_wjt;
+
+		private static readonly IntPtr NativeFieldInfoPtr_wju;
+
+		private static readonly IntPtr NativeFieldInfoPtr_wjv;
+
+		private static readonly IntPtr NativeFieldInfoPtr_wjw;
+
+		private static readonly IntPtr NativeFieldInfoPtr_wjx;
+
+		private static readonly IntPtr NativeFieldInfoPtr_wjy;
+
+		private static readonly IntPtr NativeFieldInfoPtr_wjz;
+
+		private static readonly IntPtr NativeFieldInfoPtr_wka;
+
+		private static readonly IntPtr NativeFieldInfoPtr_wkb;
+
+		private static readonly IntPtr NativeFieldInfoPtr_wkc;
+
+		private static readonly IntPtr NativeFieldInfoPtr_wkd;
+
+		private static readonly IntPtr NativeFieldInfoPtr_wke;
+
+		private static readonly IntPtr NativeFieldInfoPtr_wkf;
+
+		private static readonly IntPtr NativeFieldInfoPtr_wkg;
+
+		private static readonly IntPtr NativeFieldInfoPtr_wkh;
+
+		private static readonly IntPtr NativeFieldInfoPtr_wki;
+
+		private static readonly IntPtr NativeFieldInfoPtr_wkj;
+
+		private static readonly IntPtr NativeFieldInfoPtr_wkk;
+
+		private static readonly IntPtr NativeFieldInfoPtr_wkl;
+
+		private static readonly IntPtr NativeFieldInfoPtr_wkm;
+
+		private static readonly IntPtr NativeMethodInfoPtr_eiu_Public_get_VoidDelegate_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_eiv_Public_set_Void_VoidDelegate_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_eiw_Public_get_VoidDelegate_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_eix_Public_set_Void_VoidDelegate_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_eiy_Public_get_VoidDelegate_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_eiz_Public_set_Void_VoidDelegate_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_eja_Public_get_VoidDelegate_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ejb_Public_set_Void_VoidDelegate_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ejc_Public_get_VoidDelegate_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ejd_Public_set_Void_VoidDelegate_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_eje_Public_get_VoidDelegate_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ejf_Public_set_Void_VoidDelegate_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ejg_Public_get_VoidDelegate_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ejh_Public_set_Void_VoidDelegate_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_eji_Public_get_VoidDelegate_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ejj_Public_set_Void_VoidDelegate_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ejk_Public_get_VoidDelegate_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ejl_Public_set_Void_VoidDelegate_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ejm_Public_get_VectorDelegate_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ejn_Public_set_Void_VectorDelegate_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ejo_Public_get_VectorDelegate_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ejp_Public_set_Void_VectorDelegate_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ejq_Public_get_VectorDelegate_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ejr_Public_set_Void_VectorDelegate_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ejs_Public_get_VectorDelegate_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ejt_Public_set_Void_VectorDelegate_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_eju_Public_get_VectorDelegate_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ejv_Public_set_Void_VectorDelegate_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ejw_Public_get_VectorDelegate_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ejx_Public_set_Void_VectorDelegate_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ejy_Private_IEnumerator_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ejz_Public_get_VoidDelegate_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_eka_Public_set_Void_VoidDelegate_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Get_Public_Static_EventTriggerListener_GameObject_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnPointerClick_Public_Virtual_Final_New_Void_PointerEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ekb_Private_IEnumerator_PointerEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ekc_Private_Void_PointerEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnPointerDown_Public_Virtual_Final_New_Void_PointerEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnPointerEnter_Public_Virtual_Final_New_Void_PointerEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnPointerExit_Public_Virtual_Final_New_Void_PointerEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnPointerUp_Public_Virtual_Final_New_Void_PointerEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Final_New_Void_BaseEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnUpdateSelected_Public_Virtual_Final_New_Void_BaseEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ekd_Private_IEnumerator_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_eke_Public_get_VectorDelegate_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ekf_Public_set_Void_VectorDelegate_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ekg_Public_get_VectorDelegate_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ekh_Public_set_Void_VectorDelegate_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_eki_Public_get_VectorDelegate_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ekj_Public_set_Void_VectorDelegate_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ekk_Public_get_VectorDelegate_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ekl_Public_set_Void_VectorDelegate_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnDrag_Public_Virtual_Final_New_Void_PointerEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnEndDrag_Public_Virtual_Final_New_Void_PointerEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnDrop_Public_Virtual_Final_New_Void_PointerEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnBeginDrag_Public_Virtual_Final_New_Void_PointerEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Protected_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static EventTriggerListener()
 		{
 			Il2CppClassPointerStore<EventTriggerListener>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "EventTriggerListener");

@@ -8,6 +8,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Il2CppX2UITools;
 using GameUi;
+using Il2CppFoundation.UI;
 
 namespace GameInterop
 {

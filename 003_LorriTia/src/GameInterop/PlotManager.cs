@@ -152,7 +152,7 @@ public unsafe class PlotManager : Il2CppSystem.Object
 
     [CachedScanResults(RefRangeStart = 18660, RefRangeEnd = 18661, XrefRangeStart = 18650, XrefRangeEnd = 18660, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(1)]
-    public void BindPlot(Plot plot, Il2CppSystem.Action callback)
+    public void BindPlot(Il2CppPlot.Plot plot, Il2CppSystem.Action callback)
     {
         Il2CppObjectBaseToPtrNotNull(this);
         var __args = stackalloc IntPtr[2];
@@ -177,7 +177,7 @@ public unsafe class PlotManager : Il2CppSystem.Object
 
     [CachedScanResults(RefRangeStart = 18673, RefRangeEnd = 18674, XrefRangeStart = 18661, XrefRangeEnd = 18673, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(1)]
-    public void RunPlots(Il2CppSystem.Collections.Generic.List<Plot> plots, Il2CppSystem.Action<Int32> callback)
+    public void RunPlots(Il2CppSystem.Collections.Generic.List<Il2CppPlot.Plot> plots, Il2CppSystem.Action<Int32> callback)
     {
         Il2CppObjectBaseToPtrNotNull(this);
         var __args = stackalloc IntPtr[2];

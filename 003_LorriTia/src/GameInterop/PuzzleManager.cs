@@ -92,7 +92,7 @@ public class PuzzleManager : Il2CppSystem.Object
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 26752, XrefRangeEnd = 26755, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe void OnJigsawPuzzleSelected(Il2CppFoundation.UI.JigsawPuzzle jigsawPuzzle)
+	public unsafe void OnJigsawPuzzleSelected(GameUi.JigsawPuzzle jigsawPuzzle)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ex = default;
@@ -116,7 +116,7 @@ public class PuzzleManager : Il2CppSystem.Object
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 26757, XrefRangeEnd = 26760, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe void HidePanel(Il2CppFoundation.UI.PanelCloseRequest closeRequest)
+	public unsafe void HidePanel(GameUi.PanelCloseRequest closeRequest)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ex = default;
@@ -128,7 +128,7 @@ public class PuzzleManager : Il2CppSystem.Object
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 26760, XrefRangeEnd = 26763, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe void ApplyLayout(Il2CppFoundation.UI.LayoutInfo layout)
+	public unsafe void ApplyLayout(GameUi.LayoutInfo layout)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ex = default;
@@ -140,7 +140,7 @@ public class PuzzleManager : Il2CppSystem.Object
 
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 26756, RefRangeEnd = 26757, XrefRangeStart = 26756, XrefRangeEnd = 26757, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe void HandleTapResult(Il2CppFoundation.UI.TapResult tapResult)
+	public unsafe void HandleTapResult(GameUi.TapResult tapResult)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ex = default;

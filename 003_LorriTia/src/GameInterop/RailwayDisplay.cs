@@ -126,9 +126,9 @@ public class RailwayDisplay : MonoBehaviour
 		NativeFieldInfoPtr_RotateSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RailwayDisplay>.NativeClassPtr, "RotateSpeed");
 		NativeFieldInfoPtr_Duration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RailwayDisplay>.NativeClassPtr, "Duration");
 		NativeFieldInfoPtr_StartPosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RailwayDisplay>.NativeClassPtr, "vkc");
-		NativeMethodInfoPtr_Start_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RailwayDisplay>.NativeClassPtr, 100663852u);
-		NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RailwayDisplay>.NativeClassPtr, 100663853u);
-		NativeMethodInfoPtr_Refresh_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RailwayDisplay>.NativeClassPtr, 100663854u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RailwayDisplay>.NativeClassPtr, 100663855u);
+		NativeMethodInfoPtr_Start_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RailwayDisplay>.NativeClassPtr, 100663852);
+		NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RailwayDisplay>.NativeClassPtr, 100663853);
+		NativeMethodInfoPtr_Refresh_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RailwayDisplay>.NativeClassPtr, 100663854);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RailwayDisplay>.NativeClassPtr, 100663855);
 	}
 }

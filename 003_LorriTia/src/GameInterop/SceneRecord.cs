@@ -104,15 +104,15 @@ public class SceneRecord : Il2CppSystem.Object
 		NativeFieldInfoPtr_SceneName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SceneRecord>.NativeClassPtr, "vkd");
 		NativeFieldInfoPtr_SceneIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SceneRecord>.NativeClassPtr, "vke");
 		NativeFieldInfoPtr_Payload = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SceneRecord>.NativeClassPtr, "vkf");
-		NativeMethodInfoPtr__ctor_Public_Void_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SceneRecord>.NativeClassPtr, 100663856u);
-		NativeMethodInfoPtr_GetSceneCount_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SceneRecord>.NativeClassPtr, 100663857u);
-		NativeMethodInfoPtr_GetPositionA_Public_Vector3_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SceneRecord>.NativeClassPtr, 100663858u);
-		NativeMethodInfoPtr_GetPositionB_Public_Vector3_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SceneRecord>.NativeClassPtr, 100663859u);
-		NativeMethodInfoPtr_ContainsPosition_Public_Boolean_Int32_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SceneRecord>.NativeClassPtr, 100663860u);
-		NativeMethodInfoPtr_IsInsideTransforms_Private_Boolean_Vector3_Il2CppReferenceArray_1_Transform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SceneRecord>.NativeClassPtr, 100663861u);
-		NativeMethodInfoPtr_GetFirstPoint_Public_Vector3_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SceneRecord>.NativeClassPtr, 100663862u);
-		NativeMethodInfoPtr_GetSecondPoint_Public_Vector3_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SceneRecord>.NativeClassPtr, 100663863u);
-		NativeMethodInfoPtr_GetRoomData_Private_RoomData_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SceneRecord>.NativeClassPtr, 100663864u);
-		NativeMethodInfoPtr_GetThirdPoint_Public_Vector3_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SceneRecord>.NativeClassPtr, 100663865u);
+		NativeMethodInfoPtr__ctor_Public_Void_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SceneRecord>.NativeClassPtr, 100663856);
+		NativeMethodInfoPtr_GetSceneCount_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SceneRecord>.NativeClassPtr, 100663857);
+		NativeMethodInfoPtr_GetPositionA_Public_Vector3_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SceneRecord>.NativeClassPtr, 100663858);
+		NativeMethodInfoPtr_GetPositionB_Public_Vector3_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SceneRecord>.NativeClassPtr, 100663859);
+		NativeMethodInfoPtr_ContainsPosition_Public_Boolean_Int32_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SceneRecord>.NativeClassPtr, 100663860);
+		NativeMethodInfoPtr_IsInsideTransforms_Private_Boolean_Vector3_Il2CppReferenceArray_1_Transform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SceneRecord>.NativeClassPtr, 100663861);
+		NativeMethodInfoPtr_GetFirstPoint_Public_Vector3_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SceneRecord>.NativeClassPtr, 100663862);
+		NativeMethodInfoPtr_GetSecondPoint_Public_Vector3_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SceneRecord>.NativeClassPtr, 100663863);
+		NativeMethodInfoPtr_GetRoomData_Private_RoomData_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SceneRecord>.NativeClassPtr, 100663864);
+		NativeMethodInfoPtr_GetThirdPoint_Public_Vector3_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SceneRecord>.NativeClassPtr, 100663865);
 	}
 }

@@ -77,8 +77,8 @@ public class ScreenshotHandler : MonoBehaviour
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ScreenshotHandler>.NativeClassPtr);
 		NativeFieldInfoPtr_resWidth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScreenshotHandler>.NativeClassPtr, "resWidth");
 		NativeFieldInfoPtr_resHeight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScreenshotHandler>.NativeClassPtr, "resHeight");
-		NativeMethodInfoPtr_BuildScreenshotName_Public_Static_String_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ScreenshotHandler>.NativeClassPtr, 100663866u);
-		NativeMethodInfoPtr_LateUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ScreenshotHandler>.NativeClassPtr, 100663867u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ScreenshotHandler>.NativeClassPtr, 100663868u);
+		NativeMethodInfoPtr_BuildScreenshotName_Public_Static_String_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ScreenshotHandler>.NativeClassPtr, 100663866);
+		NativeMethodInfoPtr_LateUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ScreenshotHandler>.NativeClassPtr, 100663867);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ScreenshotHandler>.NativeClassPtr, 100663868);
 	}
 }

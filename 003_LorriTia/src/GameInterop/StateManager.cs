@@ -39,7 +39,7 @@ namespace GameInterop
   		public static global::GameInterop.StateManager Instance
 		{
             [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-            [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0, XrefRangeStart = 42698L, XrefRangeEnd = 42702, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 42698, XrefRangeEnd = 42702, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
 				System.IntPtr exc = default;
@@ -51,7 +51,7 @@ namespace GameInterop
 
         // 需要新建实例的构造器
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0, XrefRangeStart = 42702L, XrefRangeEnd = 42707, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 42702, XrefRangeEnd = 42707, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public StateManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StateManager>.NativeClassPtr))
         {
             System.IntPtr exc = default;
@@ -60,7 +60,7 @@ namespace GameInterop
         }
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(1)]
-        [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 42742L, RefRangeEnd = 42743, XrefRangeStart = 42707L, XrefRangeEnd = 42742, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 42742, RefRangeEnd = 42743, XrefRangeStart = 42707, XrefRangeEnd = 42742, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
   		public static void Load()
 		{
 			System.IntPtr exc = default;
@@ -69,7 +69,7 @@ namespace GameInterop
 		}
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0, XrefRangeStart = 42760L, XrefRangeEnd = 42764, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 42760, XrefRangeEnd = 42764, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
   		public global::LorriTia.PageData GetState()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this));

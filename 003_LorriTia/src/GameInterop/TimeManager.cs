@@ -39,7 +39,7 @@ namespace GameInterop
   		public static global::GameInterop.TimeManager Instance
 		{
             [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-            [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0, XrefRangeStart = 42828L, XrefRangeEnd = 42832, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 42828, XrefRangeEnd = 42832, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
 				System.IntPtr exc = default;
@@ -51,7 +51,7 @@ namespace GameInterop
 
         // 需要新建实例的构造器
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0, XrefRangeStart = 42832L, XrefRangeEnd = 42837, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 42832, XrefRangeEnd = 42837, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public TimeManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TimeManager>.NativeClassPtr))
         {
             System.IntPtr exc = default;
@@ -60,7 +60,7 @@ namespace GameInterop
         }
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(1)]
-        [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 42872L, RefRangeEnd = 42873, XrefRangeStart = 42837L, XrefRangeEnd = 42872, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 42872, RefRangeEnd = 42873, XrefRangeStart = 42837, XrefRangeEnd = 42872, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
   		public static void Load()
 		{
 			System.IntPtr exc = default;
@@ -69,7 +69,7 @@ namespace GameInterop
 		}
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-        [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0, XrefRangeStart = 42892L, XrefRangeEnd = 42896, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 42892, XrefRangeEnd = 42896, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
   		public global::LorriTia.TimeData GetTimeData()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this));

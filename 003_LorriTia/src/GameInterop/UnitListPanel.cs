@@ -13,6 +13,8 @@ using LorriTia;
 
 namespace GameInterop
 {
+	using Plot = Il2CppPlot.Plot;
+
 	public class UnitListPanel : MenuPanel2
 	{
 		static UnitListPanel()

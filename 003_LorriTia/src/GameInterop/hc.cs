@@ -32,7 +32,7 @@ public class hc : Il2CppSystem.Object
     public static unsafe hc Instance
     {
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 40559L, XrefRangeEnd = 40563L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 40559, XrefRangeEnd = 40563, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
             IntPtr exc = default(IntPtr);
@@ -57,7 +57,7 @@ public class hc : Il2CppSystem.Object
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 40563L, XrefRangeEnd = 40568L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 40563, XrefRangeEnd = 40568, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe hc()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<hc>.NativeClassPtr))
     {
@@ -67,7 +67,7 @@ public class hc : Il2CppSystem.Object
     }
 
     [CallerCount(1)]
-    [CachedScanResults(RefRangeStart = 40603L, RefRangeEnd = 40604L, XrefRangeStart = 40568L, XrefRangeEnd = 40603L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 40603, RefRangeEnd = 40604, XrefRangeStart = 40568, XrefRangeEnd = 40603, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe static void Load()
     {
         IntPtr exc = default(IntPtr);
@@ -76,7 +76,7 @@ public class hc : Il2CppSystem.Object
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 40615L, XrefRangeEnd = 40619L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 40615, XrefRangeEnd = 40619, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe LorriTia.my GetMy()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

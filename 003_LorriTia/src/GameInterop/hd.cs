@@ -32,7 +32,7 @@ public class hd : Il2CppSystem.Object
     public static unsafe hd Instance
     {
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 40619L, XrefRangeEnd = 40623L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 40619, XrefRangeEnd = 40623, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
             IntPtr exc = default(IntPtr);
@@ -57,7 +57,7 @@ public class hd : Il2CppSystem.Object
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 40623L, XrefRangeEnd = 40628L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 40623, XrefRangeEnd = 40628, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe hd()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<hd>.NativeClassPtr))
     {
@@ -67,7 +67,7 @@ public class hd : Il2CppSystem.Object
     }
 
     [CallerCount(1)]
-    [CachedScanResults(RefRangeStart = 40663L, RefRangeEnd = 40664L, XrefRangeStart = 40628L, XrefRangeEnd = 40663L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 40663, RefRangeEnd = 40664, XrefRangeStart = 40628, XrefRangeEnd = 40663, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe static void Load()
     {
         IntPtr exc = default(IntPtr);
@@ -76,14 +76,14 @@ public class hd : Il2CppSystem.Object
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 40674L, XrefRangeEnd = 40678L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe LorriTia.mz GetMz()
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 40674, XrefRangeEnd = 40678, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe LorriTia.GuestNameList GetMz()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMz_Public_mz_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<LorriTia.mz>(intPtr);
+        return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<LorriTia.GuestNameList>(intPtr);
     }
 
     public hd(IntPtr pointer)
@@ -91,13 +91,13 @@ public class hd : Il2CppSystem.Object
     {
     }
 
-    public unsafe static LorriTia.mz vzi
+    public unsafe static LorriTia.GuestNameList vzi
     {
         get
         {
             IntPtr val;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_vzi, &val);
-            return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<LorriTia.mz>(val);
+            return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<LorriTia.GuestNameList>(val);
         }
         set
         {

@@ -32,7 +32,7 @@ public class he : Il2CppSystem.Object
     public static unsafe he Instance
     {
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 40678L, XrefRangeEnd = 40682L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 40678, XrefRangeEnd = 40682, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
             IntPtr exc = default(IntPtr);
@@ -57,7 +57,7 @@ public class he : Il2CppSystem.Object
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 40682L, XrefRangeEnd = 40687L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 40682, XrefRangeEnd = 40687, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe he()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<he>.NativeClassPtr))
     {
@@ -67,7 +67,7 @@ public class he : Il2CppSystem.Object
     }
 
     [CallerCount(1)]
-    [CachedScanResults(RefRangeStart = 40722L, RefRangeEnd = 40723L, XrefRangeStart = 40687L, XrefRangeEnd = 40722L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 40722, RefRangeEnd = 40723, XrefRangeStart = 40687, XrefRangeEnd = 40722, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe static void Load()
     {
         IntPtr exc = default(IntPtr);
@@ -76,14 +76,14 @@ public class he : Il2CppSystem.Object
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 40734L, XrefRangeEnd = 40738L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe LorriTia.na GetNa()
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 40734, XrefRangeEnd = 40738, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe LorriTia.ShopSaveData GetNa()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNa_Public_na_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<LorriTia.na>(intPtr);
+        return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<LorriTia.ShopSaveData>(intPtr);
     }
 
     public he(IntPtr pointer)
@@ -91,13 +91,13 @@ public class he : Il2CppSystem.Object
     {
     }
 
-    public unsafe static LorriTia.na vzl
+    public unsafe static LorriTia.ShopSaveData vzl
     {
         get
         {
             IntPtr val;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_vzl, &val);
-            return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<LorriTia.na>(val);
+            return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<LorriTia.ShopSaveData>(val);
         }
         set
         {

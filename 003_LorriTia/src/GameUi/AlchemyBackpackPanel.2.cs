@@ -79,13 +79,13 @@ public partial class AlchemyBackpackPanel : MenuPanel2
         }
     }
 
-    public unsafe GameInterop.MouseInEvent MouseEnterEvent
+    public unsafe global::MouseInEvent MouseEnterEvent
     {
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bccx));
             IntPtr obj = *(IntPtr*)(void*)intPtr;
-            return (obj != (IntPtr)0) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameInterop.MouseInEvent>(obj) : null;
+            return (obj != (IntPtr)0) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::MouseInEvent>(obj) : null;
         }
         set
         {

@@ -3,6 +3,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
+using Il2CppFoundation.UI;
 
 namespace GameUi;
 

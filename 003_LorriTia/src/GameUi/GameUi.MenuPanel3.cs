@@ -114,7 +114,7 @@ public class MenuPanel3 : MenuPanel2
 		/// the native fields would keep their zero defaults.
 		/// </summary>
 		[CallerCount(1279)]
-		[CachedScanResults(RefRangeStart = 194L, RefRangeEnd = 1473L, XrefRangeStart = 194L, XrefRangeEnd = 1473L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 194, RefRangeEnd = 1473, XrefRangeStart = 194, XrefRangeEnd = 1473, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe ProgressRecord()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ProgressRecord>.NativeClassPtr))
 		{
@@ -132,7 +132,7 @@ public class MenuPanel3 : MenuPanel2
 		/// exception.
 		/// </summary>
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 167487L, XrefRangeEnd = 167489L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 167487, XrefRangeEnd = 167489, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void Reset()
 		{
 			// Throws for a wrapper with no object before any native state is touched.
@@ -244,7 +244,7 @@ public class MenuPanel3 : MenuPanel2
 		/// constructor is rethrown.
 		/// </summary>
 		[CallerCount(1279)]
-		[CachedScanResults(RefRangeStart = 194L, RefRangeEnd = 1473L, XrefRangeStart = 194L, XrefRangeEnd = 1473L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 194, RefRangeEnd = 1473, XrefRangeStart = 194, XrefRangeEnd = 1473, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe SaveRecord()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SaveRecord>.NativeClassPtr))
 		{
@@ -258,7 +258,7 @@ public class MenuPanel3 : MenuPanel2
 		/// Invokes the native method with no arguments on this instance.
 		/// </summary>
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 167489L, XrefRangeEnd = 167491L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 167489, XrefRangeEnd = 167491, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void Commit()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -350,7 +350,7 @@ public class MenuPanel3 : MenuPanel2
 		/// object to start in its native initial state.
 		/// </summary>
 		[CallerCount(1279)]
-		[CachedScanResults(RefRangeStart = 194L, RefRangeEnd = 1473L, XrefRangeStart = 194L, XrefRangeEnd = 1473L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 194, RefRangeEnd = 1473, XrefRangeStart = 194, XrefRangeEnd = 1473, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe RewardRecord()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RewardRecord>.NativeClassPtr))
 		{
@@ -365,7 +365,7 @@ public class MenuPanel3 : MenuPanel2
 		/// one.
 		/// </summary>
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 167491L, XrefRangeEnd = 167495L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 167491, XrefRangeEnd = 167495, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void Flush()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -468,7 +468,7 @@ public class MenuPanel3 : MenuPanel2
 		/// Runs the native constructor after allocation. Native exceptions are rethrown.
 		/// </summary>
 		[CallerCount(1279)]
-		[CachedScanResults(RefRangeStart = 194L, RefRangeEnd = 1473L, XrefRangeStart = 194L, XrefRangeEnd = 1473L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 194, RefRangeEnd = 1473, XrefRangeStart = 194, XrefRangeEnd = 1473, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe ChoiceRecord()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ChoiceRecord>.NativeClassPtr))
 		{
@@ -483,7 +483,7 @@ public class MenuPanel3 : MenuPanel2
 		/// caller.
 		/// </summary>
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 167495L, XrefRangeEnd = 167502L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 167495, XrefRangeEnd = 167502, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void Apply()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -590,7 +590,7 @@ public class MenuPanel3 : MenuPanel2
 		/// Allocation followed by the native constructor, with native exceptions rethrown.
 		/// </summary>
 		[CallerCount(1279)]
-		[CachedScanResults(RefRangeStart = 194L, RefRangeEnd = 1473L, XrefRangeStart = 194L, XrefRangeEnd = 1473L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 194, RefRangeEnd = 1473, XrefRangeStart = 194, XrefRangeEnd = 1473, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe LinkRecord()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LinkRecord>.NativeClassPtr))
 		{
@@ -604,7 +604,7 @@ public class MenuPanel3 : MenuPanel2
 		/// Invokes the native method on this instance. A native exception is rethrown.
 		/// </summary>
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 167502L, XrefRangeEnd = 167504L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 167502, XrefRangeEnd = 167504, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void Release()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -966,7 +966,7 @@ public class MenuPanel3 : MenuPanel2
 	/// Virtual call that is resolved against the object's actual native class.
 	/// </summary>
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 167513L, XrefRangeEnd = 167600L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 167513, XrefRangeEnd = 167600, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe void OnAfterOpen()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -983,7 +983,7 @@ public class MenuPanel3 : MenuPanel2
 	/// rethrown.
 	/// </summary>
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 0L, XrefRangeEnd = 0L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Initialize()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -997,7 +997,7 @@ public class MenuPanel3 : MenuPanel2
 	/// Invokes the native method on this instance. A native exception is rethrown as a managed one.
 	/// </summary>
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 167600L, XrefRangeEnd = 167601L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 167600, XrefRangeEnd = 167601, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Show()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -1011,7 +1011,7 @@ public class MenuPanel3 : MenuPanel2
 	/// Invokes the native method on this instance. A native exception is rethrown as a managed one.
 	/// </summary>
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 167601L, XrefRangeEnd = 167602L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 167601, XrefRangeEnd = 167602, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Hide()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -1026,7 +1026,7 @@ public class MenuPanel3 : MenuPanel2
 	/// caller.
 	/// </summary>
 	[CallerCount(1)]
-	[CachedScanResults(RefRangeStart = 167874L, RefRangeEnd = 167875L, XrefRangeStart = 167873L, XrefRangeEnd = 167874L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 167874, RefRangeEnd = 167875, XrefRangeStart = 167873, XrefRangeEnd = 167874, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void RefreshView()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -1040,7 +1040,7 @@ public class MenuPanel3 : MenuPanel2
 	/// Virtual call. The override is resolved on the native object, so a subclass's version runs.
 	/// </summary>
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 167875L, XrefRangeEnd = 167881L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 167875, XrefRangeEnd = 167881, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe void OnFocusLost()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -1054,7 +1054,7 @@ public class MenuPanel3 : MenuPanel2
 	/// Creates a new native panel and runs its native constructor.
 	/// </summary>
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 167881L, XrefRangeEnd = 167885L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 167881, XrefRangeEnd = 167885, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe MenuPanel3()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MenuPanel3>.NativeClassPtr))
 	{

@@ -350,7 +350,7 @@ namespace GameUi
 
         /// <summary>
         /// The value type comes from Il2CppHotelModule and is a different type from
-        /// global::HotelPanel used by Panel below. The two are not interchangeable.
+        /// Il2CppHotelModule.HotelPanel used by Panel below. The two are not interchangeable.
         /// </summary>
         public unsafe Il2CppSystem.Collections.Generic.Dictionary<int, Il2CppHotelModule.HotelPanel> ModulesById
         {
@@ -404,20 +404,20 @@ namespace GameUi
             }
         }
 
-        public unsafe global::HotelPanel Panel
+        public unsafe Il2CppHotelModule.HotelPanel Panel
         {
             get
             {
                 nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)il2cpp_field_get_offset(NativeFieldInfoPtr_bbhu));
                 nint num2 = *(nint*)((void*)num);
-                global::HotelPanel result;
+                Il2CppHotelModule.HotelPanel result;
                 if (num2 == 0L)
                 {
-                    result = default(global::HotelPanel);
+                    result = default(Il2CppHotelModule.HotelPanel);
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<global::HotelPanel>(num2);
+                    result = Il2CppObjectPool.Get<Il2CppHotelModule.HotelPanel>(num2);
                 }
 
                 return result;
@@ -434,20 +434,20 @@ namespace GameUi
         /// Replacing this wrapper changes which event object the window holds. Handlers registered
         /// on the old event object stay on that object.
         /// </summary>
-        public unsafe GameInterop.MouseInEvent HoverEvent
+        public unsafe global::MouseInEvent HoverEvent
         {
             get
             {
                 nint num = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (int)il2cpp_field_get_offset(NativeFieldInfoPtr_bbhv));
                 nint num2 = *(nint*)((void*)num);
-                GameInterop.MouseInEvent result;
+                global::MouseInEvent result;
                 if (num2 == 0L)
                 {
-                    result = default(GameInterop.MouseInEvent);
+                    result = default(global::MouseInEvent);
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<GameInterop.MouseInEvent>(num2);
+                    result = Il2CppObjectPool.Get<global::MouseInEvent>(num2);
                 }
 
                 return result;

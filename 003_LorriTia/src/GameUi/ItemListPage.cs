@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSuperScrollView;
 using UnityEngine;
 using UnityEngine.UI;
+using Il2CppFoundation.UI;
 
 namespace GameUi;
 

@@ -16,11 +16,11 @@ namespace HotelModule
 		// Token: 0x04000DEE RID: 3566
 		[Token(Token = "0x4000DEE")]
 		[FieldOffset(Offset = "0x4")]
-		public rv.rq RoundState;
+		public GameInterop.GameState.GameRound RoundState;
 
 		// Token: 0x04000DEF RID: 3567
 		[Token(Token = "0x4000DEF")]
 		[FieldOffset(Offset = "0x8")]
-		public Example.pm TimeListETime;
+		public LorriTia.TimeOfDay TimeListETime;
 	}
 }

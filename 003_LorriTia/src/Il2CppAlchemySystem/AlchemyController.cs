@@ -321,7 +321,7 @@ public class AlchemyController : global::Il2CppSystem.Object
 
     [CallerCount(11)]
     [CachedScanResults(RefRangeStart = 109032, RefRangeEnd = 109043, XrefRangeStart = 109017, XrefRangeEnd = 109032, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe int CountIngredients(List<global::Il2CppFoundation.GameUi.ListPanel> items)
+    public unsafe int CountIngredients(List<global::Il2CppFoundation.UI.ListPanel> items)
     {
         // A null list reaches native code as a null reference.
         return *(int*)IL2CPP.il2cpp_object_unbox(InvokeWithArgument(NativeMethodInfoPtr_CountIngredients, items));
@@ -329,7 +329,7 @@ public class AlchemyController : global::Il2CppSystem.Object
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 109076, XrefRangeEnd = 109121, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe void RecipeAlchemy(List<global::Il2CppFoundation.GameUi.ListPanel> alchemyItems)
+    public unsafe void RecipeAlchemy(List<global::Il2CppFoundation.UI.ListPanel> alchemyItems)
     {
         InvokeWithArgument(NativeMethodInfoPtr_RecipeAlchemy, alchemyItems);
     }
@@ -357,14 +357,14 @@ public class AlchemyController : global::Il2CppSystem.Object
 
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 109240, RefRangeEnd = 109241, XrefRangeStart = 109170, XrefRangeEnd = 109240, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe void SetIngredients(List<global::Il2CppFoundation.GameUi.ListPanel> items)
+    public unsafe void SetIngredients(List<global::Il2CppFoundation.UI.ListPanel> items)
     {
         InvokeWithArgument(NativeMethodInfoPtr_SetIngredients, items);
     }
 
     [CallerCount(3)]
     [CachedScanResults(RefRangeStart = 109258, RefRangeEnd = 109261, XrefRangeStart = 109241, XrefRangeEnd = 109258, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe bool TryAddIngredients(List<global::Il2CppFoundation.GameUi.ListPanel> items)
+    public unsafe bool TryAddIngredients(List<global::Il2CppFoundation.UI.ListPanel> items)
     {
         return *(bool*)IL2CPP.il2cpp_object_unbox(InvokeWithArgument(NativeMethodInfoPtr_TryAddIngredients, items));
     }
@@ -391,14 +391,14 @@ public class AlchemyController : global::Il2CppSystem.Object
 
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 109641, RefRangeEnd = 109642, XrefRangeStart = 109531, XrefRangeEnd = 109641, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe int CountMatches(List<global::Il2CppFoundation.GameUi.ListPanel> items)
+    public unsafe int CountMatches(List<global::Il2CppFoundation.UI.ListPanel> items)
     {
         return *(int*)IL2CPP.il2cpp_object_unbox(InvokeWithArgument(NativeMethodInfoPtr_CountMatches, items));
     }
 
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 109800, RefRangeEnd = 109801, XrefRangeStart = 109738, XrefRangeEnd = 109800, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe void ClearIngredients(List<global::Il2CppFoundation.GameUi.ListPanel> items)
+    public unsafe void ClearIngredients(List<global::Il2CppFoundation.UI.ListPanel> items)
     {
         InvokeWithArgument(NativeMethodInfoPtr_ClearIngredients, items);
     }
@@ -413,35 +413,35 @@ public class AlchemyController : global::Il2CppSystem.Object
 
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 109836, RefRangeEnd = 109837, XrefRangeStart = 109817, XrefRangeEnd = 109836, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe void AddIngredients(List<global::Il2CppFoundation.GameUi.ListPanel> items)
+    public unsafe void AddIngredients(List<global::Il2CppFoundation.UI.ListPanel> items)
     {
         InvokeWithArgument(NativeMethodInfoPtr_AddIngredients, items);
     }
 
     [CallerCount(5)]
     [CachedScanResults(RefRangeStart = 109883, RefRangeEnd = 109888, XrefRangeStart = 109869, XrefRangeEnd = 109883, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe void ApplyIngredients(List<global::Il2CppFoundation.GameUi.ListPanel> items)
+    public unsafe void ApplyIngredients(List<global::Il2CppFoundation.UI.ListPanel> items)
     {
         InvokeWithArgument(NativeMethodInfoPtr_ApplyIngredients, items);
     }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 109888, XrefRangeEnd = 109911, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe void RemoveIngredients(List<global::Il2CppFoundation.GameUi.ListPanel> items)
+    public unsafe void RemoveIngredients(List<global::Il2CppFoundation.UI.ListPanel> items)
     {
         InvokeWithArgument(NativeMethodInfoPtr_RemoveIngredients, items);
     }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 109928, XrefRangeEnd = 109946, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe int GetQuality(List<global::Il2CppFoundation.GameUi.ListPanel> items)
+    public unsafe int GetQuality(List<global::Il2CppFoundation.UI.ListPanel> items)
     {
         return *(int*)IL2CPP.il2cpp_object_unbox(InvokeWithArgument(NativeMethodInfoPtr_GetQuality, items));
     }
 
     [CallerCount(5)]
     [CachedScanResults(RefRangeStart = 110069, RefRangeEnd = 110074, XrefRangeStart = 110053, XrefRangeEnd = 110069, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe bool CanBrew(List<global::Il2CppFoundation.GameUi.ListPanel> items)
+    public unsafe bool CanBrew(List<global::Il2CppFoundation.UI.ListPanel> items)
     {
         return *(bool*)IL2CPP.il2cpp_object_unbox(InvokeWithArgument(NativeMethodInfoPtr_CanBrew, items));
     }

@@ -11,7 +11,7 @@ namespace Il2CppLogicMath
 		public unsafe static Vector2Int Zero
 		{
 			[CallerCount(6)]
-			[CachedScanResults(RefRangeStart = 47154L, RefRangeEnd = 47160L, XrefRangeStart = 47154L, XrefRangeEnd = 47160L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+			[CachedScanResults(RefRangeStart = 47154, RefRangeEnd = 47160, XrefRangeStart = 47154, XrefRangeEnd = 47160, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
 				IntPtr exc = default(IntPtr);

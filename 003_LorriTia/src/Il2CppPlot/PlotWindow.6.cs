@@ -15,6 +15,19 @@ public partial class PlotWindow : MenuPanel2
 {
 	public sealed partial class CallbackHolder2 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_bebx;
+
+		static CallbackHolder2()
+		{
+			Il2CppClassPointerStore<PlotWindow.CallbackHolder2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlotWindow>.NativeClassPtr, "CallbackHolder2");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlotWindow.CallbackHolder2>.NativeClassPtr);
+			PlotWindow.CallbackHolder2.NativeFieldInfoPtr_bebx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlotWindow.CallbackHolder2>.NativeClassPtr, "bebx");
+		}
+
+		public CallbackHolder2(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public unsafe Il2CppSystem.Action Callback
 		{
 			get

@@ -286,7 +286,9 @@ namespace Il2CppSaveLoadSystem
         [CachedScanResults(RefRangeStart = 116259, RefRangeEnd = 116265, XrefRangeStart = 116259, XrefRangeEnd = 116259, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public StatisticsSaveParam GetStatisticsSaveParam() => Wrap<StatisticsSaveParam>(Invoke(GetStatisticsSaveParamMethod));
 
-        private unsafe nint Invoke(nint method, void** args = null)
+        private unsafe nint Invoke(nint method) => Invoke(method, null);
+
+        private unsafe nint Invoke(nint method, void** args)
         {
             nint exception = default;
             nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);

@@ -43,8 +43,8 @@ public class UnitParam : Il2CppSystem.Object
 		NativeFieldInfoPtr_hasCollectedRent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitParam>.NativeClassPtr, "hasCollectedRent");
 		NativeFieldInfoPtr_firstName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitParam>.NativeClassPtr, "firstName");
 		NativeFieldInfoPtr_lastName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitParam>.NativeClassPtr, "lastName");
-		NativeMethodInfoPtr_Copy_Public_Void_Unit_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UnitParam>.NativeClassPtr, 100668977u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UnitParam>.NativeClassPtr, 100668978u);
+		NativeMethodInfoPtr_Copy_Public_Void_Unit_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UnitParam>.NativeClassPtr, 100668977);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UnitParam>.NativeClassPtr, 100668978);
 	}
 
 	[CallerCount(5)]

@@ -16,7 +16,7 @@ namespace Il2CppSuperScrollView
                 IntPtr obj = default;
                 IntPtr* ptr = null;
                 // The native method takes no arguments, so the argument array pointer stays null.
-                IntPtr obj2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LoopGridView.GridItemInfo.NativeMethodInfoPtr_eof_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, ref obj);
+                IntPtr obj2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LoopGridView.GridItemInfo.NativeMethodInfoPtr_Reset_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, ref obj);
                 // A native exception is returned through obj rather than thrown. This call
                 // rethrows it as a managed exception, so it must run before anything relies on the
                 // call having succeeded.
@@ -31,7 +31,7 @@ namespace Il2CppSuperScrollView
                     global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                     IntPtr obj = default;
                     IntPtr* ptr = null;
-                    IntPtr obj2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LoopGridView.GridItemInfo.NativeMethodInfoPtr_eog_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, ref obj);
+                    IntPtr obj2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LoopGridView.GridItemInfo.NativeMethodInfoPtr_get_CurrentObject_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, ref obj);
                     // Check for a native exception before obj2 is used. On failure, obj2 holds no
                     // valid result.
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -51,27 +51,20 @@ namespace Il2CppSuperScrollView
                 }
             }
 
-            /// <summary>
-            /// Wraps an existing native object at pointer. No new native object is created.
-            /// </summary>
-            public GridItemInfo(IntPtr pointer) : base(pointer)
-            {
-            }
-
             public unsafe int Index
             {
                 // The field offset is read from the runtime's field info on every access, so it
                 // follows the native layout. Throws if this wrapper has no native object behind
                 // it.
-                get => *(int*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LoopGridView.GridItemInfo.NativeFieldInfoPtr_wne));
-                set => *(int*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LoopGridView.GridItemInfo.NativeFieldInfoPtr_wne)) = value;
+                get => *(int*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LoopGridView.GridItemInfo.NativeFieldInfoPtr_Index));
+                set => *(int*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LoopGridView.GridItemInfo.NativeFieldInfoPtr_Index)) = value;
             }
 
             public unsafe Il2CppSystem.Object CurrentItem
             {
                 get
                 {
-                    nint intPtr = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LoopGridView.GridItemInfo.NativeFieldInfoPtr_wnf));
+                    nint intPtr = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LoopGridView.GridItemInfo.NativeFieldInfoPtr_CurrentItem));
                     // The field holds a raw native object pointer, and zero means no item.
                     nint intPtr2 = *(nint*)intPtr;
                     Il2CppSystem.Object result;
@@ -92,7 +85,7 @@ namespace Il2CppSuperScrollView
                     // collector's write barrier so the collector records the new reference. A
                     // plain pointer write could leave it unseen. A null value is accepted and
                     // stores zero, which clears the field.
-                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LoopGridView.GridItemInfo.NativeFieldInfoPtr_wnf)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LoopGridView.GridItemInfo.NativeFieldInfoPtr_CurrentItem)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                 }
             }
 
@@ -100,7 +93,7 @@ namespace Il2CppSuperScrollView
             {
                 get
                 {
-                    nint intPtr = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LoopGridView.GridItemInfo.NativeFieldInfoPtr_wng));
+                    nint intPtr = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LoopGridView.GridItemInfo.NativeFieldInfoPtr_Owner));
                     nint intPtr2 = *(nint*)intPtr;
                     LoopGridView result;
                     if (intPtr2 == (IntPtr)0)
@@ -118,7 +111,7 @@ namespace Il2CppSuperScrollView
                     nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                     // Same barrier rule as CurrentItem: never write this reference with a raw
                     // store. A null value clears the owner.
-                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LoopGridView.GridItemInfo.NativeFieldInfoPtr_wng)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LoopGridView.GridItemInfo.NativeFieldInfoPtr_Owner)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                 }
             }
         }

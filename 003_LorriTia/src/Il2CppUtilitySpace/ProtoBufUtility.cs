@@ -117,7 +117,7 @@ public class ProtoBufUtility : Il2CppSystem.Object
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(bytes);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_DeserializeMessage<T>.Pointer, IntPtr.Zero, ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return IL2CPP.PointerToValueGeneric<T>(intPtr, isAbstract: false, isFieldPointer: true);
+		return IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
 	}
 
 	[CallerCount(0)]

@@ -123,7 +123,7 @@ public class AlchemyItem2 : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// The argument array lives on the stack only for the length of the synchronous invoke.
 		void** param = stackalloc void*[1];
-		*param = IL2CPP.Il2CppObjectBaseToPtr(stream);
+		*param = (void*)IL2CPP.Il2CppObjectBaseToPtr(stream);
 		// The instance argument is IntPtr.Zero because the native method is static. param has
 		// exactly one slot per argument, in declaration order.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeserializeFromStream_Public_Static_AlchemyItem_Stream_0, IntPtr.Zero, param, ref exc);
@@ -142,7 +142,7 @@ public class AlchemyItem2 : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		void** param = stackalloc void*[1];
-		*param = IL2CPP.Il2CppObjectBaseToPtr(stream);
+		*param = (void*)IL2CPP.Il2CppObjectBaseToPtr(stream);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeserializeFromStreamChecked_Public_Static_AlchemyItem_Stream_0, IntPtr.Zero, param, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AlchemyItem2>(intPtr);
@@ -154,7 +154,7 @@ public class AlchemyItem2 : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		void** param = stackalloc void*[1];
-		*param = IL2CPP.Il2CppObjectBaseToPtr(data);
+		*param = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeserializeFromBytes_Public_Static_AlchemyItem_Il2CppStructArray_1_Byte_0, IntPtr.Zero, param, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AlchemyItem2>(intPtr);
@@ -166,10 +166,10 @@ public class AlchemyItem2 : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		void** param = stackalloc void*[2];
-		*param = IL2CPP.Il2CppObjectBaseToPtr(data);
+		*param = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
 		// Argument order must match the native signature, with the data first and the target item
 		// second.
-		param[1] = IL2CPP.Il2CppObjectBaseToPtr(target);
+		param[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MergeFromBytes_Public_Static_AlchemyItem_Il2CppStructArray_1_Byte_AlchemyItem_0, IntPtr.Zero, param, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AlchemyItem2>(intPtr);
@@ -181,8 +181,8 @@ public class AlchemyItem2 : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		void** param = stackalloc void*[2];
-		*param = IL2CPP.Il2CppObjectBaseToPtr(stream);
-		param[1] = IL2CPP.Il2CppObjectBaseToPtr(target);
+		*param = (void*)IL2CPP.Il2CppObjectBaseToPtr(stream);
+		param[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MergeFromStream_Public_Static_AlchemyItem_Stream_AlchemyItem_0, IntPtr.Zero, param, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AlchemyItem2>(intPtr);
@@ -194,8 +194,8 @@ public class AlchemyItem2 : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		void** param = stackalloc void*[2];
-		*param = IL2CPP.Il2CppObjectBaseToPtr(stream);
-		param[1] = IL2CPP.Il2CppObjectBaseToPtr(target);
+		*param = (void*)IL2CPP.Il2CppObjectBaseToPtr(stream);
+		param[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MergeFromStreamChecked_Public_Static_AlchemyItem_Stream_AlchemyItem_0, IntPtr.Zero, param, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AlchemyItem2>(intPtr);
@@ -207,8 +207,8 @@ public class AlchemyItem2 : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		void** param = stackalloc void*[2];
-		*param = IL2CPP.Il2CppObjectBaseToPtr(stream);
-		param[1] = IL2CPP.Il2CppObjectBaseToPtr(item);
+		*param = (void*)IL2CPP.Il2CppObjectBaseToPtr(stream);
+		param[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
 		// The native method returns nothing, so the result pointer is ignored, but exc must still
 		// be checked.
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SerializeToStream_Public_Static_Void_Stream_AlchemyItem_0, IntPtr.Zero, param, ref exc);
@@ -221,7 +221,7 @@ public class AlchemyItem2 : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		void** param = stackalloc void*[1];
-		*param = IL2CPP.Il2CppObjectBaseToPtr(item);
+		*param = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SerializeToBytes_Public_Static_Il2CppStructArray_1_Byte_AlchemyItem_0, IntPtr.Zero, param, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native byte array comes back wrapped as Il2CppStructArray<byte>. A zero pointer
@@ -235,8 +235,8 @@ public class AlchemyItem2 : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		void** param = stackalloc void*[2];
-		*param = IL2CPP.Il2CppObjectBaseToPtr(stream);
-		param[1] = IL2CPP.Il2CppObjectBaseToPtr(item);
+		*param = (void*)IL2CPP.Il2CppObjectBaseToPtr(stream);
+		param[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SerializeToStreamChecked_Public_Static_Void_Stream_AlchemyItem_0, IntPtr.Zero, param, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -186,7 +186,7 @@ namespace LorriTia
         {
             get
             {
-                IntPtr __pointer = Il2CppObjectPtr;
+                IntPtr __pointer = Pointer;
                 // The field offset is fetched from the runtime on each access. The slot is then
                 // read as a raw object pointer.
                 var __value = *(IntPtr*)((IntPtr)__pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SkinIds));
@@ -197,7 +197,7 @@ namespace LorriTia
             }
             set
             {
-                var __pointer = Il2CppObjectPtr;
+                var __pointer = Pointer;
                 // Setting the reference through the GC write barrier keeps the collector aware of
                 // the stored list. A plain pointer store could let the list be collected while the
                 // field still points at it. Assigning null clears the field.
@@ -212,7 +212,7 @@ namespace LorriTia
         {
             get
             {
-                IntPtr __pointer = Il2CppObjectPtr;
+                IntPtr __pointer = Pointer;
                 var __value = *(IntPtr*)((IntPtr)__pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Skins));
                 Il2CppSystem.Collections.Generic.List<CharacterSkinConfig2> __result;
                 if (__value == IntPtr.Zero) __result = null;
@@ -221,7 +221,7 @@ namespace LorriTia
             }
             set
             {
-                var __pointer = Il2CppObjectPtr;
+                var __pointer = Pointer;
                 IL2CPP.il2cpp_gc_wbarrier_set_field(__pointer, (IntPtr)((IntPtr)__pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Skins)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }

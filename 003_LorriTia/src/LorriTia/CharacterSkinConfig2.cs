@@ -32,18 +32,18 @@ namespace LorriTia
 			CharacterSkinConfig2.NativeFieldInfoPtr_Description = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CharacterSkinConfig2>.NativeClassPtr, "xei");
 			// Methods are resolved by metadata token, so each token must match the assembly that
 			// is loaded. Each handle is bound to the wrapper method of the same name.
-			CharacterSkinConfig2.NativeMethodInfoPtr_LoadFromStream = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CharacterSkinConfig2>.NativeClassPtr, 100666484U);
-			CharacterSkinConfig2.NativeMethodInfoPtr_ReadFromStream = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CharacterSkinConfig2>.NativeClassPtr, 100666485U);
-			CharacterSkinConfig2.NativeMethodInfoPtr_ReadFromStreamWithLength = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CharacterSkinConfig2>.NativeClassPtr, 100666486U);
-			CharacterSkinConfig2.NativeMethodInfoPtr_LoadFromBytes = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CharacterSkinConfig2>.NativeClassPtr, 100666487U);
-			CharacterSkinConfig2.NativeMethodInfoPtr_MergeFromBytes = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CharacterSkinConfig2>.NativeClassPtr, 100666488U);
-			CharacterSkinConfig2.NativeMethodInfoPtr_MergeFromStream = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CharacterSkinConfig2>.NativeClassPtr, 100666489U);
-			CharacterSkinConfig2.NativeMethodInfoPtr_ApplyFromStream = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CharacterSkinConfig2>.NativeClassPtr, 100666490U);
-			CharacterSkinConfig2.NativeMethodInfoPtr_ApplyFromStreamWithLength = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CharacterSkinConfig2>.NativeClassPtr, 100666491U);
-			CharacterSkinConfig2.NativeMethodInfoPtr_SaveToStream = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CharacterSkinConfig2>.NativeClassPtr, 100666492U);
-			CharacterSkinConfig2.NativeMethodInfoPtr_ToBytes = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CharacterSkinConfig2>.NativeClassPtr, 100666493U);
-			CharacterSkinConfig2.NativeMethodInfoPtr_ExportToStream = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CharacterSkinConfig2>.NativeClassPtr, 100666494U);
-			CharacterSkinConfig2.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CharacterSkinConfig2>.NativeClassPtr, 100666495U);
+			CharacterSkinConfig2.NativeMethodInfoPtr_LoadFromStream = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CharacterSkinConfig2>.NativeClassPtr, 100666484);
+			CharacterSkinConfig2.NativeMethodInfoPtr_ReadFromStream = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CharacterSkinConfig2>.NativeClassPtr, 100666485);
+			CharacterSkinConfig2.NativeMethodInfoPtr_ReadFromStreamWithLength = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CharacterSkinConfig2>.NativeClassPtr, 100666486);
+			CharacterSkinConfig2.NativeMethodInfoPtr_LoadFromBytes = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CharacterSkinConfig2>.NativeClassPtr, 100666487);
+			CharacterSkinConfig2.NativeMethodInfoPtr_MergeFromBytes = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CharacterSkinConfig2>.NativeClassPtr, 100666488);
+			CharacterSkinConfig2.NativeMethodInfoPtr_MergeFromStream = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CharacterSkinConfig2>.NativeClassPtr, 100666489);
+			CharacterSkinConfig2.NativeMethodInfoPtr_ApplyFromStream = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CharacterSkinConfig2>.NativeClassPtr, 100666490);
+			CharacterSkinConfig2.NativeMethodInfoPtr_ApplyFromStreamWithLength = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CharacterSkinConfig2>.NativeClassPtr, 100666491);
+			CharacterSkinConfig2.NativeMethodInfoPtr_SaveToStream = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CharacterSkinConfig2>.NativeClassPtr, 100666492);
+			CharacterSkinConfig2.NativeMethodInfoPtr_ToBytes = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CharacterSkinConfig2>.NativeClassPtr, 100666493);
+			CharacterSkinConfig2.NativeMethodInfoPtr_ExportToStream = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CharacterSkinConfig2>.NativeClassPtr, 100666494);
+			CharacterSkinConfig2.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CharacterSkinConfig2>.NativeClassPtr, 100666495);
 		}
 
 		/// <summary>

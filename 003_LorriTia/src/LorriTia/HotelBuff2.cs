@@ -168,15 +168,15 @@ namespace LorriTia
             NativeFieldInfoPtr_ActiveBuffs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HotelBuff2>.NativeClassPtr, "xjh");
             // Methods are found by metadata token. Each token must stay paired with the pointer
             // whose wrapper passes arguments in that method's order.
-            NativeMethodInfoPtr_FromBytes = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HotelBuff2>.NativeClassPtr, 100666846u);
-            NativeMethodInfoPtr_FromBytesInto = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HotelBuff2>.NativeClassPtr, 100666847u);
-            NativeMethodInfoPtr_ReadFromStream = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HotelBuff2>.NativeClassPtr, 100666848u);
-            NativeMethodInfoPtr_ReadFromStreamInto = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HotelBuff2>.NativeClassPtr, 100666849u);
-            NativeMethodInfoPtr_ReadFromStreamWithLength = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HotelBuff2>.NativeClassPtr, 100666850u);
-            NativeMethodInfoPtr_WriteToStream = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HotelBuff2>.NativeClassPtr, 100666851u);
-            NativeMethodInfoPtr_ToBytes = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HotelBuff2>.NativeClassPtr, 100666852u);
-            NativeMethodInfoPtr_WriteToStreamInto = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HotelBuff2>.NativeClassPtr, 100666853u);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HotelBuff2>.NativeClassPtr, 100666854u);
+            NativeMethodInfoPtr_FromBytes = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HotelBuff2>.NativeClassPtr, 100666846);
+            NativeMethodInfoPtr_FromBytesInto = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HotelBuff2>.NativeClassPtr, 100666847);
+            NativeMethodInfoPtr_ReadFromStream = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HotelBuff2>.NativeClassPtr, 100666848);
+            NativeMethodInfoPtr_ReadFromStreamInto = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HotelBuff2>.NativeClassPtr, 100666849);
+            NativeMethodInfoPtr_ReadFromStreamWithLength = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HotelBuff2>.NativeClassPtr, 100666850);
+            NativeMethodInfoPtr_WriteToStream = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HotelBuff2>.NativeClassPtr, 100666851);
+            NativeMethodInfoPtr_ToBytes = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HotelBuff2>.NativeClassPtr, 100666852);
+            NativeMethodInfoPtr_WriteToStreamInto = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HotelBuff2>.NativeClassPtr, 100666853);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HotelBuff2>.NativeClassPtr, 100666854);
         }
 
         public unsafe Il2CppSystem.Collections.Generic.List<long> RecordIds {

@@ -100,18 +100,18 @@ public class Item : Il2CppSystem.Object
         NativeFieldInfoPtr_Groups = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Item>.NativeClassPtr, "xln");
         // Methods are resolved by metadata token, not by name. Each token must match the method in
         // the loaded assembly, or the handle points at a different method or at none.
-        NativeMethodInfoPtr_FromStream_Public_Static_Item_Stream_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Item>.NativeClassPtr, 100666918u);
-        NativeMethodInfoPtr_ReadStream_Public_Static_Item_Stream_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Item>.NativeClassPtr, 100666919u);
-        NativeMethodInfoPtr_ReadLimited_Public_Static_Item_Stream_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Item>.NativeClassPtr, 100666920u);
-        NativeMethodInfoPtr_FromBytes_Public_Static_Item_Il2CppStructArray_1_Byte_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Item>.NativeClassPtr, 100666921u);
-        NativeMethodInfoPtr_FromBytesWith_Public_Static_Item_Il2CppStructArray_1_Byte_Item_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Item>.NativeClassPtr, 100666922u);
-        NativeMethodInfoPtr_FromStreamWith_Public_Static_Item_Stream_Item_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Item>.NativeClassPtr, 100666923u);
-        NativeMethodInfoPtr_FromStreamAppend_Public_Static_Item_Stream_Item_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Item>.NativeClassPtr, 100666924u);
-        NativeMethodInfoPtr_ReadLimitedInto_Public_Static_Item_Stream_Int32_Item_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Item>.NativeClassPtr, 100666925u);
-        NativeMethodInfoPtr_WriteTo_Public_Static_Void_Stream_Item_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Item>.NativeClassPtr, 100666926u);
-        NativeMethodInfoPtr_ToBytes_Public_Static_Il2CppStructArray_1_Byte_Item_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Item>.NativeClassPtr, 100666927u);
-        NativeMethodInfoPtr_ReadInto_Public_Static_Void_Stream_Item_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Item>.NativeClassPtr, 100666928u);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Item>.NativeClassPtr, 100666929u);
+        NativeMethodInfoPtr_FromStream_Public_Static_Item_Stream_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Item>.NativeClassPtr, 100666918);
+        NativeMethodInfoPtr_ReadStream_Public_Static_Item_Stream_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Item>.NativeClassPtr, 100666919);
+        NativeMethodInfoPtr_ReadLimited_Public_Static_Item_Stream_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Item>.NativeClassPtr, 100666920);
+        NativeMethodInfoPtr_FromBytes_Public_Static_Item_Il2CppStructArray_1_Byte_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Item>.NativeClassPtr, 100666921);
+        NativeMethodInfoPtr_FromBytesWith_Public_Static_Item_Il2CppStructArray_1_Byte_Item_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Item>.NativeClassPtr, 100666922);
+        NativeMethodInfoPtr_FromStreamWith_Public_Static_Item_Stream_Item_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Item>.NativeClassPtr, 100666923);
+        NativeMethodInfoPtr_FromStreamAppend_Public_Static_Item_Stream_Item_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Item>.NativeClassPtr, 100666924);
+        NativeMethodInfoPtr_ReadLimitedInto_Public_Static_Item_Stream_Int32_Item_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Item>.NativeClassPtr, 100666925);
+        NativeMethodInfoPtr_WriteTo_Public_Static_Void_Stream_Item_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Item>.NativeClassPtr, 100666926);
+        NativeMethodInfoPtr_ToBytes_Public_Static_Il2CppStructArray_1_Byte_Item_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Item>.NativeClassPtr, 100666927);
+        NativeMethodInfoPtr_ReadInto_Public_Static_Void_Stream_Item_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Item>.NativeClassPtr, 100666928);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Item>.NativeClassPtr, 100666929);
     }
 
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 75213, XrefRangeEnd = 75218, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

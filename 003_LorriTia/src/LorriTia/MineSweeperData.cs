@@ -42,15 +42,15 @@ public class MineSweeperData : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MineSweeperData>.NativeClassPtr);
 		NativeFieldInfoPtr_Ids = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MineSweeperData>.NativeClassPtr, "xdw");
 		NativeFieldInfoPtr_CaveMineSweepers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MineSweeperData>.NativeClassPtr, "xdx");
-		NativeMethodInfoPtr_FromBytes = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MineSweeperData>.NativeClassPtr, 100666454u);
-		NativeMethodInfoPtr_FromBytesWithOwner = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MineSweeperData>.NativeClassPtr, 100666455u);
-		NativeMethodInfoPtr_ReadFromStream = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MineSweeperData>.NativeClassPtr, 100666456u);
-		NativeMethodInfoPtr_ReadFromStreamLinked = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MineSweeperData>.NativeClassPtr, 100666457u);
-		NativeMethodInfoPtr_ReadFromStreamWithLength = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MineSweeperData>.NativeClassPtr, 100666458u);
-		NativeMethodInfoPtr_WriteToStream = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MineSweeperData>.NativeClassPtr, 100666459u);
-		NativeMethodInfoPtr_ToBytes = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MineSweeperData>.NativeClassPtr, 100666460u);
-		NativeMethodInfoPtr_WriteToStreamLinked = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MineSweeperData>.NativeClassPtr, 100666461u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MineSweeperData>.NativeClassPtr, 100666462u);
+		NativeMethodInfoPtr_FromBytes = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MineSweeperData>.NativeClassPtr, 100666454);
+		NativeMethodInfoPtr_FromBytesWithOwner = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MineSweeperData>.NativeClassPtr, 100666455);
+		NativeMethodInfoPtr_ReadFromStream = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MineSweeperData>.NativeClassPtr, 100666456);
+		NativeMethodInfoPtr_ReadFromStreamLinked = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MineSweeperData>.NativeClassPtr, 100666457);
+		NativeMethodInfoPtr_ReadFromStreamWithLength = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MineSweeperData>.NativeClassPtr, 100666458);
+		NativeMethodInfoPtr_WriteToStream = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MineSweeperData>.NativeClassPtr, 100666459);
+		NativeMethodInfoPtr_ToBytes = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MineSweeperData>.NativeClassPtr, 100666460);
+		NativeMethodInfoPtr_WriteToStreamLinked = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MineSweeperData>.NativeClassPtr, 100666461);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MineSweeperData>.NativeClassPtr, 100666462);
 	}
 
 	[CallerCount(1)]

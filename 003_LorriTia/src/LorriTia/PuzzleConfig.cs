@@ -253,23 +253,23 @@ namespace LorriTia
             // Methods are resolved by metadata token, so each token has to match the loaded
             // Assembly-CSharp.dll.
             PuzzleConfig.NativeMethodInfoPtr_DeserializeBytes =
-                IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PuzzleConfig>.NativeClassPtr, 100667119U);
+                IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PuzzleConfig>.NativeClassPtr, 100667119);
             PuzzleConfig.NativeMethodInfoPtr_DeserializeBytesInto =
-                IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PuzzleConfig>.NativeClassPtr, 100667120U);
+                IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PuzzleConfig>.NativeClassPtr, 100667120);
             PuzzleConfig.NativeMethodInfoPtr_ReadFromStream =
-                IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PuzzleConfig>.NativeClassPtr, 100667121U);
+                IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PuzzleConfig>.NativeClassPtr, 100667121);
             PuzzleConfig.NativeMethodInfoPtr_ReadFromStreamInto =
-                IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PuzzleConfig>.NativeClassPtr, 100667122U);
+                IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PuzzleConfig>.NativeClassPtr, 100667122);
             PuzzleConfig.NativeMethodInfoPtr_ReadFromStreamWithLength =
-                IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PuzzleConfig>.NativeClassPtr, 100667123U);
+                IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PuzzleConfig>.NativeClassPtr, 100667123);
             PuzzleConfig.NativeMethodInfoPtr_WriteToStream =
-                IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PuzzleConfig>.NativeClassPtr, 100667124U);
+                IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PuzzleConfig>.NativeClassPtr, 100667124);
             PuzzleConfig.NativeMethodInfoPtr_SerializeBytes =
-                IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PuzzleConfig>.NativeClassPtr, 100667125U);
+                IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PuzzleConfig>.NativeClassPtr, 100667125);
             PuzzleConfig.NativeMethodInfoPtr_WriteToStreamInto =
-                IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PuzzleConfig>.NativeClassPtr, 100667126U);
+                IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PuzzleConfig>.NativeClassPtr, 100667126);
             PuzzleConfig.NativeMethodInfoPtr__ctor_Public_Void_0 =
-                IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PuzzleConfig>.NativeClassPtr, 100667127U);
+                IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PuzzleConfig>.NativeClassPtr, 100667127);
         }
 
         /// <summary>

@@ -23,8 +23,8 @@ namespace LorriTia
             {
                 // The field address is this object's native base plus the offset the runtime
                 // reports. The field is read in place each time, not cached on the managed side.
-                IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(RestaurantRecipe2.NativeFieldInfoPtr_Ids));
-                var ptr = *(IntPtr*)field.ToPointer();
+                IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(RestaurantRecipe2.NativeFieldInfoPtr_Ids));
+                var ptr = *(IntPtr*)@field.ToPointer();
                 // A zero native reference comes back as null. Otherwise the native list is
                 // returned through the object pool.
                 return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<global::System.Int64>>(ptr);
@@ -42,8 +42,8 @@ namespace LorriTia
         {
             get
             {
-                IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(RestaurantRecipe2.NativeFieldInfoPtr_Recipes));
-                var ptr = *(IntPtr*)field.ToPointer();
+                IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(RestaurantRecipe2.NativeFieldInfoPtr_Recipes));
+                var ptr = *(IntPtr*)@field.ToPointer();
                 return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<RestaurantRecipe>>(ptr);
             }
             set

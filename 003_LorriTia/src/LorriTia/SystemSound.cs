@@ -251,7 +251,7 @@ public class SystemSound : Il2CppSystem.Object
 			// A write barrier is needed because the field holds a GC-tracked reference. A plain
 			// pointer store could leave the collector unaware of the new string. Each set
 			// allocates a fresh native string from the value.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(o: intPtr, target_addr: (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Label)), srcObj: IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Label)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -266,7 +266,7 @@ public class SystemSound : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			// The same rule applies here as for Label: the string reference must be stored through
 			// the write barrier, not by a direct pointer write.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(o: intPtr, target_addr: (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Path)), srcObj: IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Path)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 

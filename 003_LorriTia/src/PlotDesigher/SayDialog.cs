@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Il2CppPlotDesigher;
-using UGUIExtend;
+using Il2CppUGUIExtend;
 using UnityEngine;
 using UnityEngine.UI;
 using X2UITools;

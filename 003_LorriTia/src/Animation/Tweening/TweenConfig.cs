@@ -17,15 +17,15 @@ namespace Animation.Tweening
         {
             public static bool CanTween(Component target)
             {
-                List<Tween> playing = DOTween.PlayingTweens();
+                List<DG.Tweening.Tween> playing = DOTween.PlayingTweens();
                 if (playing != null) {
-                    foreach (Tween t in playing) {
+                    foreach (DG.Tweening.Tween t in playing) {
                         if (t.target == target && t.isPlaying) return true;
                     }
                 }
-                List<Tween> paused = DOTween.PausedTweens();
+                List<DG.Tweening.Tween> paused = DOTween.PausedTweens();
                 if (paused != null) {
-                    foreach (Tween t in paused) {
+                    foreach (DG.Tweening.Tween t in paused) {
                         if (t.target == target) return true;
                     }
                 }
@@ -34,15 +34,15 @@ namespace Animation.Tweening
 
             public static bool IsTweening(Component target)
             {
-                List<Tween> playing = DOTween.PlayingTweens();
+                List<DG.Tweening.Tween> playing = DOTween.PlayingTweens();
                 if (playing != null) {
-                    foreach (Tween t in playing) {
+                    foreach (DG.Tweening.Tween t in playing) {
                         if (t.target == target && t.isPlaying && t.IsInitialized() && t.creationLocked) return true;
                     }
                 }
-                List<Tween> paused = DOTween.PausedTweens();
+                List<DG.Tweening.Tween> paused = DOTween.PausedTweens();
                 if (paused != null) {
-                    foreach (Tween t in paused) {
+                    foreach (DG.Tweening.Tween t in paused) {
                         if (t.target == target && t.IsInitialized() && t.creationLocked) return true;
                     }
                 }

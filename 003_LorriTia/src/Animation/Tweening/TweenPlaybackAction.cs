@@ -12,5 +12,7 @@ public enum TweenPlaybackAction
   /// <summary>完成后播放下一个</summary>
   Play,
   /// <summary>重启当前任务</summary>
-  Restart
+  Restart,
+  OnAwake,
+  OnEnable
 }

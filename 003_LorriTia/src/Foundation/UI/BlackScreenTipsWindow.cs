@@ -5,9 +5,9 @@ using UnityEngine.UI;
 namespace Foundation.UI
 {
 	// Token: 0x0200043E RID: 1086
-	public class BlackScreenTipsWindow : BaseWindow
+	public class BlackScreenTipsWindow : UIBasePage
 	{
-		public X2UITools.UIControlData controlData;
+		public Il2CppX2UITools.UIControlData controlData;
 
 		public GameObject rootObject;
 

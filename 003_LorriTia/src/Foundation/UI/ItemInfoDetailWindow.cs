@@ -1,13 +1,13 @@
-using BagSystem;
+using LorriTia;
 using UnityEngine;
 using UnityEngine.UI;
 
 namespace Foundation.UI
 {
 	// Token: 0x02000453 RID: 1107
-	public class ItemInfoDetailWindow : BaseWindow
+	public class ItemInfoDetailWindow : UIBasePage
 	{
-		public X2UITools.UIControlData controlData;
+		public Il2CppX2UITools.UIControlData controlData;
 
 		public Text nameText;
 

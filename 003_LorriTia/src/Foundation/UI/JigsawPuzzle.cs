@@ -1,8 +1,9 @@
 using System.Collections.Generic;
 using Example;
+using LorriTia;
 using UnityEngine;
 using UnityEngine.UI;
-using X2UITools;
+using Il2CppX2UITools;
 
 namespace Foundation.UI
 {

@@ -1,11 +1,11 @@
 using System;
 using UnityEngine;
 using UnityEngine.UI;
-using X2UITools;
+using Il2CppX2UITools;
 
 namespace Foundation.UI
 {
-	public class LoadingPage : UIPageBase
+	public class LoadingPage : UIBasePage
 	{
 		public UIControlData progressControl;
 

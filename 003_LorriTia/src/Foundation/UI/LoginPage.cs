@@ -4,9 +4,9 @@ using UnityEngine.UI;
 namespace Foundation.UI
 {
     // Token: 0x020003FA RID: 1018
-    public class LoginPage : BaseWindow
+    public class LoginPage : UIBasePage
     {
-        public X2UITools.UIControlData controlData;
+        public Il2CppX2UITools.UIControlData controlData;
 
         public Button loginButton;
 

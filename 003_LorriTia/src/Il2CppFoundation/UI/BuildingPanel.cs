@@ -382,14 +382,14 @@ namespace Il2CppFoundation.UI
                 *(int*) ((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Level)) = value;
             }
         }
-        public unsafe GameInterop.UIImageGray GrayedImage
+        public unsafe global::UIImageGray GrayedImage
         {
 
             get
             {
                 var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var fieldPtr = *(IntPtr*)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GrayedImage));
-                return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameInterop.UIImageGray>(fieldPtr);
+                return fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::UIImageGray>(fieldPtr);
             }
 
 

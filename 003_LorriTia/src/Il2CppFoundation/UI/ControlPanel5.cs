@@ -1130,20 +1130,20 @@ namespace Il2CppFoundation.UI
         /// Mouse event object stored in a native field. Replacing it swaps the whole object in that
         /// field; nothing here subscribes to it or unsubscribes from it.
         /// </summary>
-        public unsafe GameInterop.MouseInEvent EnterEvent
+        public unsafe global::MouseInEvent EnterEvent
         {
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(ControlPanel5.NativeFieldInfoPtr_EnterEvent));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-				GameInterop.MouseInEvent wrapper;
+				global::MouseInEvent wrapper;
 				if (intPtr2 == IntPtr.Zero)
 				{
 					wrapper = null;
 				}
 				else
 				{
-					wrapper = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameInterop.MouseInEvent>(intPtr2);
+					wrapper = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::MouseInEvent>(intPtr2);
 				}
 				return wrapper;
             }
@@ -1157,20 +1157,20 @@ namespace Il2CppFoundation.UI
         /// <summary>
         /// A second mouse event object, held in its own native field.
         /// </summary>
-        public unsafe GameInterop.MouseInEvent ExitEvent
+        public unsafe global::MouseInEvent ExitEvent
         {
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(ControlPanel5.NativeFieldInfoPtr_ExitEvent));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-				GameInterop.MouseInEvent wrapper;
+				global::MouseInEvent wrapper;
 				if (intPtr2 == IntPtr.Zero)
 				{
 					wrapper = null;
 				}
 				else
 				{
-					wrapper = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameInterop.MouseInEvent>(intPtr2);
+					wrapper = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::MouseInEvent>(intPtr2);
 				}
 				return wrapper;
             }
@@ -1184,20 +1184,20 @@ namespace Il2CppFoundation.UI
         /// <summary>
         /// A third mouse event object, held in its own native field.
         /// </summary>
-        public unsafe GameInterop.MouseInEvent ClickEvent
+        public unsafe global::MouseInEvent ClickEvent
         {
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(ControlPanel5.NativeFieldInfoPtr_ClickEvent));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-				GameInterop.MouseInEvent wrapper;
+				global::MouseInEvent wrapper;
 				if (intPtr2 == IntPtr.Zero)
 				{
 					wrapper = null;
 				}
 				else
 				{
-					wrapper = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameInterop.MouseInEvent>(intPtr2);
+					wrapper = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::MouseInEvent>(intPtr2);
 				}
 				return wrapper;
             }
@@ -1265,20 +1265,20 @@ namespace Il2CppFoundation.UI
         /// <summary>
         /// Gray image component of the game's own type.
         /// </summary>
-        public unsafe GameInterop.UIImageGray GrayImage
+        public unsafe global::UIImageGray GrayImage
         {
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(ControlPanel5.NativeFieldInfoPtr_GrayImage));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-				GameInterop.UIImageGray wrapper;
+				global::UIImageGray wrapper;
 				if (intPtr2 == IntPtr.Zero)
 				{
 					wrapper = null;
 				}
 				else
 				{
-					wrapper = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameInterop.UIImageGray>(intPtr2);
+					wrapper = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::UIImageGray>(intPtr2);
 				}
 				return wrapper;
             }

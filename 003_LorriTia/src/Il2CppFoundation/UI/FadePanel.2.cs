@@ -10,7 +10,7 @@ using UnityEngine.UI;
 
 namespace Il2CppFoundation.UI;
 
-public class FadePanel : MenuPanel2
+public partial class FadePanel : MenuPanel2
 {
 	public sealed class PanelLink : Il2CppSystem.Object
 	{
@@ -493,5 +493,8 @@ public class FadePanel : MenuPanel2
 		NativeMethodInfoPtr_SetActive_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FadePanel>.NativeClassPtr, 100671291);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FadePanel>.NativeClassPtr, 100671292);
 		NativeMethodInfoPtr_OnHide2_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FadePanel>.NativeClassPtr, 100671293);
+		NativeFieldInfoPtr_FadeImage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FadePanel>.NativeClassPtr, "bblp");
+		NativeFieldInfoPtr_IsFading = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FadePanel>.NativeClassPtr, "bblq");
+		NativeMethodInfoPtr_Fade = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FadePanel>.NativeClassPtr, 100670797);
 	}
 }

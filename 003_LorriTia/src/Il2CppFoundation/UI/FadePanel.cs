@@ -12,69 +12,8 @@ using UnityEngine.UI;
 
 namespace Il2CppFoundation.UI
 {
-	public class FadePanel : MenuPanel2
+	public partial class FadePanel : MenuPanel2
 	{
-		static FadePanel()
-		{
-			Il2CppClassPointerStore<FadePanel>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Foundation.UI", "bcz");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FadePanel>.NativeClassPtr);
-			FadePanel.NativeFieldInfoPtr_ControlData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FadePanel>.NativeClassPtr, "bblo");
-			FadePanel.NativeFieldInfoPtr_FadeImage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FadePanel>.NativeClassPtr, "bblp");
-			FadePanel.NativeFieldInfoPtr_IsFading = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FadePanel>.NativeClassPtr, "bblq");
-			FadePanel.NativeMethodInfoPtr_OnAfterOpen = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FadePanel>.NativeClassPtr, 100670796);
-			FadePanel.NativeMethodInfoPtr_Fade = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FadePanel>.NativeClassPtr, 100670797);
-			FadePanel.NativeMethodInfoPtr__ctor = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FadePanel>.NativeClassPtr, 100670798);
-		}
-
-		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 154190, XrefRangeEnd = 154203, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public override unsafe void OnAfterOpen()
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
-			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FadePanel.NativeMethodInfoPtr_OnAfterOpen), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		}
-
-		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 154243, XrefRangeEnd = 154247, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe FadePanel() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FadePanel>.NativeClassPtr))
-		{
-			IntPtr intPtr = default(IntPtr);
-			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FadePanel.NativeMethodInfoPtr__ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		}
-
-		public FadePanel(IntPtr pointer) : base(pointer)
-		{
-		}
-
-		public unsafe UIControlData ControlData
-		{
-			get
-			{
-				IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(FadePanel.NativeFieldInfoPtr_ControlData));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-				UIControlData result;
-				if (intPtr2 == IntPtr.Zero)
-				{
-					result = null;
-				}
-				else
-				{
-					result = Il2CppObjectPool.Get<UIControlData>(intPtr2);
-				}
-				return result;
-			}
-			set
-			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(FadePanel.NativeFieldInfoPtr_ControlData)), IL2CPP.Il2CppObjectBaseToPtr(value));
-			}
-		}
-
 		public unsafe Image FadeImage
 		{
 			get
@@ -112,17 +51,11 @@ namespace Il2CppFoundation.UI
 			}
 		}
 
-		private static readonly IntPtr NativeFieldInfoPtr_ControlData;
-
 		private static readonly IntPtr NativeFieldInfoPtr_FadeImage;
 
 		private static readonly IntPtr NativeFieldInfoPtr_IsFading;
 
-		private static readonly IntPtr NativeMethodInfoPtr_OnAfterOpen;
-
 		private static readonly IntPtr NativeMethodInfoPtr_Fade;
-
-		private static readonly IntPtr NativeMethodInfoPtr__ctor;
 
 		public sealed class FadeContext : Il2CppSystem.Object
 		{

@@ -1,3 +1,5 @@
+using GameUi;
+
 namespace Il2CppFoundation.UI;
 
 public unsafe class ListPanel : ItemData2

@@ -20,6 +20,8 @@ public class MenuPanel2 : MonoBehaviour
 
 	private static readonly IntPtr NativeMethodInfoPtr_OnBackPressed_Public_Virtual_Void_0;
 
+	private static readonly IntPtr NativeMethodInfoPtr_OnCancel_Public_Virtual_Void_0;
+
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	static MenuPanel2()
@@ -30,6 +32,7 @@ public class MenuPanel2 : MonoBehaviour
 		NativeMethodInfoPtr_OnRebuild_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MenuPanel2>.NativeClassPtr, false, "OnRebuild", "System.Void");
 		NativeMethodInfoPtr_OnFocusLost_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MenuPanel2>.NativeClassPtr, false, "OnFocusLost", "System.Void");
 		NativeMethodInfoPtr_OnBackPressed_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MenuPanel2>.NativeClassPtr, false, "OnBackPressed", "System.Void");
+		NativeMethodInfoPtr_OnCancel_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MenuPanel2>.NativeClassPtr, false, "OnCancel", "System.Void");
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MenuPanel2>.NativeClassPtr, false, ".ctor", "System.Void");
 	}
 
@@ -62,6 +65,14 @@ public class MenuPanel2 : MonoBehaviour
 	{
 		IntPtr exception = default;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnBackPressed_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	[CallerCount(0)]
+	public unsafe virtual void OnCancel()
+	{
+		IntPtr exception = default;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCancel_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

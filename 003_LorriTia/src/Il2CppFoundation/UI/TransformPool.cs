@@ -165,12 +165,12 @@ public class TransformPool : Il2CppSystem.Object
 		}
 	}
 
-	public unsafe GameInterop.MouseInEvent OnMouseIn
+	public unsafe global::MouseInEvent OnMouseIn
 	{
 		get
 		{
 			IntPtr value = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnMouseIn));
-			return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<GameInterop.MouseInEvent>(value) : null;
+			return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<global::MouseInEvent>(value) : null;
 		}
 		set
 		{

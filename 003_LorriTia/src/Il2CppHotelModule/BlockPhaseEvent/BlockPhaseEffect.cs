@@ -133,7 +133,7 @@ namespace Il2CppHotelModule.BlockPhaseEvent
         {
         }
 
-        public unsafe GameInterop.EffectCtrl Effect
+        public unsafe global::EffectCtrl Effect
         {
             get
             {
@@ -141,7 +141,7 @@ namespace Il2CppHotelModule.BlockPhaseEvent
                 // native object.
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BlockPhaseEffect.NativeFieldInfoPtr_Effect);
                 IntPtr intPtr2 = *(IntPtr*)intPtr.ToPointer();
-                GameInterop.EffectCtrl result;
+                global::EffectCtrl result;
                 // A zero pointer maps to null instead of a wrapper around address zero.
                 if (intPtr2 == (IntPtr)0)
                 {
@@ -151,7 +151,7 @@ namespace Il2CppHotelModule.BlockPhaseEvent
                 {
                     // Returns a managed wrapper for the native object, so callers can compare and
                     // use it like any other Il2Cpp object.
-                    result = Il2CppObjectPool.Get<GameInterop.EffectCtrl>(intPtr2);
+                    result = Il2CppObjectPool.Get<global::EffectCtrl>(intPtr2);
                 }
                 return result;
             }

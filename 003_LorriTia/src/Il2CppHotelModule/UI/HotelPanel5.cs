@@ -11,7 +11,7 @@ namespace Il2CppHotelModule.UI;
 /// lives in native code and not here. Instances come from wrapping an existing native pointer or
 /// from the parameterless constructor, which creates a new native object.
 /// </summary>
-public class HotelPanel5 : GameUi.MenuPanel2
+public class HotelPanel5 : Il2CppFoundation.UI.MenuPanel2
 {
     /// <summary>
     /// These handles are resolved once in the static constructor. Every accessor and method call

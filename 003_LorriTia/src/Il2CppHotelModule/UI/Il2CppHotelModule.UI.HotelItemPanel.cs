@@ -1,5 +1,6 @@
 using System;
 using GameUi;
+using Il2CppFoundation.UI;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -145,20 +146,20 @@ public class HotelItemPanel : MenuPanel2
 		}
 	}
 
-	public unsafe Il2CppSystem.Collections.Generic.List<vg> Entries
+	public unsafe Il2CppSystem.Collections.Generic.List<ProgressItemView> Entries
 	{
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Entries));
-			Il2CppSystem.Collections.Generic.List<vg> result;
+			Il2CppSystem.Collections.Generic.List<ProgressItemView> result;
 			if (intPtr2 == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<vg>>(intPtr2);
+				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ProgressItemView>>(intPtr2);
 			}
 			return result;
 		}

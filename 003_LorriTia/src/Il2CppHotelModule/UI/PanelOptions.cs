@@ -74,12 +74,12 @@ namespace Il2CppHotelModule.UI
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
-        public unsafe GameInterop.UIImageGray SecondButtonGray
+        public unsafe global::UIImageGray SecondButtonGray
         {
             get
             {
                 IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SecondButtonGray));
-                return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<GameInterop.UIImageGray>(value) : null;
+                return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<global::UIImageGray>(value) : null;
             }
             set
             {

@@ -14,7 +14,7 @@ namespace Il2CppHotelModule.UI
 	/// This is a managed view of a native UI panel. All state lives in the native object, and every
 	/// member here only reads native memory or invokes native code.
 	/// </summary>
-	public class RelicView : GameUi.MenuPanel2
+	public class RelicView : Il2CppFoundation.UI.MenuPanel2
 	{
 		/// <summary>
 		/// This is a nested native class that holds an int Id and a RelicView Owner and exposes a

@@ -1,4 +1,5 @@
 using System;
+using Il2CppInterop.Runtime;
 using System.Collections.Generic;
 using UnityEngine;
 using Texture = UnityEngine.Texture;
@@ -12,6 +13,23 @@ using Shader = UnityEngine.Shader;
 
 namespace Il2CppSpine.Unity.AttachmentTools {
 	public static class AtlasUtilities {
+		/// <summary>Finds the native class and the methods the extensions call.</summary>
+		static AtlasUtilities()
+		{
+			IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("spine-unity.dll", "Spine.Unity.AttachmentTools", "AtlasUtilities");
+			IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+			NativeMethodInfoPtr_Init = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Init", "System.Void");
+			NativeMethodInfoPtr_GetAtlasPage = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetAtlasPage", "Spine.AtlasPage", "UnityEngine.Material");
+			NativeMethodInfoPtr_FindRegion = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "FindRegion", "Spine.AtlasRegion", "UnityEngine.Sprite", "Spine.AtlasPage");
+			NativeMethodInfoPtr_GetRegionForMaterial = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetRegionForMaterial", "Spine.AtlasRegion", "UnityEngine.Sprite", "UnityEngine.Material");
+			NativeMethodInfoPtr_ResetCache = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ResetCache", "System.Void");
+			NativeMethodInfoPtr_IsEntryValid = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "IsEntryValid", "System.Boolean", "Spine.Attachment");
+			NativeMethodInfoPtr_GetRegionBounds = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetRegionBounds", "UnityEngine.Rect", "Spine.AtlasRegion");
+			NativeMethodInfoPtr_GetRegionTexture = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetRegionTexture", "UnityEngine.Texture2D", "Spine.AtlasRegion");
+			NativeMethodInfoPtr_GetNamedTexture = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetNamedTexture", "UnityEngine.Texture2D", "Spine.AtlasRegion", "System.String");
+			NativeMethodInfoPtr_CopyTextureFrom = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "CopyTextureFrom", "System.Void", "UnityEngine.Texture2D", "UnityEngine.Texture2D");
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr_DefaultFormat;
 		private static readonly IntPtr NativeFieldInfoPtr_DefaultPadding;
 		private static readonly IntPtr NativeFieldInfoPtr_IsPremultiplied;
@@ -213,6 +231,13 @@ namespace Il2CppSpine.Unity.AttachmentTools {
 			private static readonly IntPtr NativeFieldInfoPtr_Index;
 			private static readonly IntPtr NativeFieldInfoPtr_Region;
 			private static readonly IntPtr NativeMethodInfoPtr_GetHashCode;
+
+			static IntAndAtlasRegionKey() {
+				Il2CppClassPointerStore<IntAndAtlasRegionKey>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("spine-unity.dll", "Spine.Unity.AttachmentTools", "AtlasUtilities"), "IntAndAtlasRegionKey");
+				NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IntAndAtlasRegionKey>.NativeClassPtr, "i");
+				NativeFieldInfoPtr_Region = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IntAndAtlasRegionKey>.NativeClassPtr, "region");
+				NativeMethodInfoPtr_GetHashCode = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IntAndAtlasRegionKey>.NativeClassPtr, false, "GetHashCode", "System.Int32");
+			}
 
 			public unsafe int Index {
 				get { return *(int*)FieldAddress(NativeFieldInfoPtr_Index); }

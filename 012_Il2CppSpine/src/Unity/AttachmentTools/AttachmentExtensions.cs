@@ -12,6 +12,16 @@ namespace Il2CppSpine.Unity.AttachmentTools
 {
 	public static class AttachmentExtensions
 	{
+		/// <summary>Finds the native class and the methods the extensions call.</summary>
+		static AttachmentExtensions()
+		{
+			IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("spine-unity.dll", "Spine.Unity.AttachmentTools", "AttachmentExtensions");
+			IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+			NativeMethodInfoPtr_CreateSlot = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "CreateSlot", "Spine.MeshAttachment", "Spine.MeshAttachment", "System.String", "Spine.AtlasRegion");
+			NativeMethodInfoPtr_CreateSpriteSkin = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "CreateSpriteSkin", "Spine.MeshAttachment", "Spine.MeshAttachment", "UnityEngine.Sprite", "UnityEngine.Shader", "UnityEngine.Material");
+			NativeMethodInfoPtr_CreateSprite = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "CreateSprite", "Spine.MeshAttachment", "Spine.MeshAttachment", "UnityEngine.Sprite", "UnityEngine.Material");
+		}
+
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 407045, XrefRangeEnd = 407047, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe static SpineObject CreateSlot(this SpineObject source, string name, AtlasRegion region)

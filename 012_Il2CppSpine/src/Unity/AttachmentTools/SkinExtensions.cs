@@ -11,6 +11,20 @@ namespace Il2CppSpine.Unity.AttachmentTools
 {
 	public static class SkinExtensions
 	{
+		/// <summary>Finds the native class and the methods the extensions call.</summary>
+		static SkinExtensions()
+		{
+			IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("spine-unity.dll", "Spine.Unity.AttachmentTools", "SkinExtensions");
+			IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+			NativeMethodInfoPtr_CopySkin = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "CopySkin", "Spine.Skin", "Spine.Skin");
+			NativeMethodInfoPtr_SetSlot = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SetSlot", "System.Void", "Spine.Skin", "System.String", "System.String", "Spine.Attachment", "Spine.Skeleton");
+			NativeMethodInfoPtr_MergeSkin = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "MergeSkin", "System.Void", "Spine.Skin", "Spine.Skin");
+			NativeMethodInfoPtr_FindAttachment = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "FindAttachment", "Spine.Attachment", "Spine.Skin", "System.String", "System.String", "Spine.Skeleton");
+			NativeMethodInfoPtr_SetAttributes = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SetAttributes", "System.Void", "Spine.Skin", "System.String", "System.String", "Spine.SkeletonData");
+			NativeMethodInfoPtr_ResetSkin = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ResetSkin", "System.Void", "Spine.Skin");
+			NativeMethodInfoPtr_AddSkin = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "AddSkin", "System.Void", "Spine.Skin", "Spine.Skin");
+		}
+
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 407225, XrefRangeEnd = 407258, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe static Skin CopySkin(this Skin skin)

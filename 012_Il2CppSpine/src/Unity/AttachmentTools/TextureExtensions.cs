@@ -12,6 +12,16 @@ namespace Il2CppSpine.Unity.AttachmentTools
 {
 	public static class TextureExtensions
 	{
+		/// <summary>Finds the native class and the methods the extensions call.</summary>
+		static TextureExtensions()
+		{
+			IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("spine-unity.dll", "Spine.Unity.AttachmentTools", "TextureExtensions");
+			IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+			NativeMethodInfoPtr_GetMaterialTexture = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetMaterialTexture", "Spine.AtlasRegion", "Spine.Attachment");
+			NativeMethodInfoPtr_GetTexture = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetTexture", "Spine.AtlasRegion", "Spine.RegionAttachment");
+			NativeMethodInfoPtr_GetSlotTexture = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetSlotTexture", "Spine.AtlasRegion", "Spine.MeshAttachment");
+		}
+
 		[CallerCount(2)]
 		[CachedScanResults(RefRangeStart = 407116, RefRangeEnd = 407118, XrefRangeStart = 407110, XrefRangeEnd = 407116, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe static AtlasRegion GetMaterialTexture(this SpineComponent2 component)

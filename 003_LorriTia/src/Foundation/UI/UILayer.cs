@@ -1,0 +1,7 @@
+namespace Foundation.UI
+{
+    /// <summary>The layer a UI page is shown on.</summary>
+    public enum UILayer
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Il2CppSuperScrollView;
+
+/// <summary>
+/// How a loop list view arranges its items; read from the native field.
+/// </summary>
+public enum ArrangeType
+{
+}

@@ -1,0 +1,20 @@
+// Stand-in for UnityEngine.Ray: an origin and a unit direction, in Unity's layout.
+namespace UnityEngine;
+
+public struct Ray
+{
+    private Vector3 m_Origin;
+    private Vector3 m_Direction;
+
+    public Ray(Vector3 origin, Vector3 direction)
+    {
+        m_Origin = origin;
+        m_Direction = direction.normalized;
+    }
+
+    public Vector3 origin => m_Origin;
+
+    public Vector3 direction => m_Direction;
+
+    public Vector3 GetPoint(float distance) => m_Origin + m_Direction * distance;
+}
