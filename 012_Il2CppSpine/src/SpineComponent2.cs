@@ -14,7 +14,7 @@ public class SpineComponent2 : Il2CppSystem.Object
 	{
 		Il2CppClassPointerStore<SpineComponent2>.NativeClassPtr = IL2CPP.GetIl2CppClass("spine-unity.dll", "Spine", "bwl");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SpineComponent2>.NativeClassPtr);
-		NativeMethodInfoPtr_Pin_Public_Abstract_Virtual_New_SpineComponent2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpineComponent2>.NativeClassPtr, 100663653);
+		NativeMethodInfoPtr_Pin_Public_Abstract_Virtual_New_SpineComponent2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpineComponent2>.NativeClassPtr, false, "Pin", "Spine.Attachment");
 	}
 
 	[CallerCount(0)]

@@ -503,6 +503,27 @@ public static unsafe class NativeRuntime
     private static readonly string[] Access = { "_Public_", "_Private_", "_Protected_", "_Internal_", "_Family_", "_Assembly_", "_FamAndAssem_", "_FamOrAssem_", "_PublicFamily_" };
 
     /// <summary>Names a method after the proxy field that holds it and counts its parameters.</summary>
+    /// <summary>For a handle whose field name names no proxy method: the proxy method that loads the
+    /// handle's field (ldsfld), its name and its parameter count.</summary>
+    private static (string, int) ResolveByUse(MethodInfo info, string name)
+    {
+        const BindingFlags all = BindingFlags.Static | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly;
+        foreach (Type managed in info.Owner == null ? Array.Empty<Type>() : ManagedTypes(info.Owner.Ptr))
+            foreach (var handle in managed.GetFields(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly))
+            {
+                if (handle.FieldType != typeof(IntPtr) || (IntPtr)handle.GetValue(null)! != info.Ptr)
+                    continue;
+                foreach (MethodBase method in managed.GetMethods(all).Concat<MethodBase>(managed.GetConstructors(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)))
+                {
+                    byte[] il = method.GetMethodBody()?.GetILAsByteArray();
+                    for (int i = 0; il != null && i + 4 < il.Length; i++)
+                        if (il[i] == 0x7E && BitConverter.ToInt32(il, i + 1) == handle.MetadataToken)
+                            return (name ?? (method.IsConstructor ? "_ctor" : method.Name), method.GetParameters().Length);
+                }
+            }
+        return (name, -1);
+    }
+
     private static void Resolve(MethodInfo info)
     {
         string name = null;
@@ -534,6 +555,8 @@ public static unsafe class NativeRuntime
             var counts = candidates.Select(m => (m.GetParameters().Length, Named: m.GetParameters().All(p => signature.Contains("_" + p.ParameterType.Name.Split('`')[0].TrimEnd('&', '*', ']', '[') + "_")))).ToList();
             count = counts.Where(c => c.Named).Select(c => c.Length).DefaultIfEmpty(counts.Select(c => c.Length).DefaultIfEmpty(-1).Min()).Max();
         }
+        if (count < 0)
+            (name, count) = ResolveByUse(info, name);
         lock (Gate)
         {
             info.Name = (info.Owner?.Name ?? "?") + "." + (name == "_ctor" ? ".ctor" : name ?? "#" + info.Token);

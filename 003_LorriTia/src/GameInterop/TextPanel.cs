@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppPlot;
 using UnityEngine;
+using PlotItem = Il2CppPlot.PlotItem;
 
 namespace GameInterop;
 

@@ -10,6 +10,7 @@ using Il2CppPlot;
 using Il2CppSystem.Collections.Generic;
 using Il2CppX2UITools;
 using LorriTia;
+using UnitBase = Il2CppUnitSystem.UnitBase;
 
 namespace GameInterop
 {

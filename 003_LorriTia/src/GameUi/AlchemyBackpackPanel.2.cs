@@ -1,5 +1,6 @@
 using System;
 using Il2CppFoundation.UI;
+using AlchemyPanel = Il2CppScript.UIComponent.AlchemyPanel;
 
 namespace GameUi;
 

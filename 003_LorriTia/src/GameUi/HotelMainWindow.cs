@@ -5,6 +5,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using static Il2CppInterop.Runtime.IL2CPP;
 using Il2CppFoundation.UI;
+using ItemView = Il2CppFoundation.UI.ItemListPanel2.ItemView;
 
 namespace GameUi
 {

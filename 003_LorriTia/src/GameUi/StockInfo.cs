@@ -4,6 +4,7 @@ using UnityEngine.UI;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppX2UITools;
+using ItemInfo = LorriTia.ItemInfo;
 
 #pragma warning disable CS0067
 #pragma warning disable CS0618

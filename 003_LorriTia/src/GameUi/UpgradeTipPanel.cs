@@ -8,6 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using static Il2CppInterop.Runtime.IL2CPP;
 using Il2CppFoundation.UI;
+using PhaseBlock = Il2CppFoundation.PhaseBlock;
 
 namespace GameUi;
 

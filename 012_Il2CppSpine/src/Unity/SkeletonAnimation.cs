@@ -17,7 +17,7 @@ public class SkeletonAnimation : SkeletonRenderer, BonesProvider
 		Il2CppClassPointerStore<SkeletonAnimation>.NativeClassPtr = IL2CPP.GetIl2CppClass("spine-unity.dll", "Spine.Unity", "SkeletonAnimation");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SkeletonAnimation>.NativeClassPtr);
 		NativeFieldInfoPtr_state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkeletonAnimation>.NativeClassPtr, "state");
-		NativeMethodInfoPtr_Update_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkeletonAnimation>.NativeClassPtr, 100665190);
+		NativeMethodInfoPtr_Update_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkeletonAnimation>.NativeClassPtr, false, "Update", "System.Void");
 	}
 
 	public unsafe AnimationStateController state

@@ -21,9 +21,9 @@ public class SkeletonDataAsset : UnityEngine.ScriptableObject
 		Il2CppClassPointerStore<SkeletonDataAsset>.NativeClassPtr = IL2CPP.GetIl2CppClass("spine-unity.dll", "Spine.Unity", "SkeletonDataAsset");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SkeletonDataAsset>.NativeClassPtr);
 		NativeFieldInfoPtr_scale = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkeletonDataAsset>.NativeClassPtr, "scale");
-		NativeMethodInfoPtr_Clear_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkeletonDataAsset>.NativeClassPtr, 100665130);
-		NativeMethodInfoPtr_GetSkeletonData_Public_SkeletonInfo_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkeletonDataAsset>.NativeClassPtr, 100665131);
-		NativeMethodInfoPtr_GetAnimationStateData_Public_AnimationStateData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkeletonDataAsset>.NativeClassPtr, 100665132);
+		NativeMethodInfoPtr_Clear_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkeletonDataAsset>.NativeClassPtr, false, "Clear", "System.Void");
+		NativeMethodInfoPtr_GetSkeletonData_Public_SkeletonInfo_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkeletonDataAsset>.NativeClassPtr, false, "GetSkeletonData", "Spine.SkeletonData", "System.Boolean");
+		NativeMethodInfoPtr_GetAnimationStateData_Public_AnimationStateData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkeletonDataAsset>.NativeClassPtr, false, "GetAnimationStateData", "Spine.AnimationStateData");
 	}
 
 	public unsafe float scale

@@ -22,8 +22,8 @@ public class SkeletonRenderer : UnityEngine.MonoBehaviour, SkeletonDataSource, S
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SkeletonRenderer>.NativeClassPtr);
 		NativeFieldInfoPtr_skeletonDataAsset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkeletonRenderer>.NativeClassPtr, "skeletonDataAsset");
 		NativeFieldInfoPtr_skeleton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkeletonRenderer>.NativeClassPtr, "skeleton");
-		NativeMethodInfoPtr_Initialize_Public_Virtual_New_Void_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkeletonRenderer>.NativeClassPtr, 100665160);
-		NativeMethodInfoPtr_LateUpdate_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkeletonRenderer>.NativeClassPtr, 100665161);
+		NativeMethodInfoPtr_Initialize_Public_Virtual_New_Void_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkeletonRenderer>.NativeClassPtr, false, "Initialize", "System.Void", "System.Boolean", "System.Boolean");
+		NativeMethodInfoPtr_LateUpdate_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkeletonRenderer>.NativeClassPtr, false, "LateUpdate", "System.Void");
 	}
 
 	public unsafe SkeletonDataAsset skeletonDataAsset

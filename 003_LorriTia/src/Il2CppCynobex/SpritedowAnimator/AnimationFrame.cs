@@ -1,5 +1,4 @@
 using System;
-using Il2CppDG.Tweening.Core;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;

@@ -6,6 +6,7 @@ using GameInterop;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Common.Attributes;
 using GameUi;
+using ItemInfo = LorriTia.ItemInfo;
 
 namespace Il2CppFoundation.UI
 {

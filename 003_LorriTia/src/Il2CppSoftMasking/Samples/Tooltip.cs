@@ -1,4 +1,3 @@
-using Il2CppDG.Tweening.Core;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
