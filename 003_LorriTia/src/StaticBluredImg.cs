@@ -94,7 +94,7 @@ public class StaticBluredImg : RawImage {
 	protected override void Awake() {
 	}
 
-	protected override void OnPopulateMesh(VertexHelper vh) {
+	public override void OnPopulateMesh(VertexHelper vh) {
 	}
 
 	private Camera GetCameraByRenderMode(bool isOverlay) {

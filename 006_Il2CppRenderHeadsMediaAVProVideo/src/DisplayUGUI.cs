@@ -298,7 +298,7 @@ public class DisplayUGUI : MaskableGraphic
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 197297, XrefRangeEnd = 197313, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     
 	[CallerCount(0)]
-	public override unsafe void Awake()
+	protected override unsafe void Awake()
     {
         IntPtr exc = default;
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
@@ -398,7 +398,7 @@ public class DisplayUGUI : MaskableGraphic
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 197426, XrefRangeEnd = 197451, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     
 	[CallerCount(0)]
-	public override unsafe void Start()
+	protected override unsafe void Start()
     {
         IntPtr exc = default;
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
@@ -412,7 +412,7 @@ public class DisplayUGUI : MaskableGraphic
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 197451, XrefRangeEnd = 197461, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     
 	[CallerCount(0)]
-	public override unsafe void OnDestroy()
+	protected override unsafe void OnDestroy()
     {
         IntPtr exc = default;
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);

@@ -312,7 +312,7 @@ public static unsafe class NativeRuntime
             foreach (var handle in managed.GetFields(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public))
                 if (handle.FieldType == typeof(IntPtr) && handle.Name.StartsWith("NativeFieldInfoPtr_") && (IntPtr)handle.GetValue(null)! == field)
                     name = handle.Name.Substring("NativeFieldInfoPtr_".Length);
-            type = MemberType(managed, name) ?? MemberType(managed, info.Name);
+            type = MemberType(managed, name) ?? MemberType(managed, info.Name) ?? TypeByUse(managed, field);
             if (type != null)
                 break;
         }
@@ -328,6 +328,25 @@ public static unsafe class NativeRuntime
             info.Resolved = true;
         }
         return info;
+    }
+
+    /// <summary>For a handle whose field name names no member: the type of the static property whose
+    /// getter loads the handle's field (ldsfld).</summary>
+    private static Type TypeByUse(Type managed, IntPtr field)
+    {
+        foreach (var handle in managed.GetFields(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly))
+        {
+            if (handle.FieldType != typeof(IntPtr) || (IntPtr)handle.GetValue(null)! != field)
+                continue;
+            foreach (PropertyInfo property in managed.GetProperties(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly))
+            {
+                byte[] il = property.GetMethod?.GetMethodBody()?.GetILAsByteArray();
+                for (int i = 0; il != null && i + 4 < il.Length; i++)
+                    if (il[i] == 0x7E && BitConverter.ToInt32(il, i + 1) == handle.MetadataToken)
+                        return property.PropertyType;
+            }
+        }
+        return null;
     }
 
     private static Type MemberType(Type managed, string name)

@@ -1,5 +1,6 @@
 // Stand-in for UnityEngine.Input, the old input manager: the host feeds the mouse through
-// SetMousePosition and SetMouseButton; a press or release reads as "down"/"up" until the frame ends.
+// SetMousePosition and SetMouseButton; as in the engine, a press or release takes effect when the next
+// frame starts and reads as "down"/"up" for that whole frame.
 using System.Collections.Generic;
 
 namespace UnityEngine;
@@ -9,6 +10,7 @@ public static class Input
     private static readonly HashSet<int> held = new();
     private static readonly HashSet<int> pressed = new();
     private static readonly HashSet<int> released = new();
+    private static readonly List<(int Button, bool Down)> pending = new();
 
     public static Vector3 mousePosition { get; private set; }
 
@@ -21,16 +23,23 @@ public static class Input
     /// <summary>Host side: moves the mouse.</summary>
     public static void SetMousePosition(Vector3 position) => mousePosition = position;
 
-    /// <summary>Host side: presses or releases a mouse button.</summary>
+    /// <summary>Host side: presses or releases a mouse button from the next frame on.</summary>
     public static void SetMouseButton(int button, bool down)
     {
-        if (down ? held.Add(button) : held.Remove(button))
-            (down ? pressed : released).Add(button);
+        lock (pending)
+            pending.Add((button, down));
     }
 
-    internal static void EndFrame()
+    internal static void BeginFrame()
     {
         pressed.Clear();
         released.Clear();
+        lock (pending)
+        {
+            foreach (var (button, down) in pending)
+                if (down ? held.Add(button) : held.Remove(button))
+                    (down ? pressed : released).Add(button);
+            pending.Clear();
+        }
     }
 }

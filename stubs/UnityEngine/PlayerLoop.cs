@@ -94,6 +94,7 @@ public static class PlayerLoop
     /// <summary>Runs one frame: Start for the components that haven't started, then Update, then LateUpdate.</summary>
     public static void RunFrame()
     {
+        Input.BeginFrame();
         List<Behaviour> live = Objects.Where(g => g.activeInHierarchy)
             .SelectMany(g => g.All.OfType<Behaviour>())
             .Where(b => b.enabled)
@@ -114,7 +115,6 @@ public static class PlayerLoop
         foreach (Behaviour behaviour in live)
             if (behaviour.isActiveAndEnabled)
                 Send(behaviour, "LateUpdate");
-        Input.EndFrame();
         Time.Advance();
     }
 }

@@ -12,6 +12,10 @@ namespace GameInterop;
 
 public class GameState : Il2CppSystem.Object
 {
+	public enum GameRound
+	{
+	}
+
 	private static readonly IntPtr NativeFieldInfoPtr_CurrentItem;
 
 	private static readonly IntPtr NativeFieldInfoPtr_ScoreMap;

@@ -554,16 +554,16 @@ public class TweenEffects : Il2CppSystem.Object
             }
         }
 
-        public Animation.Tweening.Ease EaseType
+        public DG.Tweening.Ease EaseType
         {
             get
             {
                 System.IntPtr fieldPtr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EaseType));
-                return *((Animation.Tweening.Ease*)fieldPtr);
+                return *((DG.Tweening.Ease*)fieldPtr);
             }
             set
             {
-                *((Animation.Tweening.Ease*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EaseType))) = value;
+                *((DG.Tweening.Ease*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EaseType))) = value;
             }
         }
 

@@ -19,7 +19,7 @@ public partial class GamePanelView : MenuPanel2
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
 			// No arguments are passed, so the argument array is null.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_kkc_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Apply_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			// Turns a native exception from the call into a managed one.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -32,7 +32,7 @@ public partial class GamePanelView : MenuPanel2
 			{
 				// The field offset is looked up on every access and added to the object's base
 				// address.
-				byte* intPtr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_barq);
+				byte* intPtr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner);
 				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				// A zero pointer in the field comes back as null. Otherwise the pool supplies the
 				// managed wrapper for it.
@@ -43,21 +43,21 @@ public partial class GamePanelView : MenuPanel2
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The store goes through the GC write barrier so the collector tracks the new
 				// reference. A plain pointer write here would bypass that tracking.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_barq), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		public unsafe PanelView4 Info
 		{
 			get
 			{
-				byte* intPtr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_barr);
+				byte* intPtr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Info);
 				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PanelView4>(intPtr2);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_barr), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Info), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}

@@ -83,13 +83,13 @@ public class HintWindow : MenuPanel2
 		NativeFieldInfoPtr_Closed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HintWindow>.NativeClassPtr, "bdag");
 		// Methods are found by metadata token rather than by name, so these numbers must match the
 		// loaded assembly exactly. A token from another build can bind a different method.
-		NativeMethodInfoPtr_OnAfterOpen = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HintWindow>.NativeClassPtr, 100671607u);
-		NativeMethodInfoPtr_ShowHint = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HintWindow>.NativeClassPtr, 100671608u);
-		NativeMethodInfoPtr_HandleConfirm = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HintWindow>.NativeClassPtr, 100671609u);
-		NativeMethodInfoPtr_ClearState = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HintWindow>.NativeClassPtr, 100671610u);
-		NativeMethodInfoPtr_OnBackPressed = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HintWindow>.NativeClassPtr, 100671611u);
-		NativeMethodInfoPtr_Constructor = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HintWindow>.NativeClassPtr, 100671612u);
-		NativeMethodInfoPtr_SetTarget = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HintWindow>.NativeClassPtr, 100671613u);
+		NativeMethodInfoPtr_OnAfterOpen = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HintWindow>.NativeClassPtr, 100671607);
+		NativeMethodInfoPtr_ShowHint = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HintWindow>.NativeClassPtr, 100671608);
+		NativeMethodInfoPtr_HandleConfirm = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HintWindow>.NativeClassPtr, 100671609);
+		NativeMethodInfoPtr_ClearState = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HintWindow>.NativeClassPtr, 100671610);
+		NativeMethodInfoPtr_OnBackPressed = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HintWindow>.NativeClassPtr, 100671611);
+		NativeMethodInfoPtr_Constructor = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HintWindow>.NativeClassPtr, 100671612);
+		NativeMethodInfoPtr_SetTarget = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HintWindow>.NativeClassPtr, 100671613);
 	}
 
 	[CallerCount(0)]

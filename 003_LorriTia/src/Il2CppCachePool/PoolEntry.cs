@@ -197,7 +197,7 @@ namespace Il2CppCachePool
 			IntPtr* obj = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Acquire, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
-			return IL2CPP.PointerToValueGeneric<T>(intPtr, isValueType: false, valueTypeWasBoxed: true);
+			return IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
 		}
 
 		[CallerCount(0)]
@@ -210,7 +210,7 @@ namespace Il2CppCachePool
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(transform);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Spawn, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
-			return IL2CPP.PointerToValueGeneric<T>(intPtr, isValueType: false, valueTypeWasBoxed: true);
+			return IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
 		}
 
 		[CallerCount(1)]
@@ -323,7 +323,7 @@ namespace Il2CppCachePool
 			{
 				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr value = pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Template);
-				return IL2CPP.PointerToValueGeneric<T>(value, isValueType: true, valueTypeWasBoxed: false);
+				return IL2CPP.PointerToValueGeneric<T>(value, true, false);
 			}
 		}
 

@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using GameInterop;
 using LorriTia;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

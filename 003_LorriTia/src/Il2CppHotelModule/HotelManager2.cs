@@ -296,7 +296,7 @@ public class HotelManager2 : Il2CppSystem.Object
 	/// <summary>
 	/// Obtained by calling the native static getter, so native code runs on every access.
 	/// </summary>
-	public static HotelManager2 Instance
+	public static unsafe HotelManager2 Instance
 	{
 		[CallerCount(62)]
 		[CachedScanResults(RefRangeStart = 96753, RefRangeEnd = 96815, XrefRangeStart = 96720, XrefRangeEnd = 96753, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -478,7 +478,7 @@ public class HotelManager2 : Il2CppSystem.Object
 	/// Unlike the field-backed properties, this runs native code on each access. A zero result
 	/// returns null.
 	/// </summary>
-	public Sprite Icon
+	public unsafe Sprite Icon
 	{
 		[CallerCount(4)]
 		[CachedScanResults(RefRangeStart = 96818, RefRangeEnd = 96822, XrefRangeStart = 96815, XrefRangeEnd = 96818, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -496,7 +496,7 @@ public class HotelManager2 : Il2CppSystem.Object
 	/// <summary>
 	/// Same shape as Icon: a native call on every access, with null for a zero result.
 	/// </summary>
-	public Sprite Badge
+	public unsafe Sprite Badge
 	{
 		[CallerCount(4)]
 		[CachedScanResults(RefRangeStart = 96825, RefRangeEnd = 96829, XrefRangeStart = 96822, XrefRangeEnd = 96825, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -143,7 +143,7 @@ namespace Il2CppLogicMath
 				if (num > 9.99999974737875E-06f)
 				{
 					num = 1f / num;
-					return this * num;
+					return new Vector3 { x = x * num, y = y * num, z = z * num };
 				}
 				return zero;
 			}
@@ -155,7 +155,7 @@ namespace Il2CppLogicMath
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 123801, XrefRangeEnd = 123802, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				return new JVector(x, y, z);
+				return new JVector { X = x, Y = y, Z = z };
 			}
 		}
 

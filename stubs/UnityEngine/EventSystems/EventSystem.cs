@@ -22,12 +22,12 @@ public class EventSystem : UIBehaviour
     /// <summary>The object under the pointer, as the host sets it; null when over nothing.</summary>
     public GameObject pointerOver { get; set; }
 
-    public override void OnEnable()
+    protected override void OnEnable()
     {
         current ??= this;
     }
 
-    public override void OnDisable()
+    protected override void OnDisable()
     {
         if (current == this)
             current = null;

@@ -15,23 +15,23 @@ public abstract class UIBehaviour : MonoBehaviour
     {
     }
 
-    public virtual void Awake()
+    protected virtual void Awake()
     {
     }
 
-    public virtual void OnEnable()
+    protected virtual void OnEnable()
     {
     }
 
-    public virtual void Start()
+    protected virtual void Start()
     {
     }
 
-    public virtual void OnDisable()
+    protected virtual void OnDisable()
     {
     }
 
-    public virtual void OnDestroy()
+    protected virtual void OnDestroy()
     {
     }
 }

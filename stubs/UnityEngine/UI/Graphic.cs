@@ -20,6 +20,8 @@ public abstract class Graphic : UIBehaviour
 
     public virtual Material material { get; set; }
 
+    public virtual bool raycastTarget { get; set; } = true;
+
     public virtual Texture mainTexture => null;
 
     public RectTransform rectTransform => transform as RectTransform;

@@ -16,6 +16,17 @@ public class Image : MaskableGraphic
     {
     }
 
+    private Sprite overridden;
+
+    public Sprite sprite { get; set; }
+
+    /// <summary>The sprite shown: the override when one is set, else the sprite.</summary>
+    public Sprite overrideSprite
+    {
+        get => overridden ?? sprite;
+        set => overridden = value;
+    }
+
     public Type type { get; set; }
 
     public FillMethod fillMethod { get; set; } = FillMethod.Radial360;

@@ -7,6 +7,15 @@ public partial class AlchemyBackpackPanel : MenuPanel2
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("Foundation.UI.bek+<>c")]
     public sealed partial class __c : global::Il2CppSystem.Object
     {
+        private static readonly global::System.IntPtr NativeFieldInfoPtr___9;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr___9__147_1;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr___9__147_0;
+        private static readonly global::System.IntPtr NativeFieldInfoPtr___9__150_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_lbv_Internal_Void_iw_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_lbw_Internal_Void_0;
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_lbx_Internal_Int32_Int32_Int32_0;
+
         [global::Il2CppInterop.Common.Attributes.CallerCount(1279)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 194, RefRangeEnd = 1473, XrefRangeStart = 194, XrefRangeEnd = 1473, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe __c()

@@ -68,7 +68,7 @@ namespace Il2CppFoundation.UI
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(ControlPanel4.NativeFieldInfoPtr_ControlData)).ToPointer(), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(ControlPanel4.NativeFieldInfoPtr_ControlData)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -91,7 +91,7 @@ namespace Il2CppFoundation.UI
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(ControlPanel4.NativeFieldInfoPtr_BackgroundImage)).ToPointer(), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(ControlPanel4.NativeFieldInfoPtr_BackgroundImage)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -114,7 +114,7 @@ namespace Il2CppFoundation.UI
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(ControlPanel4.NativeFieldInfoPtr_TitleText)).ToPointer(), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(ControlPanel4.NativeFieldInfoPtr_TitleText)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -137,7 +137,7 @@ namespace Il2CppFoundation.UI
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(ControlPanel4.NativeFieldInfoPtr_BodyText)).ToPointer(), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(ControlPanel4.NativeFieldInfoPtr_BodyText)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -160,7 +160,7 @@ namespace Il2CppFoundation.UI
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(ControlPanel4.NativeFieldInfoPtr_ButtonText)).ToPointer(), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(ControlPanel4.NativeFieldInfoPtr_ButtonText)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -183,7 +183,7 @@ namespace Il2CppFoundation.UI
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(ControlPanel4.NativeFieldInfoPtr_ContentRoot)).ToPointer(), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(ControlPanel4.NativeFieldInfoPtr_ContentRoot)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -206,7 +206,7 @@ namespace Il2CppFoundation.UI
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(ControlPanel4.NativeFieldInfoPtr_FrameImage)).ToPointer(), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(ControlPanel4.NativeFieldInfoPtr_FrameImage)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -229,7 +229,7 @@ namespace Il2CppFoundation.UI
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(ControlPanel4.NativeFieldInfoPtr_PanelRect)).ToPointer(), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(ControlPanel4.NativeFieldInfoPtr_PanelRect)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -316,7 +316,7 @@ namespace Il2CppFoundation.UI
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(ControlPanel4.ConfirmCallbacks.NativeFieldInfoPtr_OnConfirm)).ToPointer(), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(ControlPanel4.ConfirmCallbacks.NativeFieldInfoPtr_OnConfirm)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -380,7 +380,7 @@ namespace Il2CppFoundation.UI
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(ControlPanel4.CancelCallbacks.NativeFieldInfoPtr_OnCancel)).ToPointer(), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(ControlPanel4.CancelCallbacks.NativeFieldInfoPtr_OnCancel)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 

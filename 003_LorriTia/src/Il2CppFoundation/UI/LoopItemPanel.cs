@@ -102,8 +102,8 @@ public class LoopItemPanel : Il2CppSystem.Object
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PanelContext>.NativeClassPtr);
 			NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PanelContext>.NativeClassPtr, "ztx");
 			NativeFieldInfoPtr_Item = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PanelContext>.NativeClassPtr, "zty");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PanelContext>.NativeClassPtr, 100670021u);
-			NativeMethodInfoPtr_Apply_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PanelContext>.NativeClassPtr, 100670022u);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PanelContext>.NativeClassPtr, 100670021);
+			NativeMethodInfoPtr_Apply_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PanelContext>.NativeClassPtr, 100670022);
 		}
 	}
 
@@ -763,15 +763,15 @@ public class LoopItemPanel : Il2CppSystem.Object
 		NativeFieldInfoPtr_Item = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoopItemPanel>.NativeClassPtr, "zur");
 		NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoopItemPanel>.NativeClassPtr, "zus");
 		NativeFieldInfoPtr_Total = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoopItemPanel>.NativeClassPtr, "zut");
-		NativeMethodInfoPtr__ctor_Public_Void_Transform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LoopItemPanel>.NativeClassPtr, 100670011u);
-		NativeMethodInfoPtr_Refresh_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LoopItemPanel>.NativeClassPtr, 100670012u);
-		NativeMethodInfoPtr_GetItemByRowColumn_Private_LoopGridViewItem_LoopGridView_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LoopItemPanel>.NativeClassPtr, 100670013u);
-		NativeMethodInfoPtr_BindItem_Private_Void_HotelPanel2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LoopItemPanel>.NativeClassPtr, 100670014u);
-		NativeMethodInfoPtr_SelectIndex_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LoopItemPanel>.NativeClassPtr, 100670015u);
-		NativeMethodInfoPtr_Show_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LoopItemPanel>.NativeClassPtr, 100670016u);
-		NativeMethodInfoPtr_Hide_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LoopItemPanel>.NativeClassPtr, 100670017u);
-		NativeMethodInfoPtr_ResetState_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LoopItemPanel>.NativeClassPtr, 100670018u);
-		NativeMethodInfoPtr_RefreshLayout_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LoopItemPanel>.NativeClassPtr, 100670019u);
-		NativeMethodInfoPtr_ReleaseResources_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LoopItemPanel>.NativeClassPtr, 100670020u);
+		NativeMethodInfoPtr__ctor_Public_Void_Transform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LoopItemPanel>.NativeClassPtr, 100670011);
+		NativeMethodInfoPtr_Refresh_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LoopItemPanel>.NativeClassPtr, 100670012);
+		NativeMethodInfoPtr_GetItemByRowColumn_Private_LoopGridViewItem_LoopGridView_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LoopItemPanel>.NativeClassPtr, 100670013);
+		NativeMethodInfoPtr_BindItem_Private_Void_HotelPanel2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LoopItemPanel>.NativeClassPtr, 100670014);
+		NativeMethodInfoPtr_SelectIndex_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LoopItemPanel>.NativeClassPtr, 100670015);
+		NativeMethodInfoPtr_Show_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LoopItemPanel>.NativeClassPtr, 100670016);
+		NativeMethodInfoPtr_Hide_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LoopItemPanel>.NativeClassPtr, 100670017);
+		NativeMethodInfoPtr_ResetState_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LoopItemPanel>.NativeClassPtr, 100670018);
+		NativeMethodInfoPtr_RefreshLayout_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LoopItemPanel>.NativeClassPtr, 100670019);
+		NativeMethodInfoPtr_ReleaseResources_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LoopItemPanel>.NativeClassPtr, 100670020);
 	}
 }

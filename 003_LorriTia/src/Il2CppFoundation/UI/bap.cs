@@ -48,12 +48,12 @@ public class bap : Il2CppSystem.Object
     bap.NativeFieldInfoPtr_ContainerTransform = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<bap>.NativeClassPtr, "bagw");
     bap.NativeFieldInfoPtr_SelectedIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<bap>.NativeClassPtr, "bagx");
     bap.NativeFieldInfoPtr_DisplayMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<bap>.NativeClassPtr, "bagy");
-    bap.NativeMethodInfoPtr__ctor_Public_Void_Transform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<bap>.NativeClassPtr, 100670268U);
-    bap.NativeMethodInfoPtr_Refresh_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<bap>.NativeClassPtr, 100670269U);
-    bap.NativeMethodInfoPtr_Show_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<bap>.NativeClassPtr, 100670270U);
-    bap.NativeMethodInfoPtr_Hide_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<bap>.NativeClassPtr, 100670271U);
-    bap.NativeMethodInfoPtr_UpdateState_Private_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<bap>.NativeClassPtr, 100670272U);
-    bap.NativeMethodInfoPtr_SetIndex_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<bap>.NativeClassPtr, 100670273U);
+    bap.NativeMethodInfoPtr__ctor_Public_Void_Transform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<bap>.NativeClassPtr, 100670268);
+    bap.NativeMethodInfoPtr_Refresh_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<bap>.NativeClassPtr, 100670269);
+    bap.NativeMethodInfoPtr_Show_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<bap>.NativeClassPtr, 100670270);
+    bap.NativeMethodInfoPtr_Hide_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<bap>.NativeClassPtr, 100670271);
+    bap.NativeMethodInfoPtr_UpdateState_Private_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<bap>.NativeClassPtr, 100670272);
+    bap.NativeMethodInfoPtr_SetIndex_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<bap>.NativeClassPtr, 100670273);
   }
 
   [CallerCount(2)]
@@ -88,9 +88,9 @@ public class bap : Il2CppSystem.Object
     set
     {
       nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      nint field = (nint) ((ulong) (num + ((nint) IL2CPP.il2cpp_field_get_offset(bap.NativeFieldInfoPtr_ControlData))));
+      nint @field = (nint) ((ulong) (num + ((nint) IL2CPP.il2cpp_field_get_offset(bap.NativeFieldInfoPtr_ControlData))));
       nint from = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, field, from);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(num, @field, from);
     }
   }
 
@@ -109,9 +109,9 @@ public class bap : Il2CppSystem.Object
     set
     {
       nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      nint field = (nint) ((ulong) (num + ((nint) IL2CPP.il2cpp_field_get_offset(bap.NativeFieldInfoPtr_TitleText))));
+      nint @field = (nint) ((ulong) (num + ((nint) IL2CPP.il2cpp_field_get_offset(bap.NativeFieldInfoPtr_TitleText))));
       nint from = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, field, from);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(num, @field, from);
     }
   }
 
@@ -130,9 +130,9 @@ public class bap : Il2CppSystem.Object
     set
     {
       nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      nint field = (nint) ((ulong) (num + ((nint) IL2CPP.il2cpp_field_get_offset(bap.NativeFieldInfoPtr_IconImage))));
+      nint @field = (nint) ((ulong) (num + ((nint) IL2CPP.il2cpp_field_get_offset(bap.NativeFieldInfoPtr_IconImage))));
       nint from = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, field, from);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(num, @field, from);
     }
   }
 
@@ -151,9 +151,9 @@ public class bap : Il2CppSystem.Object
     set
     {
       nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      nint field = (nint) ((ulong) (num + ((nint) IL2CPP.il2cpp_field_get_offset(bap.NativeFieldInfoPtr_BackgroundImage))));
+      nint @field = (nint) ((ulong) (num + ((nint) IL2CPP.il2cpp_field_get_offset(bap.NativeFieldInfoPtr_BackgroundImage))));
       nint from = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, field, from);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(num, @field, from);
     }
   }
 
@@ -172,9 +172,9 @@ public class bap : Il2CppSystem.Object
     set
     {
       nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      nint field = (nint) ((ulong) (num + ((nint) IL2CPP.il2cpp_field_get_offset(bap.NativeFieldInfoPtr_ConfirmButton))));
+      nint @field = (nint) ((ulong) (num + ((nint) IL2CPP.il2cpp_field_get_offset(bap.NativeFieldInfoPtr_ConfirmButton))));
       nint from = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, field, from);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(num, @field, from);
     }
   }
 
@@ -193,9 +193,9 @@ public class bap : Il2CppSystem.Object
     set
     {
       nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      nint field = (nint) ((ulong) (num + ((nint) IL2CPP.il2cpp_field_get_offset(bap.NativeFieldInfoPtr_FrameImage))));
+      nint @field = (nint) ((ulong) (num + ((nint) IL2CPP.il2cpp_field_get_offset(bap.NativeFieldInfoPtr_FrameImage))));
       nint from = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, field, from);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(num, @field, from);
     }
   }
 
@@ -214,9 +214,9 @@ public class bap : Il2CppSystem.Object
     set
     {
       nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      nint field = (nint) ((ulong) (num + ((nint) IL2CPP.il2cpp_field_get_offset(bap.NativeFieldInfoPtr_CaptionText))));
+      nint @field = (nint) ((ulong) (num + ((nint) IL2CPP.il2cpp_field_get_offset(bap.NativeFieldInfoPtr_CaptionText))));
       nint from = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, field, from);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(num, @field, from);
     }
   }
 
@@ -235,9 +235,9 @@ public class bap : Il2CppSystem.Object
     set
     {
       nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      nint field = (nint) ((ulong) (num + ((nint) IL2CPP.il2cpp_field_get_offset(bap.NativeFieldInfoPtr_RootTransform))));
+      nint @field = (nint) ((ulong) (num + ((nint) IL2CPP.il2cpp_field_get_offset(bap.NativeFieldInfoPtr_RootTransform))));
       nint from = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, field, from);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(num, @field, from);
     }
   }
 
@@ -256,9 +256,9 @@ public class bap : Il2CppSystem.Object
     set
     {
       nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      nint field = (nint) ((ulong) (num + ((nint) IL2CPP.il2cpp_field_get_offset(bap.NativeFieldInfoPtr_SubtitleText))));
+      nint @field = (nint) ((ulong) (num + ((nint) IL2CPP.il2cpp_field_get_offset(bap.NativeFieldInfoPtr_SubtitleText))));
       nint from = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, field, from);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(num, @field, from);
     }
   }
 
@@ -277,9 +277,9 @@ public class bap : Il2CppSystem.Object
     set
     {
       nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      nint field = (nint) ((ulong) (num + ((nint) IL2CPP.il2cpp_field_get_offset(bap.NativeFieldInfoPtr_ChangedAction))));
+      nint @field = (nint) ((ulong) (num + ((nint) IL2CPP.il2cpp_field_get_offset(bap.NativeFieldInfoPtr_ChangedAction))));
       nint from = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, field, from);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(num, @field, from);
     }
   }
 
@@ -298,9 +298,9 @@ public class bap : Il2CppSystem.Object
     set
     {
       nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      nint field = (nint) ((ulong) (num + ((nint) IL2CPP.il2cpp_field_get_offset(bap.NativeFieldInfoPtr_ContainerTransform))));
+      nint @field = (nint) ((ulong) (num + ((nint) IL2CPP.il2cpp_field_get_offset(bap.NativeFieldInfoPtr_ContainerTransform))));
       nint from = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, field, from);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(num, @field, from);
     }
   }
 

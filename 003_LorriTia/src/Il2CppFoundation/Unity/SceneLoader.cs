@@ -329,10 +329,10 @@ public class SceneLoader : Il2CppSystem.Object
 		{
 			get
 			{
-				nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SceneLoader.PageBinder.NativeFieldInfoPtr_Content));
+				nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SceneLoader.PageBinder.NativeFieldInfoPtr_Content));
 				// il2cpp_value_box copies the struct into a new boxed object. Changes made to the
 				// returned LoadingContent never reach the binder's field, and there is no setter.
-				return new LoadingContent(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<LoadingContent>.NativeClassPtr, field));
+				return new LoadingContent(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<LoadingContent>.NativeClassPtr, @field));
 			}
 		}
 

@@ -45,7 +45,7 @@ public class BuffManager : Il2CppSystem.Object
 
 	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
-	public static BuffManager Instance
+	public static unsafe BuffManager Instance
 	{
 		[CallerCount(17)]
 		[CachedScanResults(RefRangeStart = 104037, RefRangeEnd = 104054, XrefRangeStart = 104017, XrefRangeEnd = 104037, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -83,8 +83,8 @@ public class CountedNpcEvent : NpcEventBase
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CountClosure>.NativeClassPtr);
 			CountClosure.NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CountClosure>.NativeClassPtr, "ynb");
 			CountClosure.NativeFieldInfoPtr_Count = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CountClosure>.NativeClassPtr, "ync");
-			CountClosure.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CountedNpcEvent.CountClosure>.NativeClassPtr, 100668353u);
-			CountClosure.NativeMethodInfoPtr_Reset_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CountedNpcEvent.CountClosure>.NativeClassPtr, 100668354u);
+			CountClosure.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CountedNpcEvent.CountClosure>.NativeClassPtr, 100668353);
+			CountClosure.NativeMethodInfoPtr_Reset_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CountedNpcEvent.CountClosure>.NativeClassPtr, 100668354);
 		}
 	}
 
@@ -125,8 +125,8 @@ public class CountedNpcEvent : NpcEventBase
 	{
 		Il2CppClassPointerStore<CountedNpcEvent>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "HotelModule.Event", "ta");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CountedNpcEvent>.NativeClassPtr);
-		CountedNpcEvent.NativeMethodInfoPtr__ctor_Public_Void_NpcEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CountedNpcEvent>.NativeClassPtr, 100668350u);
-		CountedNpcEvent.NativeMethodInfoPtr_Run_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CountedNpcEvent>.NativeClassPtr, 100668351u);
-		CountedNpcEvent.NativeMethodInfoPtr_Apply_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CountedNpcEvent>.NativeClassPtr, 100668352u);
+		CountedNpcEvent.NativeMethodInfoPtr__ctor_Public_Void_NpcEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CountedNpcEvent>.NativeClassPtr, 100668350);
+		CountedNpcEvent.NativeMethodInfoPtr_Run_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CountedNpcEvent>.NativeClassPtr, 100668351);
+		CountedNpcEvent.NativeMethodInfoPtr_Apply_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CountedNpcEvent>.NativeClassPtr, 100668352);
 	}
 }

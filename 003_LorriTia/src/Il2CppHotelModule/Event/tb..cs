@@ -49,7 +49,7 @@ public class PlainNpcEvent : NpcEventBase
 	{
 		Il2CppClassPointerStore<PlainNpcEvent>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "HotelModule.Event", "tb");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlainNpcEvent>.NativeClassPtr);
-		PlainNpcEvent.NativeMethodInfoPtr__ctor_Public_Void_NpcEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlainNpcEvent>.NativeClassPtr, 100668355u);
-		PlainNpcEvent.NativeMethodInfoPtr_Run_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlainNpcEvent>.NativeClassPtr, 100668356u);
+		PlainNpcEvent.NativeMethodInfoPtr__ctor_Public_Void_NpcEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlainNpcEvent>.NativeClassPtr, 100668355);
+		PlainNpcEvent.NativeMethodInfoPtr_Run_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlainNpcEvent>.NativeClassPtr, 100668356);
 	}
 }

@@ -86,8 +86,8 @@ public class TaskNpcEvent : NpcEventBase
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TaskClosure>.NativeClassPtr);
 			TaskClosure.NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TaskClosure>.NativeClassPtr, "ynd");
 			TaskClosure.NativeFieldInfoPtr_Task = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TaskClosure>.NativeClassPtr, "yne");
-			TaskClosure.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TaskNpcEvent.TaskClosure>.NativeClassPtr, 100668359u);
-			TaskClosure.NativeMethodInfoPtr_Clear_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TaskNpcEvent.TaskClosure>.NativeClassPtr, 100668360u);
+			TaskClosure.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TaskNpcEvent.TaskClosure>.NativeClassPtr, 100668359);
+			TaskClosure.NativeMethodInfoPtr_Clear_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TaskNpcEvent.TaskClosure>.NativeClassPtr, 100668360);
 		}
 	}
 
@@ -126,7 +126,7 @@ public class TaskNpcEvent : NpcEventBase
 	{
 		Il2CppClassPointerStore<TaskNpcEvent>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "HotelModule.Event", "td");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TaskNpcEvent>.NativeClassPtr);
-		TaskNpcEvent.NativeMethodInfoPtr__ctor_Public_Void_NpcEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TaskNpcEvent>.NativeClassPtr, 100668357u);
-		TaskNpcEvent.NativeMethodInfoPtr_Run_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TaskNpcEvent>.NativeClassPtr, 100668358u);
+		TaskNpcEvent.NativeMethodInfoPtr__ctor_Public_Void_NpcEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TaskNpcEvent>.NativeClassPtr, 100668357);
+		TaskNpcEvent.NativeMethodInfoPtr_Run_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TaskNpcEvent>.NativeClassPtr, 100668358);
 	}
 }

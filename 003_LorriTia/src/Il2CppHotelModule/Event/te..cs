@@ -49,7 +49,7 @@ public class SimpleNpcEvent : NpcEventBase
 	{
 		Il2CppClassPointerStore<SimpleNpcEvent>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "HotelModule.Event", "te");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SimpleNpcEvent>.NativeClassPtr);
-		SimpleNpcEvent.NativeMethodInfoPtr__ctor_Public_Void_NpcEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SimpleNpcEvent>.NativeClassPtr, 100668361u);
-		SimpleNpcEvent.NativeMethodInfoPtr_Run_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SimpleNpcEvent>.NativeClassPtr, 100668362u);
+		SimpleNpcEvent.NativeMethodInfoPtr__ctor_Public_Void_NpcEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SimpleNpcEvent>.NativeClassPtr, 100668361);
+		SimpleNpcEvent.NativeMethodInfoPtr_Run_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SimpleNpcEvent>.NativeClassPtr, 100668362);
 	}
 }

@@ -680,18 +680,18 @@ public class RoomPanel : Il2CppSystem.Object
 		NativeFieldInfoPtr_Score = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RoomPanel>.NativeClassPtr, "yub");
 		NativeFieldInfoPtr_OnItemSelected = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RoomPanel>.NativeClassPtr, "yuc");
 		NativeFieldInfoPtr_OnClosed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RoomPanel>.NativeClassPtr, "yud");
-		NativeMethodInfoPtr__ctor_Public_Void_Transform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoomPanel>.NativeClassPtr, 100668550u);
-		NativeMethodInfoPtr_Refresh_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoomPanel>.NativeClassPtr, 100668551u);
-		NativeMethodInfoPtr_Initialize_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoomPanel>.NativeClassPtr, 100668552u);
-		NativeMethodInfoPtr_SelectIndex_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoomPanel>.NativeClassPtr, 100668553u);
-		NativeMethodInfoPtr_OnEnable_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoomPanel>.NativeClassPtr, 100668554u);
-		NativeMethodInfoPtr_OnDisable_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoomPanel>.NativeClassPtr, 100668555u);
-		NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoomPanel>.NativeClassPtr, 100668556u);
-		NativeMethodInfoPtr_Tick_Private_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoomPanel>.NativeClassPtr, 100668557u);
-		NativeMethodInfoPtr_Reset_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoomPanel>.NativeClassPtr, 100668558u);
-		NativeMethodInfoPtr_Close_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoomPanel>.NativeClassPtr, 100668559u);
-		NativeMethodInfoPtr_FindIndex_Private_Int32_HotelPanelView_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoomPanel>.NativeClassPtr, 100668560u);
-		NativeMethodInfoPtr_SetItem_Public_Void_HotelPanelView_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoomPanel>.NativeClassPtr, 100668561u);
+		NativeMethodInfoPtr__ctor_Public_Void_Transform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoomPanel>.NativeClassPtr, 100668550);
+		NativeMethodInfoPtr_Refresh_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoomPanel>.NativeClassPtr, 100668551);
+		NativeMethodInfoPtr_Initialize_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoomPanel>.NativeClassPtr, 100668552);
+		NativeMethodInfoPtr_SelectIndex_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoomPanel>.NativeClassPtr, 100668553);
+		NativeMethodInfoPtr_OnEnable_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoomPanel>.NativeClassPtr, 100668554);
+		NativeMethodInfoPtr_OnDisable_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoomPanel>.NativeClassPtr, 100668555);
+		NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoomPanel>.NativeClassPtr, 100668556);
+		NativeMethodInfoPtr_Tick_Private_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoomPanel>.NativeClassPtr, 100668557);
+		NativeMethodInfoPtr_Reset_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoomPanel>.NativeClassPtr, 100668558);
+		NativeMethodInfoPtr_Close_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoomPanel>.NativeClassPtr, 100668559);
+		NativeMethodInfoPtr_FindIndex_Private_Int32_HotelPanelView_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoomPanel>.NativeClassPtr, 100668560);
+		NativeMethodInfoPtr_SetItem_Public_Void_HotelPanelView_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoomPanel>.NativeClassPtr, 100668561);
 	}
 
 	[CallerCount(2)]
@@ -701,7 +701,7 @@ public class RoomPanel : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(parent);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(parent);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr__ctor_Public_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -790,7 +790,7 @@ public class RoomPanel : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(view);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(view);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr_FindIndex_Private_Int32_HotelPanelView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -803,7 +803,7 @@ public class RoomPanel : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(item);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr_SetItem_Public_Void_HotelPanelView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

@@ -1,4 +1,5 @@
 using System;
+using GameUi;
 using Il2CppFoundation.UI;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
