@@ -30,6 +30,10 @@ public static class Program
         ("protobuf model (011)", ProtobufPart.Make),
         ("FMOD audio (002)", AudioPart.Make),
         ("Steam (008)", SteamPart.Make),
+        ("scene scripts (003)", ScenePart.Make),
+        ("story (003)", StoryPart.Make),
+        ("game data (003)", DataPart.Make),
+        ("screens (003)", ScreensPart.Make),
     };
 
     public static void Run(TextWriter output)

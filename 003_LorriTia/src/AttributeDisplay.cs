@@ -11,7 +11,7 @@ public class AttributeDisplay : MonoBehaviour
 
 		public int DisplayNameLanguageID;
 
-		public GameInterop.ValueDisplayMode mShowMode;
+		public en mShowMode;
 
 		protected virtual void Start()
 		{

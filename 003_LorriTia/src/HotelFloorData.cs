@@ -1,3 +1,4 @@
+using MapSystem;
 using UnityEngine;
 using UnityEngine.Experimental.Rendering.Universal;
 

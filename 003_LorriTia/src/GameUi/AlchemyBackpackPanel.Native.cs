@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 namespace GameUi;
 
 /// <summary>
-/// The native class of AlchemyBackpackPanel and the fields and methods its other parts read and call, found by name.
+/// The native class of AlchemyBackpackPanel, its constructors, and the fields and methods its other parts read and call, found by name.
 /// </summary>
 public partial class AlchemyBackpackPanel
 {
@@ -86,10 +86,13 @@ public partial class AlchemyBackpackPanel
 
 	private static readonly IntPtr NativeFieldInfoPtr_bcdi;
 
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static AlchemyBackpackPanel()
 	{
 		Il2CppClassPointerStore<AlchemyBackpackPanel>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Foundation.UI", "AlchemyBackpackPanel");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AlchemyBackpackPanel>.NativeClassPtr);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlchemyBackpackPanel>.NativeClassPtr, false, ".ctor", "System.Void");
 		NativeFieldInfoPtr_bcay = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlchemyBackpackPanel>.NativeClassPtr, "bcay");
 		NativeFieldInfoPtr_bcaz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlchemyBackpackPanel>.NativeClassPtr, "bcaz");
 		NativeFieldInfoPtr_bcba = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlchemyBackpackPanel>.NativeClassPtr, "bcba");
@@ -129,5 +132,18 @@ public partial class AlchemyBackpackPanel
 		NativeFieldInfoPtr_bcdg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlchemyBackpackPanel>.NativeClassPtr, "bcdg");
 		NativeFieldInfoPtr_bcdh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlchemyBackpackPanel>.NativeClassPtr, "bcdh");
 		NativeFieldInfoPtr_bcdi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlchemyBackpackPanel>.NativeClassPtr, "bcdi");
+	}
+
+	public unsafe AlchemyBackpackPanel()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AlchemyBackpackPanel>.NativeClassPtr))
+	{
+		IntPtr exception = default;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public AlchemyBackpackPanel(IntPtr pointer)
+		: base(pointer)
+	{
 	}
 }

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 namespace GameUi;
 
 /// <summary>
-/// The native class of GamePanelView and the fields and methods its other parts read and call, found by name.
+/// The native class of GamePanelView, its constructors, and the fields and methods its other parts read and call, found by name.
 /// </summary>
 public partial class GamePanelView
 {
@@ -46,10 +46,13 @@ public partial class GamePanelView
 
 	private static readonly IntPtr NativeFieldInfoPtr_bave;
 
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static GamePanelView()
 	{
 		Il2CppClassPointerStore<GamePanelView>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Foundation.UI", "GamePanelView");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GamePanelView>.NativeClassPtr);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GamePanelView>.NativeClassPtr, false, ".ctor", "System.Void");
 		NativeFieldInfoPtr_baum = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GamePanelView>.NativeClassPtr, "baum");
 		NativeFieldInfoPtr_baun = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GamePanelView>.NativeClassPtr, "baun");
 		NativeFieldInfoPtr_bauo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GamePanelView>.NativeClassPtr, "bauo");
@@ -69,5 +72,18 @@ public partial class GamePanelView
 		NativeFieldInfoPtr_bavc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GamePanelView>.NativeClassPtr, "bavc");
 		NativeFieldInfoPtr_bavd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GamePanelView>.NativeClassPtr, "bavd");
 		NativeFieldInfoPtr_bave = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GamePanelView>.NativeClassPtr, "bave");
+	}
+
+	public unsafe GamePanelView()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GamePanelView>.NativeClassPtr))
+	{
+		IntPtr exception = default;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public GamePanelView(IntPtr pointer)
+		: base(pointer)
+	{
 	}
 }

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 namespace GameUi;
 
 /// <summary>
-/// The native class of HotelMainWindow and the fields and methods its other parts read and call, found by name.
+/// The native class of HotelMainWindow, its constructors, and the fields and methods its other parts read and call, found by name.
 /// </summary>
 public partial class HotelMainWindow
 {
@@ -46,10 +46,13 @@ public partial class HotelMainWindow
 
 	private static readonly IntPtr NativeFieldInfoPtr_bbia;
 
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static HotelMainWindow()
 	{
 		Il2CppClassPointerStore<HotelMainWindow>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Foundation.UI", "HotelMainWindow");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HotelMainWindow>.NativeClassPtr);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HotelMainWindow>.NativeClassPtr, false, ".ctor", "System.Void");
 		NativeFieldInfoPtr_bbhi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HotelMainWindow>.NativeClassPtr, "bbhi");
 		NativeFieldInfoPtr_bbhj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HotelMainWindow>.NativeClassPtr, "bbhj");
 		NativeFieldInfoPtr_bbhk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HotelMainWindow>.NativeClassPtr, "bbhk");
@@ -69,5 +72,18 @@ public partial class HotelMainWindow
 		NativeFieldInfoPtr_bbhy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HotelMainWindow>.NativeClassPtr, "bbhy");
 		NativeFieldInfoPtr_bbhz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HotelMainWindow>.NativeClassPtr, "bbhz");
 		NativeFieldInfoPtr_bbia = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HotelMainWindow>.NativeClassPtr, "bbia");
+	}
+
+	public unsafe HotelMainWindow()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HotelMainWindow>.NativeClassPtr))
+	{
+		IntPtr exception = default;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public HotelMainWindow(IntPtr pointer)
+		: base(pointer)
+	{
 	}
 }

@@ -10,7 +10,7 @@ namespace LorriTia
     {
         static DailyAnim2()
         {
-            Il2CppClassPointerStore<DailyAnim2>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Example", "DailyAnim");
+            Il2CppClassPointerStore<DailyAnim2>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Example", "DailyAnim2");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DailyAnim2>.NativeClassPtr);
         }
 

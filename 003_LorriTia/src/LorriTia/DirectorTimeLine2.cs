@@ -10,7 +10,7 @@ namespace LorriTia
     {
         static DirectorTimeLine2()
         {
-            Il2CppClassPointerStore<DirectorTimeLine2>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Example", "DirectorTimeLine");
+            Il2CppClassPointerStore<DirectorTimeLine2>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Example", "DirectorTimeLine2");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DirectorTimeLine2>.NativeClassPtr);
         }
 

@@ -10,7 +10,7 @@ namespace LorriTia
     {
         static ExpressionAnim2()
         {
-            Il2CppClassPointerStore<ExpressionAnim2>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Example", "ExpressionAnim");
+            Il2CppClassPointerStore<ExpressionAnim2>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Example", "ExpressionAnim2");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ExpressionAnim2>.NativeClassPtr);
         }
 

@@ -64,7 +64,7 @@ public static class DOTween
     }
 
     /// <summary>Advances every playing tween by a frame's time.</summary>
-    public static void Step(float deltaTime, float unscaledDeltaTime)
+    internal static void Step(float deltaTime, float unscaledDeltaTime)
     {
         List<Tween> now;
         lock (tweens)

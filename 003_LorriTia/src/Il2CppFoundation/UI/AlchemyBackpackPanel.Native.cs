@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 namespace Il2CppFoundation.UI;
 
 /// <summary>
-/// The native class of AlchemyBackpackPanel and the fields and methods its other parts read and call, found by name.
+/// The native class of AlchemyBackpackPanel, its constructors, and the fields and methods its other parts read and call, found by name.
 /// </summary>
 public partial class AlchemyBackpackPanel
 {
@@ -102,10 +102,13 @@ public partial class AlchemyBackpackPanel
 
 	private static readonly IntPtr NativeMethodInfoPtr_leu_Private_Void_AlchemyBackpackWindow_0;
 
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static AlchemyBackpackPanel()
 	{
 		Il2CppClassPointerStore<AlchemyBackpackPanel>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Foundation.UI", "AlchemyBackpackPanel");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AlchemyBackpackPanel>.NativeClassPtr);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlchemyBackpackPanel>.NativeClassPtr, false, ".ctor", "System.Void");
 		NativeFieldInfoPtr_bcac = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlchemyBackpackPanel>.NativeClassPtr, "bcac");
 		NativeFieldInfoPtr_bcad = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlchemyBackpackPanel>.NativeClassPtr, "bcad");
 		NativeFieldInfoPtr_bcae = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlchemyBackpackPanel>.NativeClassPtr, "bcae");
@@ -153,5 +156,13 @@ public partial class AlchemyBackpackPanel
 		NativeFieldInfoPtr_bccr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlchemyBackpackPanel>.NativeClassPtr, "bccr");
 		NativeFieldInfoPtr_bccs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlchemyBackpackPanel>.NativeClassPtr, "bccs");
 		NativeMethodInfoPtr_leu_Private_Void_AlchemyBackpackWindow_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AlchemyBackpackPanel>.NativeClassPtr, false, "leu", "System.Void", "AlchemyBackpackWindow");
+	}
+
+	public unsafe AlchemyBackpackPanel()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AlchemyBackpackPanel>.NativeClassPtr))
+	{
+		IntPtr exception = default;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 namespace Il2CppFoundation.UI;
 
 /// <summary>
-/// The native class of GamePanelView and the fields and methods its other parts read and call, found by name.
+/// The native class of GamePanelView, its constructors, and the fields and methods its other parts read and call, found by name.
 /// </summary>
 public partial class GamePanelView
 {
@@ -100,10 +100,13 @@ public partial class GamePanelView
 
 	private static readonly IntPtr NativeFieldInfoPtr_baul;
 
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static GamePanelView()
 	{
 		Il2CppClassPointerStore<GamePanelView>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Foundation.UI", "GamePanelView");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GamePanelView>.NativeClassPtr);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GamePanelView>.NativeClassPtr, false, ".ctor", "System.Void");
 		NativeFieldInfoPtr_bass = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GamePanelView>.NativeClassPtr, "bass");
 		NativeFieldInfoPtr_bast = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GamePanelView>.NativeClassPtr, "bast");
 		NativeFieldInfoPtr_basu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GamePanelView>.NativeClassPtr, "basu");
@@ -150,5 +153,18 @@ public partial class GamePanelView
 		NativeFieldInfoPtr_bauj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GamePanelView>.NativeClassPtr, "bauj");
 		NativeFieldInfoPtr_bauk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GamePanelView>.NativeClassPtr, "bauk");
 		NativeFieldInfoPtr_baul = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GamePanelView>.NativeClassPtr, "baul");
+	}
+
+	public unsafe GamePanelView()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GamePanelView>.NativeClassPtr))
+	{
+		IntPtr exception = default;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public GamePanelView(IntPtr pointer)
+		: base(pointer)
+	{
 	}
 }

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 namespace Il2CppFoundation.UI;
 
 /// <summary>
-/// The native class of HotelMainWindow and the fields and methods its other parts read and call, found by name.
+/// The native class of HotelMainWindow, its constructors, and the fields and methods its other parts read and call, found by name.
 /// </summary>
 public partial class HotelMainWindow
 {
@@ -52,10 +52,13 @@ public partial class HotelMainWindow
 
 	private static readonly IntPtr NativeFieldInfoPtr_bbgl;
 
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static HotelMainWindow()
 	{
 		Il2CppClassPointerStore<HotelMainWindow>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Foundation.UI", "HotelMainWindow");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HotelMainWindow>.NativeClassPtr);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HotelMainWindow>.NativeClassPtr, false, ".ctor", "System.Void");
 		NativeFieldInfoPtr_bbfq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HotelMainWindow>.NativeClassPtr, "bbfq");
 		NativeFieldInfoPtr_bbfr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HotelMainWindow>.NativeClassPtr, "bbfr");
 		NativeFieldInfoPtr_bbfs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HotelMainWindow>.NativeClassPtr, "bbfs");
@@ -78,5 +81,18 @@ public partial class HotelMainWindow
 		NativeFieldInfoPtr_bbgj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HotelMainWindow>.NativeClassPtr, "bbgj");
 		NativeFieldInfoPtr_bbgk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HotelMainWindow>.NativeClassPtr, "bbgk");
 		NativeFieldInfoPtr_bbgl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HotelMainWindow>.NativeClassPtr, "bbgl");
+	}
+
+	public unsafe HotelMainWindow()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HotelMainWindow>.NativeClassPtr))
+	{
+		IntPtr exception = default;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public HotelMainWindow(IntPtr pointer)
+		: base(pointer)
+	{
 	}
 }
