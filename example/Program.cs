@@ -34,6 +34,7 @@ public static class Program
         ("story (003)", StoryPart.Make),
         ("game data (003)", DataPart.Make),
         ("screens (003)", ScreensPart.Make),
+        ("hotel and systems (003)", SystemsPart.Make),
     };
 
     public static void Run(TextWriter output)

@@ -62,6 +62,31 @@ public class ScreensTests
     }
 
     [Fact]
+    public void UiHelpersRunTheirNativeOverrides()
+    {
+        var root = new GameObject("ScreensTestHelpers");
+        try
+        {
+            NativeRuntime.TakeCalls();
+            var animator = root.AddComponent<Il2CppCynobex.SpritedowAnimator.UIAnimator>();
+            var raycast = root.AddComponent<Il2CppX2Engine.UI.Empty4Raycast>();
+            var mesh = new VertexHelper();
+            raycast.OnPopulateMesh(mesh);
+            var calls = NativeRuntime.TakeCalls();
+            NativeCall awake = calls.Single(c => c.Name.EndsWith(".Awake"));
+            Assert.Equal(animator.Pointer, awake.Instance);
+            Assert.DoesNotContain("BaseAnimator", awake.Name);
+            NativeCall populate = calls.Single(c => c.Name.EndsWith(".OnPopulateMesh"));
+            Assert.Equal(raycast.Pointer, populate.Instance);
+            Assert.Equal(new[] { mesh.Pointer }, populate.Args);
+        }
+        finally
+        {
+            Object.DestroyImmediate(root);
+        }
+    }
+
+    [Fact]
     public void PanelOverrideReachesItsOwnNativeHook()
     {
         var root = new GameObject("ScreensTestHint");

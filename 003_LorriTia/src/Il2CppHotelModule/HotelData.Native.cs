@@ -5,15 +5,10 @@ namespace Il2CppHotelModule;
 
 public partial class HotelData : Il2CppSystem.Object
 {
-	private static readonly IntPtr NativeFieldInfoPtr_yct;
 
-	private static readonly IntPtr NativeFieldInfoPtr_ycu;
 
-	private static readonly IntPtr NativeFieldInfoPtr_ycv;
 
-	private static readonly IntPtr NativeFieldInfoPtr_ycw;
 
-	private static readonly IntPtr NativeFieldInfoPtr_ycx;
 
 	private static readonly IntPtr NativeFieldInfoPtr_ydk;
 
@@ -177,15 +172,39 @@ public partial class HotelData : Il2CppSystem.Object
 
 	private static readonly IntPtr NativeMethodInfoPtr_hrj_Private_Void_0;
 
+	public sealed partial class AuctionData : Il2CppSystem.Object
+	{
+		private static readonly IntPtr NativeFieldInfoPtr_yct;
+
+		private static readonly IntPtr NativeFieldInfoPtr_ycu;
+
+		private static readonly IntPtr NativeFieldInfoPtr_ycv;
+
+		private static readonly IntPtr NativeFieldInfoPtr_ycw;
+
+		private static readonly IntPtr NativeFieldInfoPtr_ycx;
+
+		static AuctionData()
+		{
+			Il2CppClassPointerStore<AuctionData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HotelData>.NativeClassPtr, "AuctionData");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AuctionData>.NativeClassPtr);
+			NativeFieldInfoPtr_yct = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AuctionData>.NativeClassPtr, "yct");
+			NativeFieldInfoPtr_ycu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AuctionData>.NativeClassPtr, "ycu");
+			NativeFieldInfoPtr_ycv = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AuctionData>.NativeClassPtr, "ycv");
+			NativeFieldInfoPtr_ycw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AuctionData>.NativeClassPtr, "ycw");
+			NativeFieldInfoPtr_ycx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AuctionData>.NativeClassPtr, "ycx");
+		}
+
+		public AuctionData(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
+
 	static HotelData()
 	{
 		Il2CppClassPointerStore<HotelData>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "HotelModule", "HotelData");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HotelData>.NativeClassPtr);
-		NativeFieldInfoPtr_yct = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HotelData>.NativeClassPtr, "yct");
-		NativeFieldInfoPtr_ycu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HotelData>.NativeClassPtr, "ycu");
-		NativeFieldInfoPtr_ycv = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HotelData>.NativeClassPtr, "ycv");
-		NativeFieldInfoPtr_ycw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HotelData>.NativeClassPtr, "ycw");
-		NativeFieldInfoPtr_ycx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HotelData>.NativeClassPtr, "ycx");
 		NativeFieldInfoPtr_ydk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HotelData>.NativeClassPtr, "ydk");
 		NativeFieldInfoPtr_ydl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HotelData>.NativeClassPtr, "ydl");
 		NativeFieldInfoPtr_ydm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HotelData>.NativeClassPtr, "ydm");
