@@ -203,7 +203,7 @@ public partial class HotelData : Il2CppSystem.Object
 
 	static HotelData()
 	{
-		Il2CppClassPointerStore<HotelData>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "HotelModule", "HotelData");
+		Il2CppClassPointerStore<HotelData>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "HotelModule", "qv");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HotelData>.NativeClassPtr);
 		NativeFieldInfoPtr_ydk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HotelData>.NativeClassPtr, "ydk");
 		NativeFieldInfoPtr_ydl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HotelData>.NativeClassPtr, "ydl");
