@@ -1,6 +1,7 @@
 // Stand-in for Il2CppInterop.Runtime's IL2CPP: the calls the proxies make, answered by the
 // stand-in native runtime (Host/NativeRuntime).
 using System;
+using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime.Host;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
@@ -15,14 +16,36 @@ public static unsafe class IL2CPP
     public static IntPtr GetIl2CppNestedType(IntPtr enclosingType, string nestedTypeName)
         => NativeRuntime.GetNestedClass(enclosingType, nestedTypeName);
 
+    [MethodImpl(MethodImplOptions.NoInlining)]
     public static IntPtr GetIl2CppField(IntPtr clazz, string fieldName)
-        => clazz == IntPtr.Zero ? IntPtr.Zero : NativeRuntime.GetField(clazz, fieldName);
+    {
+        NoteStaticCaller(clazz);
+        return clazz == IntPtr.Zero ? IntPtr.Zero : NativeRuntime.GetField(clazz, fieldName);
+    }
 
+    [MethodImpl(MethodImplOptions.NoInlining)]
     public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token)
-        => clazz == IntPtr.Zero ? IntPtr.Zero : NativeRuntime.GetMethodByToken(clazz, token);
+    {
+        NoteStaticCaller(clazz);
+        return clazz == IntPtr.Zero ? IntPtr.Zero : NativeRuntime.GetMethodByToken(clazz, token);
+    }
 
+    [MethodImpl(MethodImplOptions.NoInlining)]
     public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes)
-        => clazz == IntPtr.Zero ? IntPtr.Zero : NativeRuntime.GetMethodByName(clazz, methodName, argTypes);
+    {
+        NoteStaticCaller(clazz);
+        return clazz == IntPtr.Zero ? IntPtr.Zero : NativeRuntime.GetMethodByName(clazz, methodName, argTypes);
+    }
+
+    /// <summary>A static class can't bind itself to its native class: it is noted as the one whose
+    /// handles name the members it looks up.</summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private static void NoteStaticCaller(IntPtr clazz)
+    {
+        Type caller = new System.Diagnostics.StackFrame(2).GetMethod()?.DeclaringType;
+        if (clazz != IntPtr.Zero && caller != null && caller.IsAbstract && caller.IsSealed)
+            NativeRuntime.NoteCaller(clazz, caller);
+    }
 
     public static void il2cpp_runtime_class_init(IntPtr klass)
     {

@@ -37,6 +37,7 @@ public static unsafe class NativeRuntime
         public string Assembly, Namespace, Name;
         public ClassInfo Parent;
         public readonly List<Type> Managed = new();
+        public readonly List<Type> Namers = new();
         public readonly Dictionary<string, FieldInfo> Fields = new();
         public int InstanceSize = HeaderSize;
         public bool LaidOut;
@@ -242,6 +243,26 @@ public static unsafe class NativeRuntime
             return info == null ? Array.Empty<Type>() : info.Managed.ToArray();
     }
 
+    /// <summary>Notes a type whose static constructor looks up a class's members: a static class
+    /// can't bind itself, yet its handles name the members it looks up.</summary>
+    public static void NoteCaller(IntPtr klass, Type caller)
+    {
+        ClassInfo info = Handle<ClassInfo>(klass);
+        if (info == null || caller == null)
+            return;
+        lock (Gate)
+            if (!info.Managed.Contains(caller) && !info.Namers.Contains(caller))
+                info.Namers.Add(caller);
+    }
+
+    /// <summary>The types whose handles can name a class's members: those bound to it, then those noted.</summary>
+    private static IReadOnlyList<Type> NamingTypes(IntPtr klass)
+    {
+        ClassInfo info = Handle<ClassInfo>(klass);
+        lock (Gate)
+            return info == null ? Array.Empty<Type>() : info.Managed.Concat(info.Namers).ToArray();
+    }
+
     public static bool IsSubclassOf(IntPtr klass, IntPtr parent)
     {
         for (ClassInfo info = Handle<ClassInfo>(klass); info != null; info = info.Parent)
@@ -306,7 +327,7 @@ public static unsafe class NativeRuntime
         if (info.Resolved)
             return info;
         Type type = null;
-        foreach (Type managed in ManagedTypes(info.Owner.Ptr))
+        foreach (Type managed in NamingTypes(info.Owner.Ptr))
         {
             string name = info.Name;
             foreach (var handle in managed.GetFields(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public))
@@ -527,7 +548,7 @@ public static unsafe class NativeRuntime
     private static (string, int) ResolveByUse(MethodInfo info, string name)
     {
         const BindingFlags all = BindingFlags.Static | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly;
-        foreach (Type managed in info.Owner == null ? Array.Empty<Type>() : ManagedTypes(info.Owner.Ptr))
+        foreach (Type managed in info.Owner == null ? Array.Empty<Type>() : NamingTypes(info.Owner.Ptr))
             foreach (var handle in managed.GetFields(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly))
             {
                 if (handle.FieldType != typeof(IntPtr) || (IntPtr)handle.GetValue(null)! != info.Ptr)
@@ -547,7 +568,7 @@ public static unsafe class NativeRuntime
     {
         string name = null;
         Type found = null;
-        foreach (Type managed in info.Owner == null ? Array.Empty<Type>() : ManagedTypes(info.Owner.Ptr))
+        foreach (Type managed in info.Owner == null ? Array.Empty<Type>() : NamingTypes(info.Owner.Ptr))
         {
             foreach (var handle in managed.GetFields(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public))
                 if (handle.FieldType == typeof(IntPtr) && (handle.Name.StartsWith("NativeMethodInfoPtr_") || handle.Name.EndsWith("Method")) && (IntPtr)handle.GetValue(null)! == info.Ptr)

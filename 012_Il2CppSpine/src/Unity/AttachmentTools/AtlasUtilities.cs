@@ -13,11 +13,25 @@ using Shader = UnityEngine.Shader;
 
 namespace Il2CppSpine.Unity.AttachmentTools {
 	public static class AtlasUtilities {
-		/// <summary>Finds the native class and the methods the extensions call.</summary>
+		/// <summary>Finds the native class, its static fields and the methods the extensions call.</summary>
 		static AtlasUtilities()
 		{
 			IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("spine-unity.dll", "Spine.Unity.AttachmentTools", "AtlasUtilities");
 			IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+			NativeFieldInfoPtr_DefaultFormat = IL2CPP.GetIl2CppField(nativeClassPtr, "DefaultFormat");
+			NativeFieldInfoPtr_DefaultPadding = IL2CPP.GetIl2CppField(nativeClassPtr, "DefaultPadding");
+			NativeFieldInfoPtr_IsPremultiplied = IL2CPP.GetIl2CppField(nativeClassPtr, "IsPremultiplied");
+			NativeFieldInfoPtr_DefaultScale = IL2CPP.GetIl2CppField(nativeClassPtr, "DefaultScale");
+			NativeFieldInfoPtr_MaxPageSize = IL2CPP.GetIl2CppField(nativeClassPtr, "MaxPageSize");
+			NativeFieldInfoPtr_RegionIndexes = IL2CPP.GetIl2CppField(nativeClassPtr, "RegionIndexes");
+			NativeFieldInfoPtr_PageIndexes = IL2CPP.GetIl2CppField(nativeClassPtr, "PageIndexes");
+			NativeFieldInfoPtr_PageTextures = IL2CPP.GetIl2CppField(nativeClassPtr, "PageTextures");
+			NativeFieldInfoPtr_Regions = IL2CPP.GetIl2CppField(nativeClassPtr, "Regions");
+			NativeFieldInfoPtr_PackedRegions = IL2CPP.GetIl2CppField(nativeClassPtr, "PackedRegions");
+			NativeFieldInfoPtr_Entries = IL2CPP.GetIl2CppField(nativeClassPtr, "Entries");
+			NativeFieldInfoPtr_TextureLists = IL2CPP.GetIl2CppField(nativeClassPtr, "TextureLists");
+			NativeFieldInfoPtr_KeyedTextures = IL2CPP.GetIl2CppField(nativeClassPtr, "KeyedTextures");
+			NativeFieldInfoPtr_Textures = IL2CPP.GetIl2CppField(nativeClassPtr, "Textures");
 			NativeMethodInfoPtr_Init = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Init", "System.Void");
 			NativeMethodInfoPtr_GetAtlasPage = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetAtlasPage", "Spine.AtlasPage", "UnityEngine.Material");
 			NativeMethodInfoPtr_FindRegion = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "FindRegion", "Spine.AtlasRegion", "UnityEngine.Sprite", "Spine.AtlasPage");
