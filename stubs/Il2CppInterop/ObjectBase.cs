@@ -19,8 +19,6 @@ namespace Il2CppInterop.Runtime.InteropTypes
 
         public IntPtr ObjectClass => NativeRuntime.ObjectClass(pointer);
 
-        public bool WasCollected => false;
-
         public Il2CppObjectBase(IntPtr pointer)
         {
             if (pointer == IntPtr.Zero)

@@ -47,8 +47,6 @@ namespace Il2CppSystem
             rest.managed = left;
             return rest;
         }
-
-        public object DynamicInvoke(params object[] args) => managed?.DynamicInvoke(args);
     }
 
     public class MulticastDelegate : Delegate

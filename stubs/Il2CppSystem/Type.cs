@@ -27,8 +27,6 @@ public class Type : Il2CppSystem.Reflection.MemberInfo
 
     public RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle { value = handle };
 
-    public string FullName => NativeRuntime.ClassName(IL2CPP.il2cpp_class_from_type(handle));
-
     public Type MakeGenericType(Il2CppReferenceArray<Type> typeArguments)
     {
         IntPtr generic = IL2CPP.il2cpp_class_from_type(handle);

@@ -14,17 +14,9 @@ public class Canvas : Behaviour
     {
     }
 
-    public RenderMode renderMode { get; set; }
-
-    public Camera worldCamera { get; set; }
-
-    public bool overrideSorting { get; set; }
-
     public int sortingOrder { get; set; }
 
     public string sortingLayerName { get; set; } = "Default";
-
-    public float planeDistance { get; set; } = 100f;
 
     public Canvas rootCanvas
     {

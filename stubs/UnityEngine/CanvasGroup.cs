@@ -18,5 +18,4 @@ public class CanvasGroup : Behaviour
 
     public bool interactable { get; set; } = true;
 
-    public bool blocksRaycasts { get; set; } = true;
 }

@@ -17,7 +17,4 @@ public class CanvasRenderer : Component
 
     public Color color { get; set; } = new Color(1f, 1f, 1f, 1f);
 
-    public float GetAlpha() => color.a;
-
-    public void SetAlpha(float alpha) => color = new Color(color.r, color.g, color.b, alpha);
 }

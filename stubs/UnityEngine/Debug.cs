@@ -11,5 +11,4 @@ public static class Debug
 
     public static void LogError(object message) => Console.Error.WriteLine("Error: " + message);
 
-    public static void LogException(Exception exception) => Console.Error.WriteLine(exception);
 }

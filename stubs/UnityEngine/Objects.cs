@@ -68,9 +68,6 @@ public class Object : Il2CppSystem.Object
         obj.destroyed = true;
     }
 
-    public static void DontDestroyOnLoad(Object target)
-    {
-    }
 }
 
 public class Component : Object
@@ -170,7 +167,6 @@ public class MonoBehaviour : Behaviour
 
     public void StopCoroutine(IEnumerator routine) => Coroutines.Stop(this, c => c.frames.Contains(routine));
 
-    public void StopAllCoroutines() => Coroutines.Stop(this, c => true);
 }
 
 public sealed class GameObject : Object
@@ -353,10 +349,6 @@ public class Transform : Component, IEnumerable
         parentTransform.children.Remove(this);
         parentTransform.children.Insert(Math.Clamp(index, 0, parentTransform.children.Count), this);
     }
-
-    public void SetAsLastSibling() => SetSiblingIndex(int.MaxValue);
-
-    public void SetAsFirstSibling() => SetSiblingIndex(0);
 
     public Transform Find(string path)
     {

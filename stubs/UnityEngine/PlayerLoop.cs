@@ -128,9 +128,6 @@ public static class Time
     public static float unscaledDeltaTime => 1f / 60f;
     public static float timeScale { get; set; } = 1f;
     public static float time => now;
-    public static float unscaledTime => now;
-    public static float realtimeSinceStartup => now;
-    public static int frameCount => frames;
 
     internal static void Advance()
     {

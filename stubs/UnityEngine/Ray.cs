@@ -16,5 +16,4 @@ public struct Ray
 
     public Vector3 direction => m_Direction;
 
-    public Vector3 GetPoint(float distance) => m_Origin + m_Direction * distance;
 }

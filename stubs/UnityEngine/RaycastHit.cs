@@ -5,7 +5,5 @@ public struct RaycastHit
 {
     public Vector3 point { get; set; }
 
-    public float distance { get; set; }
-
     public Collider collider { get; set; }
 }

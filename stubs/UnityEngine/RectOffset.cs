@@ -30,7 +30,4 @@ public class RectOffset : Il2CppSystem.Object
 
     public int bottom { get; set; }
 
-    public int horizontal => left + right;
-
-    public int vertical => top + bottom;
 }

@@ -18,7 +18,4 @@ public class Texture : Object
 
     public virtual int height { get; set; }
 
-    public FilterMode filterMode { get; set; }
-
-    public TextureWrapMode wrapMode { get; set; }
 }

@@ -22,5 +22,4 @@ public class StringReader : TextReader
 
     public override string ReadLine() => text.ReadLine();
 
-    public override string ReadToEnd() => text.ReadToEnd();
 }

@@ -18,5 +18,4 @@ public abstract class TextReader : Il2CppSystem.Object
     /// <summary>The next line without its end, or null at the end.</summary>
     public abstract string ReadLine();
 
-    public abstract string ReadToEnd();
 }

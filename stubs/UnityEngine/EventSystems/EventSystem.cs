@@ -17,8 +17,6 @@ public class EventSystem : UIBehaviour
 
     public static EventSystem current { get; set; }
 
-    public GameObject currentSelectedGameObject { get; private set; }
-
     /// <summary>The object under the pointer, as the host sets it; null when over nothing.</summary>
     public GameObject pointerOver { get; set; }
 
@@ -32,8 +30,6 @@ public class EventSystem : UIBehaviour
         if (current == this)
             current = null;
     }
-
-    public void SetSelectedGameObject(GameObject selected) => currentSelectedGameObject = selected;
 
     public bool IsPointerOverGameObject() => pointerOver != null;
 

@@ -19,10 +19,6 @@ public class UnityEvent : UnityEventBase
 
     public void AddListener(UnityAction call) => listeners.Add(call);
 
-    public void RemoveListener(UnityAction call) => listeners.Remove(call);
-
-    public void RemoveAllListeners() => listeners.Clear();
-
     public void Invoke()
     {
         foreach (UnityAction listener in listeners.ToArray())
@@ -44,10 +40,6 @@ public class UnityEvent<T0> : UnityEventBase
     }
 
     public void AddListener(UnityAction<T0> call) => listeners.Add(call);
-
-    public void RemoveListener(UnityAction<T0> call) => listeners.Remove(call);
-
-    public void RemoveAllListeners() => listeners.Clear();
 
     public void Invoke(T0 arg0)
     {

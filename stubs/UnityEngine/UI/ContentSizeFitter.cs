@@ -15,10 +15,6 @@ public class ContentSizeFitter : UIBehaviour
     {
     }
 
-    public FitMode horizontalFit { get; set; }
-
-    public FitMode verticalFit { get; set; }
-
     public enum FitMode
     {
         Unconstrained,

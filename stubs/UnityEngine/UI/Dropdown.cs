@@ -1,15 +1,10 @@
-// Stand-in for UnityEngine.UI.Dropdown: a list of options and the chosen one; choosing runs the
-// onValueChanged listeners.
+// Stand-in for UnityEngine.UI.Dropdown: a control the files hold and pass on, with its option type; nothing is drawn.
 using System;
-using System.Collections.Generic;
-using UnityEngine.Events;
 
 namespace UnityEngine.UI;
 
 public class Dropdown : Selectable
 {
-    private int current;
-
     public Dropdown(IntPtr pointer)
         : base(pointer)
     {
@@ -17,58 +12,6 @@ public class Dropdown : Selectable
 
     public Dropdown()
     {
-    }
-
-    public List<OptionData> options { get; set; } = new();
-
-    public Text captionText { get; set; }
-
-    public DropdownEvent onValueChanged { get; set; } = new DropdownEvent();
-
-    public int value
-    {
-        get => current;
-        set
-        {
-            int clamped = options.Count == 0 ? 0 : Math.Clamp(value, 0, options.Count - 1);
-            if (clamped == current)
-                return;
-            current = clamped;
-            RefreshShownValue();
-            onValueChanged.Invoke(current);
-        }
-    }
-
-    public void SetValueWithoutNotify(int input)
-    {
-        current = options.Count == 0 ? 0 : Math.Clamp(input, 0, options.Count - 1);
-        RefreshShownValue();
-    }
-
-    public void ClearOptions()
-    {
-        options.Clear();
-        current = 0;
-        RefreshShownValue();
-    }
-
-    public void AddOptions(List<string> texts)
-    {
-        foreach (string text in texts)
-            options.Add(new OptionData(text));
-        RefreshShownValue();
-    }
-
-    public void AddOptions(List<OptionData> added)
-    {
-        options.AddRange(added);
-        RefreshShownValue();
-    }
-
-    public void RefreshShownValue()
-    {
-        if (captionText != null)
-            captionText.text = current < options.Count ? options[current].text : "";
     }
 
     public class OptionData : Il2CppSystem.Object
@@ -79,25 +22,6 @@ public class Dropdown : Selectable
         }
 
         public OptionData()
-        {
-        }
-
-        public OptionData(string text)
-        {
-            this.text = text;
-        }
-
-        public string text { get; set; }
-    }
-
-    public class DropdownEvent : UnityEvent<int>
-    {
-        public DropdownEvent(IntPtr pointer)
-            : base(pointer)
-        {
-        }
-
-        public DropdownEvent()
         {
         }
     }

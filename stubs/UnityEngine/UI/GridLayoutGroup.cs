@@ -21,8 +21,6 @@ public class GridLayoutGroup : UIBehaviour
 
     public Constraint constraint { get; set; }
 
-    public int constraintCount { get; set; } = 2;
-
     public enum Constraint
     {
         Flexible,

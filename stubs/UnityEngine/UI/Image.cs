@@ -20,28 +20,7 @@ public class Image : MaskableGraphic
 
     public Sprite sprite { get; set; }
 
-    /// <summary>The sprite shown: the override when one is set, else the sprite.</summary>
-    public Sprite overrideSprite
-    {
-        get => overridden ?? sprite;
-        set => overridden = value;
-    }
-
     public Type type { get; set; }
-
-    public FillMethod fillMethod { get; set; } = FillMethod.Radial360;
-
-    public float fillAmount
-    {
-        get => fill;
-        set => fill = Math.Clamp(value, 0f, 1f);
-    }
-
-    public bool fillClockwise { get; set; } = true;
-
-    public int fillOrigin { get; set; }
-
-    public bool preserveAspect { get; set; }
 
     public enum Type
     {

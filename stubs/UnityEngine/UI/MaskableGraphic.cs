@@ -14,5 +14,4 @@ public abstract class MaskableGraphic : Graphic
     {
     }
 
-    public bool maskable { get; set; } = true;
 }

@@ -16,7 +16,5 @@ public class RawImage : MaskableGraphic
 
     public Texture texture { get; set; }
 
-    public Rect uvRect { get; set; } = new Rect(0f, 0f, 1f, 1f);
-
     public override Texture mainTexture => texture;
 }

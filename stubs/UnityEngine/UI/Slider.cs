@@ -1,14 +1,10 @@
-// Stand-in for UnityEngine.UI.Slider: a value between a minimum and a maximum; setting it runs
-// the onValueChanged listeners.
+// Stand-in for UnityEngine.UI.Slider: a control the files hold and pass on; nothing is drawn.
 using System;
-using UnityEngine.Events;
 
 namespace UnityEngine.UI;
 
 public class Slider : Selectable
 {
-    private float current;
-
     public Slider(IntPtr pointer)
         : base(pointer)
     {
@@ -16,38 +12,5 @@ public class Slider : Selectable
 
     public Slider()
     {
-    }
-
-    public float minValue { get; set; }
-
-    public float maxValue { get; set; } = 1f;
-
-    public SliderEvent onValueChanged { get; set; } = new SliderEvent();
-
-    public float value
-    {
-        get => current;
-        set
-        {
-            float clamped = Math.Clamp(value, minValue, maxValue);
-            if (clamped == current)
-                return;
-            current = clamped;
-            onValueChanged.Invoke(current);
-        }
-    }
-
-    public void SetValueWithoutNotify(float input) => current = Math.Clamp(input, minValue, maxValue);
-
-    public class SliderEvent : UnityEvent<float>
-    {
-        public SliderEvent(IntPtr pointer)
-            : base(pointer)
-        {
-        }
-
-        public SliderEvent()
-        {
-        }
     }
 }

@@ -18,22 +18,10 @@ public class VertexHelper : Il2CppSystem.Object
     {
     }
 
-    public int currentVertCount => vertices.Count;
-
-    public int currentIndexCount => indices.Count;
-
     public void Clear()
     {
         vertices.Clear();
         indices.Clear();
     }
 
-    public void AddVert(UIVertex v) => vertices.Add(v);
-
-    public void AddTriangle(int idx0, int idx1, int idx2)
-    {
-        indices.Add(idx0);
-        indices.Add(idx1);
-        indices.Add(idx2);
-    }
 }

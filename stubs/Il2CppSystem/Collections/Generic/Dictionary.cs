@@ -35,15 +35,11 @@ public class Dictionary<TKey, TValue> : Il2CppSystem.Object, System.Collections.
 
     public void Add(TKey key, TValue value) => items.Add(key, value);
 
-    public bool TryAdd(TKey key, TValue value) => items.TryAdd(key, value);
-
     public bool Remove(TKey key) => items.Remove(key);
 
     public void Clear() => items.Clear();
 
     public bool ContainsKey(TKey key) => items.ContainsKey(key);
-
-    public bool ContainsValue(TValue value) => items.ContainsValue(value);
 
     public bool TryGetValue(TKey key, out TValue value) => items.TryGetValue(key, out value);
 

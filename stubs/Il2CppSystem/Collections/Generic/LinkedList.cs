@@ -101,8 +101,6 @@ public class LinkedList<T> : Il2CppSystem.Object, System.Collections.Generic.IEn
         count--;
     }
 
-    public void RemoveFirst() => Remove(first ?? throw new InvalidOperationException("The list is empty."));
-
     public void RemoveLast() => Remove(last ?? throw new InvalidOperationException("The list is empty."));
 
     public void Clear()

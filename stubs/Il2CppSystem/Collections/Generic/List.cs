@@ -43,15 +43,9 @@ public class List<T> : Il2CppSystem.Object, System.Collections.Generic.IEnumerab
 
     public void Add(T item) => items.Add(item);
 
-    public void AddRange(System.Collections.Generic.IEnumerable<T> collection) => items.AddRange(collection);
-
     public void Insert(int index, T item) => items.Insert(index, item);
 
     public bool Remove(T item) => items.Remove(item);
-
-    public void RemoveAt(int index) => items.RemoveAt(index);
-
-    public void RemoveRange(int index, int count) => items.RemoveRange(index, count);
 
     public void Clear() => items.Clear();
 

@@ -18,10 +18,6 @@ public class Stack<T> : Il2CppSystem.Object, System.Collections.Generic.IEnumera
 
     public int Count => items.Count;
 
-    public void Push(T item) => items.Push(item);
-
-    public T Pop() => items.Pop();
-
     public T Peek() => items.Peek();
 
     public bool Contains(T item) => items.Contains(item);

@@ -20,7 +20,6 @@ public class Regex : Il2CppSystem.Object
         this.pattern = new System.Text.RegularExpressions.Regex(pattern);
     }
 
-    public bool IsMatch(string input) => pattern.IsMatch(input);
 
     public string Replace(string input, string replacement) => pattern.Replace(input, replacement);
 }
