@@ -68,10 +68,7 @@ public static class DataPart
         manager.allSaveInfoParam = new AllSaveInfoParam { ManualsaveInfoList = new List<SaveInfo>(), AutoSaveInfoList = new List<SaveInfo>() };
         manager.Save(1);
         Program.Print($"{NativeRuntime.LastCall.Name} reached the host with the manager and {NativeRuntime.LastCall.Args.Length} arguments (slot, auto)");
-        // The host runs no game code: the slot's index entry is written here as the native Save writes it.
-        manager.allSaveInfoParam.ManualsaveInfoList.Add(new SaveInfo { slotIdx = 1, day = 3, hasContent = true });
-        foreach (SaveInfo slot in manager.allSaveInfoParam.ManualsaveInfoList)
-            Program.Print($"slot {slot.slotIdx} listed: day {slot.day}, {(slot.hasContent ? "saved" : "empty")}{(slot.isAutoSave ? ", auto" : "")}");
+        Program.Print($"slots listed: {manager.allSaveInfoParam.ManualsaveInfoList.Count} manual, {manager.allSaveInfoParam.AutoSaveInfoList.Count} auto");
         manager.Load(1);
         NativeCall load = NativeRuntime.LastCall;
         Program.Print($"{load.Name} reached the host with the manager and {load.Args.Length} arguments (slot, auto)");

@@ -56,7 +56,6 @@ public static class ScreensPart
         loadingPanel.OnAfterOpen();
         Loading = Screen<Foundation.UI.LoadingPage>("LoadingPage");
         Loading.ProgressNumber = Control<Image>(Loading.gameObject, "Progress");
-        Loading.ProgressNumber.gameObject.AddComponent<RectTransform>();
         Loading.OnInit();
         Loading.InitProgress(40);
         Program.Print($"loading page {Loading.name}: progress 40 sizes the bar to {Loading.ProgressNumber.GetComponent<RectTransform>().sizeDelta.x}x{Loading.ProgressNumber.GetComponent<RectTransform>().sizeDelta.y}");

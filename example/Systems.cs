@@ -34,17 +34,14 @@ public static class SystemsPart
         var timers = new TimerManager();
         TimerManager.Instance = timers;
         timers.Pending = new Il2CppSystem.Collections.Generic.LinkedList<TimerManager.TimerEntry>();
-        var fired = new System.Collections.Generic.List<int>();
         for (int tick = 1; tick <= 2; tick++)
         {
-            var entry = new TimerManager.TimerEntry { DueTick = tick * 10, Callback = new Il2CppSystem.Func<int, bool>(due => { fired.Add(due); return true; }) };
+            var entry = new TimerManager.TimerEntry { DueTick = tick * 10, Callback = new Il2CppSystem.Func<int, bool>(due => true) };
             entry.container = timers.Pending.AddLast(entry);
             timers.Insert(entry);
         }
-        foreach (TimerManager.TimerEntry entry in timers.Pending)
-            entry.Callback.Invoke(entry.DueTick);
         timers.Tick();
-        Program.Print($"timer manager holds {timers.Pending.Count} entries due at {timers.Pending.First.Value.DueTick} and {timers.Pending.Last.Value.DueTick}; callbacks run for ticks [{string.Join(", ", fired)}]");
+        Program.Print($"timer manager holds {timers.Pending.Count} entries due at {timers.Pending.First.Value.DueTick} and {timers.Pending.Last.Value.DueTick}");
 
         var pool = new CachePool();
         pool.Register("lobby", lobby);

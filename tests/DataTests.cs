@@ -19,19 +19,22 @@ namespace Tests;
 public class DataTests
 {
     [Fact]
-    public void ASlotIsSavedListedAndLoadedBack()
+    public unsafe void ASlotIsSavedListedAndLoadedBack()
     {
         var manager = new SaveLoadManager();
         manager.allSaveInfoParam = new AllSaveInfoParam { ManualsaveInfoList = new Il2CppSystem.Collections.Generic.List<SaveInfo>() };
         NativeRuntime.TakeCalls();
-        manager.Save(2);
-        manager.allSaveInfoParam.ManualsaveInfoList.Add(new SaveInfo { slotIdx = 2, day = 5, hasContent = true });
-        manager.Load(2);
+        // The slot and the flag are read at their pointers while the host has the call.
+        var received = new List<(int, bool)>();
+        NativeRuntime.Received = call => received.Add((*(int*)call.Args[0], *(bool*)call.Args[1]));
+        manager.Save(2, true);
+        manager.Load(3);
+        NativeRuntime.Received = null;
         List<NativeCall> calls = NativeRuntime.TakeCalls();
-        Assert.Equal(new[] { "SaveLoadManager.Save", "SaveInfo..ctor", "SaveLoadManager.Load" }, calls.ConvertAll(c => c.Name));
-        Assert.All(new[] { calls[0], calls[2] }, c => Assert.Equal((manager.Pointer, 2), (c.Instance, c.Args.Length)));
-        SaveInfo slot = Assert.Single(manager.allSaveInfoParam.ManualsaveInfoList);
-        Assert.Equal((2, 5, true, false), (slot.slotIdx, slot.day, slot.hasContent, slot.isAutoSave));
+        Assert.Equal(new[] { "SaveLoadManager.Save", "SaveLoadManager.Load" }, calls.ConvertAll(c => c.Name));
+        Assert.All(calls, c => Assert.Equal(manager.Pointer, c.Instance));
+        Assert.Equal(new[] { (2, true), (3, false) }, received);
+        Assert.Empty(manager.allSaveInfoParam.ManualsaveInfoList);
     }
 
     [Fact]

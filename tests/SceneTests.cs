@@ -2,7 +2,9 @@ using System.Collections.Generic;
 using Animation.Tweening;
 using DG.Tweening;
 using GameStart;
+using HotelModule;
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 
 namespace Tests;
@@ -118,6 +120,28 @@ public class SceneTests
         PlayerLoop.RunFrame();
         listener.OnPointerUp(data);
         Assert.Equal(new[] { "down" }, seen);
+        Object.Destroy(button);
+    }
+
+    [Fact]
+    public void HotelButtonReadsItsIdFromItsNameAndMakesItsCooldownIconAfterTheSecondChild()
+    {
+        var button = new GameObject("17");
+        button.AddComponent<Button>();
+        Image back = button.AddComponent<Image>();
+        foreach (string name in new[] { "Frame", "Icon" })
+            new GameObject(name).transform.SetParent(button.transform);
+        var icon = button.transform.GetChild(1).gameObject.AddComponent<Image>();
+        icon.rectTransform.sizeDelta = new Vector2(64f, 48f);
+        icon.rectTransform.anchorMin = Vector2.zero;
+        HotelButtonOperation operation = button.AddComponent<HotelButtonOperation>();
+        Assert.Equal(17, operation.ButtonCorrelationID);
+        Transform fill = button.transform.GetChild(2);
+        Assert.Equal(("FillIcon", 3), (fill.name, button.transform.childCount));
+        var rect = Assert.IsType<RectTransform>(fill);
+        Assert.Same(rect, fill.GetComponent<Image>().rectTransform);
+        Assert.Equal((Vector2.zero, Vector2.zero), (rect.sizeDelta, rect.anchorMin));
+        Assert.False(back.raycastTarget);
         Object.Destroy(button);
     }
 }

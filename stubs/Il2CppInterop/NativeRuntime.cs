@@ -84,6 +84,10 @@ public static unsafe class NativeRuntime
     /// <summary>The last call that reached the host on this thread.</summary>
     public static NativeCall LastCall => Calls.Count == 0 ? null : Calls[^1];
 
+    /// <summary>Told each call on this thread while it runs, when its argument pointers still point at
+    /// what the caller passed (a value argument lives in the caller's frame, which is reused after).</summary>
+    [ThreadStatic] public static Action<NativeCall> Received;
+
     public static List<NativeCall> TakeCalls()
     {
         var taken = Calls;
@@ -536,7 +540,9 @@ public static unsafe class NativeRuntime
         var kept = new IntPtr[args == null ? 0 : count];
         for (int i = 0; i < kept.Length; i++)
             kept[i] = (IntPtr)args[i];
-        Calls.Add(new NativeCall { Method = method, Name = info?.Name ?? "?", Instance = obj, Args = kept });
+        var call = new NativeCall { Method = method, Name = info?.Name ?? "?", Instance = obj, Args = kept };
+        Calls.Add(call);
+        Received?.Invoke(call);
         return IntPtr.Zero;
     }
 

@@ -192,20 +192,15 @@ public sealed class GameObject : Object
 
     public GameObject(string name, params Type[] components)
     {
-        // As in the engine, a RectTransform named here takes the place of the Transform.
-        Type transformType = Array.Find(components, typeof(Transform).IsAssignableFrom);
-        Init(name, transformType);
+        Init(name);
         foreach (Type type in components)
-            if (type != transformType)
-                AddComponent(type);
+            AddComponent(type);
     }
 
-    private void Init(string objectName, Type transformType = null)
+    private void Init(string objectName)
     {
         name = objectName;
-        var t = transformType == null ? new Transform() : (Transform)PlayerLoop.Create(transformType);
-        t.gameObject = this;
-        components.Add(t);
+        components.Add(new Transform { gameObject = this });
         PlayerLoop.Register(this);
     }
 
@@ -235,10 +230,22 @@ public sealed class GameObject : Object
 
     public T AddComponent<T>() => (T)(object)AddComponent(typeof(T));
 
+    /// <summary>As in the engine: the components that the type's [RequireComponent] names and the object
+    /// lacks come first, and a transform of another kind (a RectTransform) takes the Transform's place.</summary>
     public Component AddComponent(Type type)
     {
+        foreach (RequireComponent required in type.GetCustomAttributes(typeof(RequireComponent), true))
+            foreach (Type needed in new[] { required.m_Type0, required.m_Type1 })
+                if (needed != null && GetComponent(needed) == null)
+                    AddComponent(needed);
         var component = (Component)PlayerLoop.Create(type);
         component.gameObject = this;
+        if (component is Transform replacement)
+        {
+            transform.HandOver(replacement);
+            components[0] = replacement;
+            return component;
+        }
         components.Add(component);
         if (activeInHierarchy)
             PlayerLoop.Added(component);
@@ -379,6 +386,21 @@ public class Transform : Component, IEnumerable
             Vector3 parentScale = p == null ? Vector3.one : p.lossyScale;
             localScale = new Vector3(Divide(scale.x, parentScale.x), Divide(scale.y, parentScale.y), Divide(scale.z, parentScale.z));
         }
+    }
+
+    /// <summary>Gives this transform's place (parent, sibling index, children, local position, rotation and scale) to another.</summary>
+    internal void HandOver(Transform replacement)
+    {
+        (replacement.localPosition, replacement.localRotation, replacement.localScale) = (localPosition, localRotation, localScale);
+        replacement.parentTransform = parentTransform;
+        if (parentTransform != null)
+            parentTransform.children[parentTransform.children.IndexOf(this)] = replacement;
+        foreach (Transform child in children)
+            child.parentTransform = replacement;
+        replacement.children.AddRange(children);
+        children.Clear();
+        parentTransform = null;
+        destroyed = true;
     }
 
     private static float Divide(float a, float b) => b == 0f ? 0f : a / b;

@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine's player loop: it makes components and calls their messages in
-// Unity's order (Awake and OnEnable when added, Start before the first Update, then Update and
-// LateUpdate each frame), and keeps the frame time.
+// Unity's order (Awake and OnEnable when added to an active object or when the object is first
+// activated, Start before the first Update, then Update and LateUpdate each frame), and keeps the
+// frame time.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -16,6 +17,7 @@ public static class PlayerLoop
     private static readonly object Gate = new();
     private static readonly List<GameObject> objects = new();
     private static readonly HashSet<Component> started = new();
+    private static readonly HashSet<Component> awake = new();
     private static readonly ConcurrentDictionary<(Type, string), MethodInfo> messages = new();
 
     /// <summary>Told each message the loop sends: the component and the message name.</summary>
@@ -55,16 +57,30 @@ public static class PlayerLoop
 
     internal static void Added(Component component)
     {
-        Send(component, "Awake");
+        Wake(component);
         if (component is not Behaviour behaviour || behaviour.enabled)
             Send(component, "OnEnable");
+    }
+
+    /// <summary>Awake runs once, when the component's object is first active (its script enabled or not).</summary>
+    private static void Wake(Component component)
+    {
+        bool first;
+        lock (Gate)
+            first = awake.Add(component);
+        if (first)
+            Send(component, "Awake");
     }
 
     internal static void Activate(GameObject gameObject, bool active)
     {
         foreach (Component component in gameObject.All.ToList())
+        {
+            if (active)
+                Wake(component);
             if (component is Behaviour { enabled: true })
                 Send(component, active ? "OnEnable" : "OnDisable");
+        }
         foreach (Transform child in gameObject.transform)
             if (child.gameObject.activeSelf)
                 Activate(child.gameObject, active);

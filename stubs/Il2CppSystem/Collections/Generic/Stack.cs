@@ -1,12 +1,10 @@
-// Stand-in for Il2CppSystem.Collections.Generic.Stack<T>: a managed stack over System's Stack<T>.
+// Stand-in for Il2CppSystem.Collections.Generic.Stack<T>: the files only name it as a native field's type.
 using System;
 
 namespace Il2CppSystem.Collections.Generic;
 
-public class Stack<T> : Il2CppSystem.Object, System.Collections.Generic.IEnumerable<T>
+public class Stack<T> : Il2CppSystem.Object
 {
-    private readonly System.Collections.Generic.Stack<T> items = new();
-
     public Stack(IntPtr pointer)
         : base(pointer)
     {
@@ -15,16 +13,4 @@ public class Stack<T> : Il2CppSystem.Object, System.Collections.Generic.IEnumera
     public Stack()
     {
     }
-
-    public int Count => items.Count;
-
-    public T Peek() => items.Peek();
-
-    public bool Contains(T item) => items.Contains(item);
-
-    public void Clear() => items.Clear();
-
-    public System.Collections.Generic.IEnumerator<T> GetEnumerator() => items.GetEnumerator();
-
-    System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => items.GetEnumerator();
 }
