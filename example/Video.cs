@@ -8,9 +8,10 @@ using UnityEngine.UI;
 namespace GameStart;
 
 /// <summary>
-/// Parts 005-007: the video demo's media player UI in the scene with its controls, a display of the
-/// player, and a Windows media player that opens a path, plays, pauses and seeks. The player is
-/// native, so each of those calls goes to the host.
+/// Parts 005-007: a game object carrying the media player component, the video demo's media player
+/// UI in the scene with its controls, a display of that component, and a Windows player, made with
+/// the component's options, that opens a path, plays, pauses and seeks. The player is native, so
+/// each of those calls goes to the host.
 /// </summary>
 public static class VideoPart
 {
@@ -22,14 +23,16 @@ public static class VideoPart
 
     public static void Make()
     {
-        var options = new VideoPlayer.OptionsWindows(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VideoPlayer.OptionsWindows>.NativeClassPtr));
+        var component = new GameObject("Video").AddComponent<MediaPlayer>();
+        var options = new MediaPlayer.OptionsWindows(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MediaPlayer.OptionsWindows>.NativeClassPtr));
         Player = new NativeMediaPlayer(options);
+        Program.Print($"game object {component.gameObject.name} carries a {component.GetType().Name} component; player {Player.GetType().Name} made with {options.GetType().DeclaringType.Name}.{options.GetType().Name}");
 
         var canvas = new GameObject("VideoCanvas");
         var demoObject = new GameObject("MediaPlayerUI");
         demoObject.transform.SetParent(canvas.transform);
         Demo = demoObject.AddComponent<MediaPlayerUI>();
-        Demo._mediaPlayer = Player;
+        Demo._mediaPlayer = component;
         Demo._buttonPlayPause = Control<Button>(canvas, "PlayPause");
         Demo._buttonTimeBack = Control<Button>(canvas, "TimeBack");
         Demo._buttonTimeForward = Control<Button>(canvas, "TimeForward");
@@ -38,12 +41,12 @@ public static class VideoPart
         Demo._textMediaName = Control<Text>(canvas, "MediaName");
         Demo._controlsGroup = Control<CanvasGroup>(canvas, "Controls");
         Demo._videoTouch = Control<EventTrigger>(canvas, "VideoTouch");
-        Program.Print($"demo {Demo.name}: player {Demo._mediaPlayer.GetType().Name}, play/pause {Demo._buttonPlayPause.name}, time slider {Demo._sliderTime.name}, volume slider {Demo._sliderVolume.name}");
+        Program.Print($"demo {Demo.name}: {Demo._mediaPlayer.GetType().Name} of {Demo._mediaPlayer.gameObject.name}, play/pause {Demo._buttonPlayPause.name}, time slider {Demo._sliderTime.name}, volume slider {Demo._sliderVolume.name}");
 
         var display = new GameObject("VideoDisplay").AddComponent<DisplayUGUI>();
         display.transform.SetParent(canvas.transform);
-        display._mediaPlayer = Player;
-        Program.Print($"display {display.name} shows the same player: {display._mediaPlayer == Demo._mediaPlayer}");
+        display._mediaPlayer = component;
+        Program.Print($"display {display.name} holds the same {display._mediaPlayer.GetType().Name} of {display._mediaPlayer.gameObject.name}: {display._mediaPlayer == Demo._mediaPlayer}");
 
         bool opened = Player.OpenFile(MediaPath);
         Player.Play();

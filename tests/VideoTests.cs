@@ -15,7 +15,7 @@ public class VideoTests
 {
     private static NativeMediaPlayer NewPlayer()
     {
-        var options = new VideoPlayer.OptionsWindows(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VideoPlayer.OptionsWindows>.NativeClassPtr));
+        var options = new MediaPlayer.OptionsWindows(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MediaPlayer.OptionsWindows>.NativeClassPtr));
         return new NativeMediaPlayer(options);
     }
 
@@ -29,7 +29,7 @@ public class VideoTests
         player.Pause();
         player.Seek(4.25);
         var calls = NativeRuntime.TakeCalls();
-        Assert.Equal(new[] { "MediaPlayer.ugj", "cjn.Play", "cjn.Pause", "cjn.Seek" }, calls.Select(c => c.Name));
+        Assert.Equal(new[] { "VideoPlayer.ugj", "cjn.Play", "cjn.Pause", "cjn.Seek" }, calls.Select(c => c.Name));
         Assert.All(calls, c => Assert.Equal(player.Pointer, c.Instance));
         Assert.Equal("Video/Intro.mp4", NativeRuntime.ReadString(calls[0].Args[0]));
         Assert.Single(calls[3].Args);
@@ -42,18 +42,19 @@ public class VideoTests
     public void PlayerIsMadeWithItsOptionsAndOnlyOnce()
     {
         NativeRuntime.TakeCalls();
-        var options = new VideoPlayer.OptionsWindows(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VideoPlayer.OptionsWindows>.NativeClassPtr));
+        var options = new MediaPlayer.OptionsWindows(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MediaPlayer.OptionsWindows>.NativeClassPtr));
         var player = new NativeMediaPlayer(options);
         NativeCall made = Assert.Single(NativeRuntime.TakeCalls());
         Assert.Equal("cjn..ctor", made.Name);
         Assert.Equal(options.Pointer, made.Args[0]);
         Assert.True(NativeRuntime.IsSubclassOf(player.ObjectClass, Il2CppClassPointerStore<VideoPlayer>.NativeClassPtr));
+        Assert.Equal("RenderHeads.Media.AVProVideo.VideoPlayer", NativeRuntime.ClassName(Il2CppClassPointerStore<VideoPlayer>.NativeClassPtr));
     }
 
     [Fact]
     public void DemoUiHoldsThePlayerAndItsControls()
     {
-        NativeMediaPlayer player = NewPlayer();
+        var player = new GameObject("Video").AddComponent<MediaPlayer>();
         var canvas = new GameObject("TestCanvas");
         var demo = canvas.AddComponent<MediaPlayerUI>();
         var playPause = new GameObject("PlayPause").AddComponent<Button>();

@@ -347,7 +347,7 @@ namespace Il2CppRenderHeads.Media.AVProVideo.Demos
             return result;
         }
 
-        public unsafe VideoPlayer _mediaPlayer
+        public unsafe MediaPlayer _mediaPlayer
         {
             get
             {
@@ -362,7 +362,7 @@ namespace Il2CppRenderHeads.Media.AVProVideo.Demos
                 // A zero slot becomes null rather than a wrapper around address zero. Any other
                 // value is turned into a wrapper through the object pool, not by calling a
                 // constructor here.
-                return pointer2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<VideoPlayer>(pointer2);
+                return pointer2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<MediaPlayer>(pointer2);
             }
             set
             {
@@ -617,13 +617,13 @@ namespace Il2CppRenderHeads.Media.AVProVideo.Demos
         /// A separate field from _mediaPlayer with the same type. Nothing here stops both from
         /// referring to the same player instance.
         /// </summary>
-        public unsafe VideoPlayer _thumbnailMediaPlayer
+        public unsafe MediaPlayer _thumbnailMediaPlayer
         {
             get
             {
                 var pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__thumbnailMediaPlayer));
                 var pointer2 = *(IntPtr*)pointer;
-                return pointer2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<VideoPlayer>(pointer2);
+                return pointer2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<MediaPlayer>(pointer2);
             }
             set
             {

@@ -159,7 +159,7 @@ public class DisplayUGUI : MaskableGraphic
         NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<DisplayUGUI>.NativeClassPtr, 100663334);
     }
     
-    public unsafe VideoPlayer CurrentMediaPlayer
+    public unsafe MediaPlayer CurrentMediaPlayer
     {
         [CallerCount(0)]
         get
@@ -174,7 +174,7 @@ public class DisplayUGUI : MaskableGraphic
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero pointer becomes null. Any other pointer is wrapped through the object pool,
             // so the caller sees the same native object, not a copy.
-            return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<VideoPlayer>(intPtr);
+            return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<MediaPlayer>(intPtr);
         }
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 197291, XrefRangeEnd = 197292, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(0)]
@@ -312,7 +312,7 @@ public class DisplayUGUI : MaskableGraphic
     [CachedScanResults(RefRangeStart = 197357, RefRangeEnd = 197359, XrefRangeStart = 197328, XrefRangeEnd = 197357, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     
 	[CallerCount(2)]
-	public unsafe void ApplyPlayer(VideoPlayer player)
+	public unsafe void ApplyPlayer(MediaPlayer player)
     {
         IntPtr* args = stackalloc IntPtr[1];
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(player);
@@ -497,7 +497,7 @@ public class DisplayUGUI : MaskableGraphic
     /// A separate native accessor pair from CurrentMediaPlayer. Whether both refer to the same
     /// stored player is decided in native code, not here.
     /// </summary>
-    public unsafe VideoPlayer Player
+    public unsafe MediaPlayer Player
     {
         [CallerCount(0)]
 		get
@@ -505,7 +505,7 @@ public class DisplayUGUI : MaskableGraphic
             IntPtr exc = default;
             var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Player_Public_get_MediaPlayer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<VideoPlayer>(intPtr);
+            return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<MediaPlayer>(intPtr);
         }
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 197614, XrefRangeEnd = 197619, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(0)]
@@ -604,7 +604,7 @@ public class DisplayUGUI : MaskableGraphic
     /// there. No native getter or setter runs, so anything those would do besides storing the value
     /// is skipped.
     /// </summary>
-    public unsafe VideoPlayer _mediaPlayer
+    public unsafe MediaPlayer _mediaPlayer
     {
         get
         {
@@ -614,7 +614,7 @@ public class DisplayUGUI : MaskableGraphic
             // The field holds a native object pointer. It is read first, then wrapped or mapped to
             // null.
             var intPtr2 = *(IntPtr*)(void*)intPtr;
-            return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<VideoPlayer>(intPtr2);
+            return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<MediaPlayer>(intPtr2);
         }
         set
         {

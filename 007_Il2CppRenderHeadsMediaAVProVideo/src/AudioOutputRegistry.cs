@@ -88,20 +88,20 @@ namespace Il2CppRenderHeads.Media.AVProVideo
                 IL2CPP.il2cpp_field_static_set_value(AudioOutputRegistry.NativeFieldInfoPtr_Default, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
-        public unsafe Il2CppSystem.Collections.Generic.Dictionary<VideoPlayer, AudioOutputRegistry.OutputGroup> OutputGroups
+        public unsafe Il2CppSystem.Collections.Generic.Dictionary<MediaPlayer, AudioOutputRegistry.OutputGroup> OutputGroups
         {
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AudioOutputRegistry.NativeFieldInfoPtr_OutputGroups));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
-                Il2CppSystem.Collections.Generic.Dictionary<VideoPlayer, AudioOutputRegistry.OutputGroup> result;
+                Il2CppSystem.Collections.Generic.Dictionary<MediaPlayer, AudioOutputRegistry.OutputGroup> result;
                 if (intPtr2 == (IntPtr)0)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<VideoPlayer, AudioOutputRegistry.OutputGroup>>(intPtr2);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<MediaPlayer, AudioOutputRegistry.OutputGroup>>(intPtr2);
                 }
                 return result;
             }

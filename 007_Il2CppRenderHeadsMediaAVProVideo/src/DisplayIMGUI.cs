@@ -64,7 +64,7 @@ namespace Il2CppRenderHeads.Media.AVProVideo
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663396);
         }
 
-        public unsafe VideoPlayer MediaPlayer
+        public unsafe MediaPlayer MediaPlayer
         {
             [CallerCount(0)]
             get
@@ -73,7 +73,7 @@ namespace Il2CppRenderHeads.Media.AVProVideo
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MediaPlayer_0, this.Pointer, null, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 IntPtr intPtr = result;
-                return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<VideoPlayer>(intPtr) : null;
+                return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<MediaPlayer>(intPtr) : null;
             }
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 198281, XrefRangeEnd = 198287, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -329,13 +329,13 @@ namespace Il2CppRenderHeads.Media.AVProVideo
 
         private static readonly IntPtr NativeFieldInfoPtr_material;
 
-        public unsafe VideoPlayer _mediaPlayer
+        public unsafe MediaPlayer _mediaPlayer
         {
             get
             {
                 IntPtr value = Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__mediaPlayer);
                 IntPtr intPtr = *(IntPtr*)(void*)value;
-                return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<VideoPlayer>(intPtr) : null;
+                return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<MediaPlayer>(intPtr) : null;
             }
             set
             {

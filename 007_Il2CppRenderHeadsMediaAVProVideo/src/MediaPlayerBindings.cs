@@ -62,7 +62,7 @@ public partial class MediaPlayerBindings : VideoPlayer
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 201978, XrefRangeEnd = 201991, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe MediaPlayerBindings(VideoPlayer.OptionsWindows options)
+    public unsafe MediaPlayerBindings(MediaPlayer.OptionsWindows options)
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MediaPlayerBindings>.NativeClassPtr))
 	{
 		// The chained constructor has already allocated the native object. This body runs the
@@ -81,7 +81,7 @@ public partial class MediaPlayerBindings : VideoPlayer
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 201991, XrefRangeEnd = 202005, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe MediaPlayerBindings(VideoPlayer.OptionsWindowsUWP options)
+    public unsafe MediaPlayerBindings(MediaPlayer.OptionsWindowsUWP options)
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MediaPlayerBindings>.NativeClassPtr))
 	{
 		// Same sequence as the Windows constructor. Only the native constructor that receives the

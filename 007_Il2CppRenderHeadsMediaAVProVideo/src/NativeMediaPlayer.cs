@@ -258,7 +258,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 	/// </summary>
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 202822, RefRangeEnd = 202823, XrefRangeStart = 202802, XrefRangeEnd = 202822, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe NativeMediaPlayer(VideoPlayer.OptionsWindows options)
+	public unsafe NativeMediaPlayer(MediaPlayer.OptionsWindows options)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NativeMediaPlayer>.NativeClassPtr))
 	{
 		// Stays zero unless the invoked code throws. In that case it receives the runtime
@@ -282,7 +282,7 @@ public sealed class NativeMediaPlayer : VideoPlayer
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 202823, XrefRangeEnd = 202843, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe NativeMediaPlayer(VideoPlayer.OptionsWindowsUWP options)
+	public unsafe NativeMediaPlayer(MediaPlayer.OptionsWindowsUWP options)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NativeMediaPlayer>.NativeClassPtr))
 	{
 		// Zero unless the UWP constructor throws.

@@ -56,7 +56,7 @@ public class ResolveToRenderTexture : MonoBehaviour
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-	public unsafe VideoPlayer NativeMediaPlayer
+	public unsafe MediaPlayer NativeMediaPlayer
 	{
 		[CallerCount(0)]
 		get
@@ -66,7 +66,7 @@ public class ResolveToRenderTexture : MonoBehaviour
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NativeMediaPlayer_Public_MediaPlayer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
-			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<VideoPlayer>(intPtr2);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<MediaPlayer>(intPtr2);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 200338, XrefRangeEnd = 200344, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -132,7 +132,7 @@ public class ResolveToRenderTexture : MonoBehaviour
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void OnMediaPlayerChanged(VideoPlayer mediaPlayer)
+	public unsafe void OnMediaPlayerChanged(MediaPlayer mediaPlayer)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -236,13 +236,13 @@ public class ResolveToRenderTexture : MonoBehaviour
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ResolveToRenderTexture>.NativeClassPtr, 100663739);
 	}
 
-	public unsafe VideoPlayer _mediaPlayer
+	public unsafe MediaPlayer _mediaPlayer
 	{
 		get
 		{
 			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__mediaPlayer));
 			IntPtr intPtr = *(IntPtr*)(void*)ptr;
-			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<VideoPlayer>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<MediaPlayer>(intPtr);
 		}
 		set
 		{

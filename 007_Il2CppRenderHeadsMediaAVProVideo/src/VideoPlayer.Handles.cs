@@ -4,9 +4,8 @@ using Il2CppInterop.Runtime;
 namespace Il2CppRenderHeads.Media.AVProVideo;
 
 /// <summary>
-/// The rest of VideoPlayer: the native handles its members in VideoPlayer.cs, .2 and .3 use, and the
-/// platform options its players are made with. The demos and displays know this class as MediaPlayer,
-/// so it is looked up under that name.
+/// The rest of VideoPlayer: the native handles its members in VideoPlayer.cs, .2 and .3 use. It is
+/// looked up under its own name, VideoPlayer.
 /// </summary>
 public partial class VideoPlayer
 {
@@ -119,7 +118,7 @@ public partial class VideoPlayer
 
 	static VideoPlayer()
 	{
-		Il2CppClassPointerStore<VideoPlayer>.NativeClassPtr = IL2CPP.GetIl2CppClass("AVProVideo.Runtime.dll", "RenderHeads.Media.AVProVideo", "MediaPlayer");
+		Il2CppClassPointerStore<VideoPlayer>.NativeClassPtr = IL2CPP.GetIl2CppClass("AVProVideo.Runtime.dll", "RenderHeads.Media.AVProVideo", "VideoPlayer");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VideoPlayer>.NativeClassPtr);
 		NativeFieldInfoPtr_bggv = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VideoPlayer>.NativeClassPtr, "bggv");
 		NativeFieldInfoPtr_bggw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VideoPlayer>.NativeClassPtr, "bggw");
@@ -174,35 +173,5 @@ public partial class VideoPlayer
 		NativeMethodInfoPtr_uhs_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VideoPlayer>.NativeClassPtr, false, "uhs", "Void");
 		NativeMethodInfoPtr_uht_Private_Void_cjr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VideoPlayer>.NativeClassPtr, false, "uht", "Void", "cjr");
 		NativeMethodInfoPtr_uhu_Private_Void_cjr_cjq_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VideoPlayer>.NativeClassPtr, false, "uhu", "Void", "cjr", "cjq");
-	}
-
-	/// <summary>The options a Windows player is made with.</summary>
-	public class OptionsWindows : Il2CppSystem.Object
-	{
-		static OptionsWindows()
-		{
-			Il2CppClassPointerStore<OptionsWindows>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<VideoPlayer>.NativeClassPtr, "OptionsWindows");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<OptionsWindows>.NativeClassPtr);
-		}
-
-		public OptionsWindows(IntPtr pointer)
-			: base(pointer)
-		{
-		}
-	}
-
-	/// <summary>The options a Windows Store player is made with.</summary>
-	public class OptionsWindowsUWP : Il2CppSystem.Object
-	{
-		static OptionsWindowsUWP()
-		{
-			Il2CppClassPointerStore<OptionsWindowsUWP>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<VideoPlayer>.NativeClassPtr, "OptionsWindowsUWP");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<OptionsWindowsUWP>.NativeClassPtr);
-		}
-
-		public OptionsWindowsUWP(IntPtr pointer)
-			: base(pointer)
-		{
-		}
 	}
 }

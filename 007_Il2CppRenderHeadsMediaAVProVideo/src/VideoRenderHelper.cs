@@ -257,14 +257,14 @@ public class VideoRenderHelper : Il2CppSystem.Object
 		}
 	}
 
-	public unsafe VideoPlayer Player
+	public unsafe MediaPlayer Player
 	{
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Player));
 			nint intPtr2 = *(nint*)(void*)intPtr;
-			return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<VideoPlayer>(intPtr2);
+			return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<MediaPlayer>(intPtr2);
 		}
 		set
 		{
