@@ -124,6 +124,27 @@ public class SceneTests
     }
 
     [Fact]
+    public void ADragBeginsOnceAndCallsTheDelegateForItsDirection()
+    {
+        var panel = new GameObject("DragPanel");
+        var seen = new List<string>();
+        EventTriggerListener listener = EventTriggerListener.Get(panel);
+        listener.OnBeginDragCallback = (go, data) => seen.Add("begin");
+        listener.OnDragUp = (go, data) => seen.Add("up");
+        listener.OnDragDown = (go, data) => seen.Add("down");
+        var drag = new UnityEngine.EventSystems.PointerEventData { pressPosition = new Vector2(5f, 50f), position = new Vector2(5f, 50f) };
+        listener.OnPointerDown(drag);
+        drag.position = new Vector2(5f, 10f);
+        drag.delta = new Vector2(0f, -40f);
+        PlayerLoop.RunFrame();          // the press tracker sees the move and begins the drag
+        listener.OnBeginDrag(drag);     // then the event system begins it as well
+        listener.OnDrag(drag);
+        listener.OnPointerUp(drag);
+        Assert.Equal(new[] { "begin", "down" }, seen);
+        Object.Destroy(panel);
+    }
+
+    [Fact]
     public void HotelButtonReadsItsIdFromItsNameAndMakesItsCooldownIconAfterTheSecondChild()
     {
         var button = new GameObject("17");

@@ -301,21 +301,21 @@ public class EventTriggerListener : MonoBehaviour,IPointerEnterHandler, IPointer
             {
                 m_OnDrag(gameObject, eventData);
             }
-            else if (m_OnDragUp != null)
+            else if (m_OnDragUp != null && eventData.delta.y > 0)
             {
                 if (eventData.delta.y > 0)
                 {
                     m_OnDragUp(gameObject, eventData);
                 }
             }
-            else if (m_OnDragDown != null)
+            else if (m_OnDragDown != null && eventData.delta.y < 0)
             {
                 if (eventData.delta.y < 0)
                 {
                     m_OnDragDown(gameObject, eventData);
                 }
             }
-            else if (m_OnDragRight != null)
+            else if (m_OnDragRight != null && eventData.delta.x > 0)
             {
                 if (eventData.delta.x > 0)
                 {
@@ -349,9 +349,10 @@ public class EventTriggerListener : MonoBehaviour,IPointerEnterHandler, IPointer
 
     public void OnBeginDrag(PointerEventData eventData)
     {
-        if (m_OnBeginDrag != null)
+        if (m_OnBeginDrag != null && !m_BeginDraged)
         {
             m_OnBeginDrag(gameObject, eventData);
+            m_BeginDraged = true;
         }
     }
     protected void OnDestroy()
