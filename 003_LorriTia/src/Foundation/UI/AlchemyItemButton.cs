@@ -15,7 +15,7 @@ namespace Foundation.UI
 		[SerializeField]
 		private AlchemyItemButton.ButtonLongPressEvent m_onLongPress;
 
-		[FormerlySerializedAs("onLongPress")]
+		[FormerlySerializedAs("onSecondLongPress")]
 		[SerializeField]
 		private AlchemyItemButton.ButtonLongPressEvent m_secondOnLongPress;
 
