@@ -22,6 +22,10 @@ public class GuestAttributeDisplay : AttributeDisplay
 		RefreshFavorability();
 	}
 
+	private bool mNormalColorSaved;
+
+	private Color mNormalColor;
+
 	private void RefreshFavorability()
 	{
 	}
@@ -42,9 +46,18 @@ public class GuestAttributeDisplay : AttributeDisplay
 			flag = true;
 		}
 		Color color = new Color(1f, 0.2f, 0.2f, 1f);
+		if (!mNormalColorSaved)
+		{
+			mNormalColor = Num.color;
+			mNormalColorSaved = true;
+		}
 		if (flag)
 		{
 			Num.color = color;
+		}
+		else
+		{
+			Num.color = mNormalColor;
 		}
 	}
 }
