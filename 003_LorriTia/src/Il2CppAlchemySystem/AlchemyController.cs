@@ -449,21 +449,21 @@ public class AlchemyController : global::Il2CppSystem.Object
     [CallerCount(0)]
     public virtual unsafe int GetPotency()
     {
-        return *(int*)IL2CPP.il2cpp_object_unbox(InvokeWithoutArguments(NativeMethodInfoPtr_GetPotency));
+        return *(int*)IL2CPP.il2cpp_object_unbox(InvokeWithoutArguments(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_GetPotency)));
     }
 
     [CallerCount(2)]
     [CachedScanResults(RefRangeStart = 110074, RefRangeEnd = 110076, XrefRangeStart = 110074, XrefRangeEnd = 110074, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public virtual unsafe void OnCraftStart()
     {
-        InvokeWithoutArguments(NativeMethodInfoPtr_OnCraftStart);
+        InvokeWithoutArguments(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_OnCraftStart));
     }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 110076, XrefRangeEnd = 110082, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public virtual unsafe void OnCraftEnd()
     {
-        InvokeWithoutArguments(NativeMethodInfoPtr_OnCraftEnd);
+        InvokeWithoutArguments(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_OnCraftEnd));
     }
 
     /// <summary>
