@@ -17,6 +17,7 @@ public class SceneLoader : Il2CppSystem.Object
 		// Every pointer below is looked up through this class pointer, so it must be resolved
 		// first. If the lookup fails, each later field and method lookup fails with it.
 		Il2CppClassPointerStore<SceneLoader>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Foundation.Unity", "yn");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SceneLoader>.NativeClassPtr);
 		SceneLoader.NativeFieldInfoPtr_PendingLoad = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SceneLoader>.NativeClassPtr, "zng");
 		SceneLoader.NativeFieldInfoPtr_OnLoadedBackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SceneLoader>.NativeClassPtr, "<znh>k__BackingField");
 		// Methods are resolved by metadata token rather than by name, which ties each pointer to
