@@ -21,7 +21,8 @@ namespace Il2CppPlot
             IntPtr returnValue = default(IntPtr);
 
             // Call native code
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref returnValue));
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref returnValue);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
 		}
 
 		public unsafe float Duration
@@ -448,7 +449,8 @@ namespace Il2CppPlot
                 IntPtr returnValue = default(IntPtr);
 
                 // Call native code
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref returnValue));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref returnValue);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
 			}
 
 			[CallerCount(0)]
