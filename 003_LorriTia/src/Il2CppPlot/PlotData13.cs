@@ -77,7 +77,7 @@ public class PlotData13 : object
 
 	public static void CopyFromStream(global::System.IO.Stream A_0, PlotData13 A_1)
 	{
-		global::ProtoBuf.Serializer.Serialize(A_0, A_1);
+		global::ProtoBuf.Serializer.Merge(A_0, A_1);
 	}
 
 	public static global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte> ToBytes(PlotData13 A_0)
