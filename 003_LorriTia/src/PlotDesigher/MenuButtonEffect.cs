@@ -48,7 +48,10 @@ namespace PlotDesigher
 				selectImg.raycastTarget = false;
 				// The button stays listed until its second pulse ends, so a later selection can
 				// stop it midway.
-				Effects.Add(this);
+				if (!Effects.Contains(this))
+				{
+					Effects.Add(this);
+				}
 				isStateOpen = true;
 				selectImg.rectTransform.localScale = new Vector3(0.9f, 0.9f, 0.9f);
 				selectImg.DOKill();
