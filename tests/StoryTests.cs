@@ -156,12 +156,13 @@ public class StoryTests
             rect.sizeDelta = new Vector2(100f, 40f);
             Vector2 min = rect.offsetMin, max = rect.offsetMax;
             dialog.SetSayOffset(new Vector2(5f, 8f));
+            dialog.SetSayOffset(new Vector2(5f, 8f));   // the next line's same offset moves nothing
             Assert.Equal(new Vector2(min.x + 5f, 8f), rect.offsetMin);
             Assert.Equal(new Vector2(max.x + 5f, 8f), rect.offsetMax);
 
             dialog.Reset();
-            Assert.Equal(0f, rect.offsetMin.y);
-            Assert.Equal(0f, rect.offsetMax.y);
+            Assert.Equal(new Vector2(min.x, 0f), rect.offsetMin);
+            Assert.Equal(new Vector2(max.x, 0f), rect.offsetMax);
 
             dialog.SetNameOffset(new Vector2(0f, 3f));
             Assert.Equal(3f, dialog.nameText.GetComponent<RectTransform>().offsetMin.y);

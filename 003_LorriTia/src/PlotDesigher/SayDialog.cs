@@ -116,12 +116,13 @@ namespace PlotDesigher
 		{
 			if (!ObjTool.IsNull(nameText))
 			{
+				Vector2 previousOffset = nameTextOffset;
 				nameTextOffset = offsetAdd;
 				RectTransform component = nameText.GetComponent<RectTransform>();
 				// Y restarts from zero on each call, so only the given offset applies, while X
-				// adds onto the current value.
-				component.offsetMin = new Vector2(component.offsetMin.x, 0f) + nameTextOffset;
-				component.offsetMax = new Vector2(component.offsetMax.x, 0f) + nameTextOffset;
+				// replaces the previously applied offset.
+				component.offsetMin = new Vector2(component.offsetMin.x - previousOffset.x, 0f) + nameTextOffset;
+				component.offsetMax = new Vector2(component.offsetMax.x - previousOffset.x, 0f) + nameTextOffset;
 			}
 		}
 
@@ -129,10 +130,11 @@ namespace PlotDesigher
 		{
 			if (!ObjTool.IsNull(storyText))
 			{
+				Vector2 previousOffset = sayTextOffset;
 				sayTextOffset = offsetAdd;
 				RectTransform component = storyText.GetComponent<RectTransform>();
-				component.offsetMin = new Vector2(component.offsetMin.x, 0f) + sayTextOffset;
-				component.offsetMax = new Vector2(component.offsetMax.x, 0f) + sayTextOffset;
+				component.offsetMin = new Vector2(component.offsetMin.x - previousOffset.x, 0f) + sayTextOffset;
+				component.offsetMax = new Vector2(component.offsetMax.x - previousOffset.x, 0f) + sayTextOffset;
 			}
 		}
 
@@ -163,7 +165,7 @@ namespace PlotDesigher
 
 		public void Reset()
 		{
-			// Clears the Y offsets. X keeps its current value because a zero offset adds nothing.
+			// Clears the X and Y offsets of both texts.
 			SetSayOffset(Vector2.zero);
 			SetNameOffset(Vector2.zero);
 		}
