@@ -16,8 +16,9 @@ namespace SaveLoadSystem
             OverrideCountList(statisticsSaveParam.itemIdList, statisticsSaveParam.itemGetCount, ref itemIdList, ref itemGetCount);
             OverrideCountList(statisticsSaveParam.itemAlchemyCountIdList, statisticsSaveParam.itemAlchemyCount, ref itemAlchemyCountIdList, ref itemAlchemyCount);
             OverrideCountList(statisticsSaveParam.transItemIdList, statisticsSaveParam.transItemGetCount, ref transItemIdList, ref transItemGetCount);
+            var relicIdListCopy = relicIdList == null ? new List<int>() : new List<int>(relicIdList);
             OverrideCountList(statisticsSaveParam.relicIdList, statisticsSaveParam.relicSelectCount, ref relicIdList, ref relicSelectCount);
-            OverrideCountList(statisticsSaveParam.relicIdList, statisticsSaveParam.relicLevelList, ref relicIdList, ref relicLevelList);
+            OverrideCountList(statisticsSaveParam.relicIdList, statisticsSaveParam.relicLevelList, ref relicIdListCopy, ref relicLevelList);
             OverrideCountList(statisticsSaveParam.npcHandBookIdList, statisticsSaveParam.npcSlaughterCount, ref npcHandBookIdList, ref npcSlaughterCount);
             OverrideCountList(statisticsSaveParam.npcIdList, statisticsSaveParam.npcCheckInCount, ref npcIdList, ref npcCheckInCount);
             OverrideCountList(statisticsSaveParam.cookbookIdList, statisticsSaveParam.cookbookCookingNumList, ref cookbookIdList, ref cookbookCookingNumList);
@@ -37,7 +38,7 @@ namespace SaveLoadSystem
                         value.dosageIdList ??= new List<int>();
                         param.dosageIdList.ForEach(dosage =>
                         {
-                            if (value.dosageIdList.FirstOrDefault(dosageId => dosageId == dosage) == default)
+                            if (!value.dosageIdList.Contains(dosage))
                             {
                                 value.dosageIdList.Add(dosage);
                             }
