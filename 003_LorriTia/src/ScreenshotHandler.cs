@@ -23,7 +23,7 @@ public partial class ScreenshotHandler : MonoBehaviour
 			{
 				text2 = "0" + text2;
 			}
-			return "CLVNStorm_" + now.Year + text2 + text + now.Hour + now.Minute + now.Second + "_" + width + "_" + height + ".png";
+			return "CLVNStorm_" + now.Year + text2 + text + now.Hour.ToString("00") + now.Minute.ToString("00") + now.Second.ToString("00") + "_" + width + "_" + height + ".png";
 		}
 
 		private void LateUpdate()
