@@ -120,7 +120,7 @@ public abstract class WebStreamingSettings : Il2CppSystem.Object
 /// <summary>
 /// Offsets must match the native layout byte for byte, since this struct is read straight from
 /// native memory: two 8-byte pointers (0, 8), a long at 16, two uints at 24 and 28, the format at
-/// 32, user data at 36. Reordering or resizing a field shifts every later one.
+/// 32, user data at 40 after 4 bytes of padding. Reordering or resizing a field shifts every later one.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
 public struct TextureFrame
@@ -155,12 +155,12 @@ public struct TextureFrame
     public uint Height;
 
     /// <summary>
-    /// The next field sits at 36, so the format must take no more than 4 bytes.
+    /// The format takes 4 bytes, followed by 4 bytes of padding before the next field at 40.
     /// </summary>
     [FieldOffset(32)]
     public TextureLayout Format;
 
-    [FieldOffset(36)]
+    [FieldOffset(40)]
     public IntPtr UserDataPtr;
 
     static TextureFrame()
