@@ -40,6 +40,7 @@ public struct JVector
     static JVector()
     {
       Il2CppClassPointerStore<JVector>.NativeClassPtr = IL2CPP.GetIl2CppClass("Jitter.dll", "Jitter.LinearMath", "JVector");
+      IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<JVector>.NativeClassPtr);
       JVector.NativeFieldInfoPtr_InternalZero = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JVector>.NativeClassPtr, "InternalZero");
       JVector.NativeFieldInfoPtr_Arbitrary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JVector>.NativeClassPtr, "Arbitrary");
       JVector.NativeFieldInfoPtr_X = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JVector>.NativeClassPtr, "X");
