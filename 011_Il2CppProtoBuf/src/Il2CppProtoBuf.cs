@@ -30,6 +30,7 @@ public sealed class SerializationContext : Il2CppSystem.Object
         // The class pointer must be stored first, because every field and method lookup below is
         // resolved against it.
         Il2CppInterop.Runtime.Il2CppClassPointerStore<SerializationContext>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("protobuf-net.dll", "ProtoBuf", "SerializationContext");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<SerializationContext>.NativeClassPtr);
         NativeFieldInfoPtr_frozen = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SerializationContext>.NativeClassPtr, "frozen");
         NativeFieldInfoPtr_context = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SerializationContext>.NativeClassPtr, "context");
         NativeFieldInfoPtr_default = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SerializationContext>.NativeClassPtr, "default");
