@@ -32,7 +32,7 @@ public class SkeletonMeshBuffer : VertexBuffer
 	{
 		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(SkeletonMeshBuffer.NativeMethodInfoPtr_ReadCount, self, null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SkeletonMeshBuffer.NativeMethodInfoPtr_ReadCount), self, null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)IL2CPP.il2cpp_object_unbox(result);
 	}
