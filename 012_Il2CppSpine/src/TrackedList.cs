@@ -92,7 +92,7 @@ public class TrackedList<T> : Il2CppSystem.Object
         IntPtr intPtr = default;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(converter);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TrackedList<TOutput>.MethodInfoStoreGeneric_ConvertAll_Public_TrackedList_1_TOutput_Converter_2_T_TOutput_0.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TrackedList<T>.MethodInfoStoreGeneric_ConvertAll_Public_TrackedList_1_TOutput_Converter_2_T_TOutput_0<TOutput>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TrackedList<TOutput>>(intPtr2);
     }
@@ -876,11 +876,11 @@ public class TrackedList<T> : Il2CppSystem.Object
         private static readonly IntPtr NativeMethodInfoPtr_get_CurrentObject_Private_Virtual_Final_New_get_Object_0;
     }
 
-    private sealed class MethodInfoStoreGeneric_ConvertAll_Public_TrackedList_1_TOutput_Converter_2_T_TOutput_0
+    private sealed class MethodInfoStoreGeneric_ConvertAll_Public_TrackedList_1_TOutput_Converter_2_T_TOutput_0<TOutput>
     {
         internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(TrackedList<T>.NativeMethodInfoPtr_ConvertAll_Public_TrackedList_1_TOutput_Converter_2_T_TOutput_0, Il2CppClassPointerStore<TrackedList<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
         {
-            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TOutput>.NativeClassPtr))
         }))));
     }
 }
