@@ -867,6 +867,7 @@ public unsafe class ScriptBridge : Il2CppSystem.Object
 
     static ScriptBridge() {
         Il2CppClassPointerStore<ScriptBridge>.NativeClassPtr = (IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameFramework", "vq"));
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ScriptBridge>.NativeClassPtr);
         NativeFieldInfoPtr_SizedPools = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScriptBridge>.NativeClassPtr, "zbo");
         NativeFieldInfoPtr_LargePools = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScriptBridge>.NativeClassPtr, "zbp");
         NativeFieldInfoPtr_SharedPool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScriptBridge>.NativeClassPtr, "zbq");
