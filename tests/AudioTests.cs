@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests;
 
-/// <summary>Job 6: FMOD audio (part 002): the runtime manager, listener and emitter, the interop conversions and settings.</summary>
+/// <summary>FMOD audio (part 002): the runtime manager, listener and emitter, the interop conversions and settings.</summary>
 public class AudioTests
 {
     [Fact]

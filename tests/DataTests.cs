@@ -15,7 +15,7 @@ using Xunit;
 
 namespace Tests;
 
-/// <summary>Jobs 13 and 14: save and load, config tables.</summary>
+/// <summary>Save and load, config tables.</summary>
 public class DataTests
 {
     [Fact]

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Tests;
 
-/// <summary>Jobs 2 to 4: objects, calls, strings and delegates crossing to the host.</summary>
+/// <summary>Objects, calls, strings and delegates crossing to the host.</summary>
 public class HostTests
 {
     [Fact]

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests;
 
-/// <summary>Jobs 5, 9 and 10: input devices, tween shortcuts, physics vectors.</summary>
+/// <summary>Input devices, tween shortcuts, physics vectors.</summary>
 public class PartTests
 {
     [Fact]

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests;
 
-/// <summary>Job 11: protobuf-net's model and serializers (part 011).</summary>
+/// <summary>Protobuf-net's model and serializers (part 011).</summary>
 public class ProtobufTests
 {
     [Fact]

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests;
 
-/// <summary>Job 22 (scene scripts) and the Animation.Tweening part of job 9, with the rules the scripts hold.</summary>
+/// <summary>Scene scripts and Animation.Tweening, with the rules the scripts hold.</summary>
 public class SceneTests
 {
     [Fact]

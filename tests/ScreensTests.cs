@@ -9,8 +9,8 @@ using Xunit;
 
 namespace Tests;
 
-/// <summary>Jobs 18 (screens: panels open, refresh and close, button handlers) and 21 (scroll views
-/// and UI helpers), through part 003's own panel, list view and helper classes.</summary>
+/// <summary>Screens (panels open, refresh and close, button handlers), scroll views and UI helpers,
+/// through part 003's own panel, list view and helper classes.</summary>
 public class ScreensTests
 {
     [Fact]

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Tests;
 
-/// <summary>Job 12: Spine (part 012): skeleton data loading, skeleton and animation state, skins and
+/// <summary>Spine (part 012): skeleton data loading, skeleton and animation state, skins and
 /// attachments, mesh building.</summary>
 public class SpineTests
 {

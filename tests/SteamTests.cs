@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests;
 
-/// <summary>Job 8: Steam (part 008): start-up, callbacks and shutdown reach the host; ownership stays unanswered.</summary>
+/// <summary>Steam (part 008): start-up, callbacks and shutdown reach the host; ownership stays unanswered.</summary>
 public class SteamTests
 {
     [Fact]

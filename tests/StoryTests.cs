@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Tests;
 
-/// <summary>Job 17, the story: plot commands, the plot window and the dialog writer reach the host;
+/// <summary>The story: plot commands, the plot window and the dialog writer reach the host;
 /// the say dialog's managed rules (its writer, its backgrounds, its offsets, the active dialog).</summary>
 public class StoryTests
 {

@@ -17,7 +17,7 @@ using G = Il2CppSystem.Collections.Generic;
 
 namespace Tests;
 
-/// <summary>Jobs 15, 16, 19 and 20 (part 003): the hotel, the NPC events, items and bag, timers,
+/// <summary>The hotel, the NPC events, items and bag, timers,
 /// pools, logging and game math, through the game's classes.</summary>
 public class SystemsTests
 {

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Tests;
 
-/// <summary>Job 7: the media player and the demo UI controls (parts 005-007).</summary>
+/// <summary>The media player and the demo UI controls (parts 005-007).</summary>
 public class VideoTests
 {
     private static NativeMediaPlayer NewPlayer()
