@@ -102,7 +102,7 @@ public partial class Writer : MonoBehaviour
 
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 171798, RefRangeEnd = 171799, XrefRangeStart = 171792, XrefRangeEnd = 171798, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe Il2CppSystem.Collections.IEnumerator PlayClips(Il2CppSystem.Collections.Generic.List<PlotEntry> entries)
+	public unsafe Il2CppSystem.Collections.IEnumerator WriteEntries(Il2CppSystem.Collections.Generic.List<PlotEntry> entries)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -115,7 +115,7 @@ public partial class Writer : MonoBehaviour
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 171821, XrefRangeEnd = 171833, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public virtual unsafe void PlayClip(string clipName)
+	public virtual unsafe void WriteText(string clipName)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -127,7 +127,7 @@ public partial class Writer : MonoBehaviour
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 171833, XrefRangeEnd = 171839, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public virtual unsafe Il2CppSystem.Collections.IEnumerator TypeText(Il2CppSystem.Collections.Generic.List<string> texts)
+	public virtual unsafe Il2CppSystem.Collections.IEnumerator WriteTextInputFields(Il2CppSystem.Collections.Generic.List<string> texts)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -140,7 +140,7 @@ public partial class Writer : MonoBehaviour
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 171839, XrefRangeEnd = 171844, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public virtual unsafe Il2CppSystem.Collections.IEnumerator WaitForInput()
+	public virtual unsafe Il2CppSystem.Collections.IEnumerator WriteTextMesh()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -152,7 +152,7 @@ public partial class Writer : MonoBehaviour
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 171868, XrefRangeEnd = 171876, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public virtual unsafe AudioSource FindSource(string eventName)
+	public virtual unsafe AudioSource SetupAudioSource(string eventName)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -165,7 +165,7 @@ public partial class Writer : MonoBehaviour
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 171876, XrefRangeEnd = 171885, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public virtual unsafe void ClearOutput()
+	public virtual unsafe void PlayExitAudio()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -176,7 +176,7 @@ public partial class Writer : MonoBehaviour
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 171885, XrefRangeEnd = 171894, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public virtual unsafe void SetClip(AudioClip sound)
+	public virtual unsafe void PlayAudioClip(AudioClip sound)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -199,7 +199,7 @@ public partial class Writer : MonoBehaviour
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 171903, XrefRangeEnd = 171912, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public virtual unsafe void Finish()
+	public virtual unsafe void Completed()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -210,7 +210,7 @@ public partial class Writer : MonoBehaviour
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 171921, XrefRangeEnd = 171930, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public virtual unsafe void Refresh()
+	public virtual unsafe void CopyTextToClipboard()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -245,7 +245,7 @@ public partial class Writer : MonoBehaviour
 		}
 	}
 
-	public virtual unsafe bool IsPlaying
+	public virtual unsafe bool isWriting
 	{
 		[CallerCount(0)]
 		get
@@ -259,7 +259,7 @@ public partial class Writer : MonoBehaviour
 		}
 	}
 
-	public virtual unsafe bool IsPaused2
+	public virtual unsafe bool isCompleted
 	{
 		[CallerCount(0)]
 		get

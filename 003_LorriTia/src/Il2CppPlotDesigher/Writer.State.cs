@@ -10,7 +10,7 @@ namespace Il2CppPlotDesigher;
 
 public partial class Writer : MonoBehaviour
 {
-	public virtual unsafe bool IsComplete
+	public virtual unsafe bool hasStarted
 	{
 		[CallerCount(0)]
 		get
@@ -23,14 +23,14 @@ public partial class Writer : MonoBehaviour
 	}
 
 	[CallerCount(0)]
-	public virtual void ResetText()
+	public virtual void Clear()
 	{
 		Invoke(VirtualMethod(NativeMethodInfoPtr_Clear_Public_Virtual_New_Void_0));
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 171990, XrefRangeEnd = 172003, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public virtual unsafe bool IsWriting()
+	public virtual unsafe bool IsPlaying()
 	{
 		IntPtr result = Invoke(VirtualMethod(NativeMethodInfoPtr_IsPlaying_Public_Virtual_New_Boolean_0));
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -38,7 +38,7 @@ public partial class Writer : MonoBehaviour
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 172003, XrefRangeEnd = 172014, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public virtual unsafe bool IsPaused3()
+	public virtual unsafe bool IsWritingMesh()
 	{
 		IntPtr result = Invoke(VirtualMethod(NativeMethodInfoPtr_IsWritingMesh_Public_Virtual_New_Boolean_0));
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -46,7 +46,7 @@ public partial class Writer : MonoBehaviour
 
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 172014, RefRangeEnd = 172015, XrefRangeStart = 172014, XrefRangeEnd = 172014, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public void StartWriting()
+	public void Close()
 	{
 		// Not virtual, so it invokes this exact native method with no override lookup, unlike the
 		// other calls here.
