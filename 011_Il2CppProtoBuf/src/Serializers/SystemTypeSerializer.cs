@@ -90,9 +90,9 @@ namespace Il2CppProtoBuf.Serializers
         }
         
         /// <summary>
-        /// k forwards to the native RequiresOldValue getter.
+        /// Forwards to the native RequiresOldValue getter.
         /// </summary>
-        public unsafe bool k
+        public unsafe bool RequiresOldValue
         {
             [CallerCount(2)]
             [CachedScanResults(RefRangeStart = 387417, RefRangeEnd = 387419, XrefRangeStart = 387417, XrefRangeEnd = 387419, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -110,9 +110,9 @@ namespace Il2CppProtoBuf.Serializers
         }
         
         /// <summary>
-        /// l forwards to the native ReturnsValue getter.
+        /// Forwards to the native ReturnsValue getter.
         /// </summary>
-        public unsafe bool l
+        public unsafe bool ReturnsValue
         {
             [CallerCount(0)]
             get
