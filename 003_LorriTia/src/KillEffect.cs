@@ -25,9 +25,9 @@ public class KillEffect : MonoBehaviour
 			Vector3 vector = new Vector3(4f, 0f, 0f);
 			RenameParticles();
 			CreateAnimationNode("SwordEffectAnimationNode", Vector3.zero, sprites[0], -2);
-			AddShadow();
 			CreateAnimationNode("BackGroundBloodAnimationNodeA01", b, sprites[1], -1);
 			CreateAnimationNode("BackGroundBloodAnimationNodeA02", b2, backGroundBloodSprite0, 0);
+			AddShadow();
 			CreateAnimationNode("BackGroundBloodAnimationNodeA03", vector, sprites[2], 1);
 		}
 
